@@ -1,0 +1,6 @@
+namespace FacturacionElectronica_33.Catalogos
+{
+    internal class TasaOCuota
+    {
+    }
+}

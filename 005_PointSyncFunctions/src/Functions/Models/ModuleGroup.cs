@@ -1,0 +1,8 @@
+namespace PointSyncFunctions
+{
+    public class ModuleGroup
+    {
+        public string Name { get; set; }
+        public string Pks { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace PointSyncFunctions.Models.Poco
+{
+	public class LocalCatalogs
+	{
+		public string Name { get; set; }
+		public long RIdx { get; set; }
+	}
+}

@@ -1,0 +1,14 @@
+namespace PointSyncFunctions.Models
+{
+    public class INV_Movimientos_Productos
+    {
+        public long PK_Detalle_MovProducto { get; set; }
+        public long FK_Movimiento { get; set; }
+        public long FK_Producto { get; set; }
+        public double Cantidad { get; set; }
+        public double? Existencia_anterior { get; set; }
+        public double Costo_unitario { get; set; }
+        public double Costo_total { get; set; }
+        public System.DateTime Fecha_registro { get; set; }
+    }
+}

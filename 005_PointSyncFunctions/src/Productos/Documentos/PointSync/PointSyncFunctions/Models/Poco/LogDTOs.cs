@@ -1,0 +1,6 @@
+namespace PointSyncFunctions.Models.Poco
+{
+	public class LogDTOs
+	{
+	}
+}
