@@ -379,7 +379,7 @@ namespace Point_POS_Navy.Models
                         return ActionType.gotoScreen;
                     case "addProduct":
                         return ActionType.addProduct;
-                    case "addToList":
+                    case "addtoList":
                         return ActionType.addtoList;
                     case "sendList":
                         return ActionType.sendList;
