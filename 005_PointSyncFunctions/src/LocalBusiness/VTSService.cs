@@ -10,7 +10,6 @@ using System.Data.SqlClient;
 using System.Data.SQLite;
 using System.Data;
 using PointSyncFunctions.Business.LocalBusiness.EntityService;
-using PointSyncFunctions.ExceptionHandling;
 
 namespace PointSyncFunctions.LocalBusiness
 {

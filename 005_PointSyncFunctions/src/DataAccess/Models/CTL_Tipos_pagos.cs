@@ -1,4 +1,3 @@
-using AccessSqliteClass;
 
 namespace PointSyncFunctions.Models
 {

@@ -1,4 +1,3 @@
-using PointSyncFunctions.Util;
 using System.Windows.Forms;
 
 namespace PointSyncFunctions.Models

@@ -1,4 +1,3 @@
-using PointSyncFunctions.Util;
 using System;
 using System.Windows.Forms;
 

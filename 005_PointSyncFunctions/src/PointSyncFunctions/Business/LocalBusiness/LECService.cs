@@ -1,5 +1,3 @@
-using PointSyncFunctions.Helpers;
-using PointSyncFunctions.LocalData;
 using PointSyncFunctions.Models;
 using PointSyncFunctions.Models.Poco;
 using PointSyncFunctions.Poco;
@@ -18,12 +16,12 @@ namespace PointSyncFunctions.Business.LocalBusiness
         private RemoteRepository _remoteRepo;
         private LocalRepository _localRepo;
         private LocalRemoteService _localRemoteService;
-        private Models.ConnectionParams _connparams;
+        private ConnectionParams _connparams;
         private long _branchOfficeId;
         private string _boxId;
         private string _localConn;
 
-        public LECService(long branchOfficeId, string boxId, string localConnection, Models.ConnectionParams connparams)
+        public LECService(long branchOfficeId, string boxId, string localConnection, ConnectionParams connparams)
         {
             _branchOfficeId = branchOfficeId;
             _boxId = boxId;

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using PointSyncFunctions.LocalBusiness.SynkAdapter;
 using PointSyncFunctions.Models.Poco;
-using PointSyncFunctions.Models.ApiRest;
 using System.Data;
 using PointSyncFunctions.Poco;
 

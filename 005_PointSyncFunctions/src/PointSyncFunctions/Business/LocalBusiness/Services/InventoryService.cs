@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using PointSyncFunctions.Models.Poco;
-using PointSyncFunctions.Module;
 
 namespace PointSyncFunctions.Business.LocalBusiness.Services
 {

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data.SQLite;
 using PointSyncFunctions.Models.Poco;
-using PointSyncFunctions.Models.ApiRest;
-using PointSyncFunctions.LocalBusiness.SynkAdapter;
 
 namespace PointSyncFunctions.Business.LocalBusiness.Services
 {

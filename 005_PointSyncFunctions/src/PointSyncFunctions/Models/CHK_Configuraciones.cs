@@ -1,0 +1,7 @@
+namespace PointSyncFunctions.Models
+{
+    public partial class CHK_Configuraciones
+    {
+        public long IDX { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace PointSyncFunctions.Models
+{
+    public partial class CLT_Bitacora_Movimientos
+    {
+    }
+}

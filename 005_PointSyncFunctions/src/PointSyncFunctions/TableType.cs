@@ -1,0 +1,14 @@
+namespace PointSyncFunctions
+{
+    public enum TableType
+    {
+        CTL,
+        VTS,
+        LEC,
+        SYS,
+        CHK,
+        INV,
+        RET,
+        NAV
+    }
+}
