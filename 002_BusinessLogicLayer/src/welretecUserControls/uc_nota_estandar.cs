@@ -1,6 +1,5 @@
 using MetroFramework.Controls;
 using Newtonsoft.Json;
-using Point_POS_Navy.ClassDB;
 using welretecUserControls.Lang;
 using System;
 using System.Collections.Generic;
@@ -369,7 +368,7 @@ namespace welretecUserControls
         }
         private void uc_nota_estandar_Resize(object sender, EventArgs e)
         {
-            dg_nota.Columns[0].Width = 0;
+            dg_nota.Columns[0].Width = dg_nota.Columns[0].MinimumWidth;
             dg_nota.Columns[1].Width = (int)Math.Round(dg_nota.Width * 0.10);
             dg_nota.Columns[2].Width = (int)Math.Round(dg_nota.Width * 0.45);
             dg_nota.Columns[3].Width = (int)Math.Round(dg_nota.Width * 0.15);

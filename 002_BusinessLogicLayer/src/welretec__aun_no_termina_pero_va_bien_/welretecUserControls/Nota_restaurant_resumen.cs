@@ -19,6 +19,7 @@ namespace welretecUserControls
         {
             InitializeComponent();
             CambiarLenguaje cl = new CambiarLenguaje(lenguaje, this);
+            resumen_body.ControlRemoved += (s, e) => removiendoControles?.Invoke(this, e);
             CheckForIllegalCrossThreadCalls = false;
         }
         public string Nombre_Cliente

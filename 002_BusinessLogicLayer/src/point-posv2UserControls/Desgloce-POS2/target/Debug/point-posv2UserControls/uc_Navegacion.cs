@@ -147,6 +147,8 @@ namespace welretecUserControls
             screen.addtoList += new EventHandler(this.AddToList);
             screen.reset += new EventHandler(this.resetScreens);
             screen.rewind += new EventHandler(this.RewindScreen);
+            screen.sendList += new EventHandler(this.SendList);
+            screen.finish += new EventHandler(this.Finish);
 
             return screen;
         }
