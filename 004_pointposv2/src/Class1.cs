@@ -1,7 +1,7 @@
 using MetroFramework;
 using MetroFramework.Forms;
 using welretec.Consultas;
-using welretec.Consultas.Resultados;
+using static welretec.Consultas.Resultados;
 using welretecUserControls;
 using System;
 using System.Windows.Forms;

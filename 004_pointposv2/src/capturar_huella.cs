@@ -8,7 +8,7 @@ using MetroFramework.Controls;
 using System.IO;
 using MetroFramework;
 using welretecUserControls;
-using welretec.Consultas.Resultados;
+using static welretec.Consultas.Resultados;
 using DPFP;
 using DPFP.Gui.Verification;
 

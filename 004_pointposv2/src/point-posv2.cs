@@ -6,7 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data.SQLite;
 using Newtonsoft.Json;
-using welretec.Consultas.Resultados;
+using static welretec.Consultas.Resultados;
 using welretecUserControls;
 
 namespace welretec

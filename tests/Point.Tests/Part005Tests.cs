@@ -13,6 +13,7 @@ using Xunit;
 
 namespace Point.Tests
 {
+    [Collection("LocalApplicationData")] // sets XDG_DATA_HOME, as the 004 tests do
     public class Part005Tests : IDisposable
     {
         readonly string dir = Path.Combine(Path.GetTempPath(), "p005-" + Guid.NewGuid().ToString("N"));

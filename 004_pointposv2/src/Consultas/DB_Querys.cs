@@ -23,7 +23,7 @@ namespace welretec.Consultas
         {
             var folder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData);
             var dbfolder = System.IO.Path.Combine(folder, "SybeRo DATABASE");
-            return $@"Data Source={System.IO.Path.Combine(dbfolder, "DB_POINTME.db")};Version=3;FailIfMissing=True";
+            return $@"Data Source={System.IO.Path.Combine(dbfolder, "DB_DALNORIX.db")};Version=3;FailIfMissing=True";
         }
         #endregion
 

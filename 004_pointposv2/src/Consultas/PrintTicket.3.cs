@@ -372,23 +372,23 @@ namespace welretec.Consultas
             comanda.ForEach(c =>
             {
                 RectangleF rectanglePrintGral = new RectangleF(0.0F, y, 190.0F, 12.0F);
-                graphic.DrawString(c.cantidad.ToString() + " // " + c.pk_detalle, normal, brocha, rectanglePrintGral);
+                graphic.DrawString(c.Cantidad.ToString() + " // " + c.PK_Detalle, normal, brocha, rectanglePrintGral);
                 y += 25.0F; //Salto de línea
 
                 rectanglePrintGral = new RectangleF(0.0F, y, 190.0F, 25.0F);
-                graphic.DrawString(c.producto, normal, brocha, rectanglePrintGral);
-                y += ((((c.producto.Length / 20) + 1) * 15) - 10) + 3;//Salto de línea
+                graphic.DrawString(c.Producto, normal, brocha, rectanglePrintGral);
+                y += ((((c.Producto.Length / 20) + 1) * 15) - 10) + 3;//Salto de línea
 
-                if (c.observaciones != null)
+                if (c.Comentarios != null)
                 {
 
-                    string a = c.observaciones;
-                    int lastindex = a.Length / 30;
+                    string a = c.Comentarios;
+                    int lastindex = (a.Length + 31) / 32;
                     int ini = 0;
 
                     for (int comentario = 0; comentario < lastindex; comentario++)
                     {
-                        var muestraLargoObservaciones = comentario + 1 < lastindex ? a.Substring(ini, (comentario + 1) * 32) : a.Substring((lastindex) * 30);
+                        var muestraLargoObservaciones = a.Substring(ini, Math.Min(32, a.Length - ini));
 
                         rectanglePrintGral = new RectangleF(0.0F, y, 190.0F, 12.0F);
                         graphic.DrawString(muestraLargoObservaciones.Trim(), comentariosF, brocha, rectanglePrintGral);
@@ -457,23 +457,23 @@ namespace welretec.Consultas
             comanda.ForEach(c =>
             {
                 RectangleF rectanglePrintGral = new RectangleF(0.0F, y, 250.0F, 12.0F);
-                graphic.DrawString(c.cantidad.ToString(), new Font("Microsoft Sans Serif", 7f, FontStyle.Regular), brocha, rectanglePrintGral);
+                graphic.DrawString(c.Cantidad.ToString(), new Font("Microsoft Sans Serif", 7f, FontStyle.Regular), brocha, rectanglePrintGral);
                 y += 20.0F; //Salto de línea
 
                 rectanglePrintGral = new RectangleF(0.0F, y, 250.0F, 25.0F);
-                graphic.DrawString(c.producto, new Font("Microsoft Sans Serif", 12f, FontStyle.Regular), brocha, rectanglePrintGral);
-                y += ((((c.producto.Length / 30) + 1) * 15) - 10) + 3;//Salto de línea
+                graphic.DrawString(c.Producto, new Font("Microsoft Sans Serif", 12f, FontStyle.Regular), brocha, rectanglePrintGral);
+                y += ((((c.Producto.Length / 30) + 1) * 15) - 10) + 3;//Salto de línea
 
-                if (c.observaciones != null)
+                if (c.Comentarios != null)
                 {
 
-                    string a = c.observaciones;
-                    int lastindex = a.Length / 30;
+                    string a = c.Comentarios;
+                    int lastindex = (a.Length + 31) / 32;
                     int ini = 0;
 
                     for (int comentario = 0; comentario < lastindex; comentario++)
                     {
-                        var muestraLargoObservaciones = comentario + 1 < lastindex ? a.Substring(ini, (comentario + 1) * 35) : a.Substring((lastindex) * 30);
+                        var muestraLargoObservaciones = a.Substring(ini, Math.Min(32, a.Length - ini));
 
                         rectanglePrintGral = new RectangleF(0.0F, y, 250.0F, 12.0F);
                         graphic.DrawString(muestraLargoObservaciones.Trim(), comentariosF, brocha, rectanglePrintGral);

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Data;
-using Resultados;
+using static welretec.Consultas.Resultados;
 using System.Drawing;
 using System.Drawing.Printing;
 using welretec.Properties;

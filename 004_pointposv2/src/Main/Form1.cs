@@ -63,7 +63,7 @@ namespace welretec
                     {
                         id_nota = PKNota
                     };
-                    imprimir.print_nota_check();
+                    imprimir.print_nota_check(false);
                     imprimir.print_ticket_domicilio(false);
                     uc_nota_restaurant_contenedor.cancelarNota = true;
                 }
@@ -184,7 +184,7 @@ namespace welretec
             var pkNota = welretec.Repository.Ventas.Notas.New(idJornada, folio, null);
 
             detalle.ForEach(d => {
-                Repository.Ventas.Notas.UpdateNotaDetalle(d, pkNota);
+                Repository.Ventas.Notas.CloneDetalle(pkNota, d);
             });
 
             detalle.ForEach(d =>
@@ -193,7 +193,7 @@ namespace welretec
             });
 
             var body = nota.Controls.OfType<Panel>().FirstOrDefault(x => x.Name == "resumen_body");
-            body.Controls.OfType<Nota_restaurant_producto>().Where(x => detalle.Contains(x.pkNotaDetalle)).ToList().ForEach(x =>
+            body.Controls.OfType<Nota_restaurant_producto>().Where(x => detalle.Contains(x.FK_Detalle)).ToList().ForEach(x =>
             {
                 body.Controls.Remove(x);
             });
@@ -238,8 +238,8 @@ namespace welretec
                 }
 
                 DB_Querys querys = new DB_Querys();
-                List<NotaDetalle> nds = querys.getDetalleNotas(_nota.PK_Nota);
-                nds.ForEach(nd => Notas.DeleteNotaDetalle(nd.PK_Detalle));
+                List<Resultados.NotaDetalle> nds = querys.getDetalleNotas(_nota.PK_Nota);
+                nds.ForEach(nd => Notas.RecalcularDetalle(nd, true));
                 nds = querys.getDetalleNotas(_nota.PK_Nota);
                 uc_nota_restaurant_contenedor.nota.JsonProductos = JsonConvert.SerializeObject(nds);
 

@@ -6,7 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using MetroFramework.Forms;
 using Newtonsoft.Json;
-using welretec.Consultas.Resultados;
+using static welretec.Consultas.Resultados;
 using welretec.Class;
 using MetroFramework;
 using welretec.Services;

@@ -1,20 +1,14 @@
 using MetroFramework;
 using MetroFramework.Forms;
-using welretec.Clases.Caja;
-using welretec.Clases.Cliente;
 using welretec.Consultas;
-using welretec.Consultas.Resultados;
+using static welretec.Consultas.Resultados;
 using PointSyncFunctions;
 using Point_TriPos;
-using FacturacionElectronica_33.Comprobante;
-using FacturacionElectronica_33.Configuracion;
 using welretecUserControls;
 using System;
 using System.Linq;
 using System.ServiceModel;
 using System.Windows.Forms;
-using static welretec.Clases.Configuracion.ApiKey;
-using welretec.Clases.Empleado;
 using Newtonsoft.Json;
 using AutoUpdaterDotNET;
 using welretec.Properties;
@@ -23,8 +17,6 @@ using System.Net.NetworkInformation;
 using QRCoder;
 using Microsoft.Reporting.WinForms;
 using System.Drawing.Text;
-using welretec.Consultas.NotaExpress;
-using welretec.Catalogos.Catalogodeproductos;
 
 namespace welretec
 {

@@ -19,7 +19,7 @@ using System.Data.SQLite;
 using AutoUpdaterDotNET;
 
 using welretec.Lang;
-using welretec.Consultas.Resultados;
+using static welretec.Consultas.Resultados;
 
 using Task = System.Threading.Tasks.Task;
 using Point_TriPos;

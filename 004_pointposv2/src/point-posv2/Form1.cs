@@ -12,7 +12,7 @@ using System.Threading;
 using PointSyncFunctions;
 using System.Xml.Serialization;
 using welretec.Clases;
-using welretec.Consultas.Resultados;
+using static welretec.Consultas.Resultados;
 using System.Collections;
 namespace welretec
 {
@@ -31,7 +31,7 @@ namespace welretec
                 List<long> detalleSelected = uc_nota_restaurant_contenedor.nota.getDetallesSeleccionado();
                 if (detalleSelected.Count == 0)
                 {
-                    List<NotaDetalle> editables = new DB_Querys().getDetalleNotas(uc_nota_restaurant_contenedor.nota.PK_Nota).Where(x => x.Editable).ToList();
+                    List<Resultados.NotaDetalle> editables = new DB_Querys().getDetalleNotas(uc_nota_restaurant_contenedor.nota.PK_Nota).Where(x => x.Editable).ToList();
                     editables.ForEach(x => detalleSelected.Add(x.PK_Detalle));
                 }
                 bool error = false;
@@ -49,12 +49,12 @@ namespace welretec
                 }
                 List<Nota_restaurant_producto> selected_itms =
                 nota.Controls.OfType<Panel>().FirstOrDefault(x => x.Name == "resumen_body")
-                .Controls.OfType<Nota_restaurant_producto>().Where(x => detalleSelected.Contains(x.PK_Detalle))
+                .Controls.OfType<Nota_restaurant_producto>().Where(x => detalleSelected.Contains(x.FK_Detalle))
                 .ToList();
 
                 selected_itms.ForEach(x =>
                 {
-                    if (!x.monthResume)
+                    if (!x.isComplemento)
                         x.setDTO(frm_dto.pDescuento);
                 });
                 uc_nota_restaurant_contenedor.nota.totales = JsonConvert.SerializeObject(new DB_Querys().getNotaTotales(uc_nota_restaurant_contenedor.nota.PK_Nota));
@@ -84,7 +84,7 @@ namespace welretec
         {
             Nota_restaurant_resumen nota = uc_nota_restaurant_contenedor.nota;
             var json_detalle = nota.detalle;
-            var notaDetalleData = JsonConvert.DeserializeObject<NotaDetalle>(json_detalle);
+            var notaDetalleData = JsonConvert.DeserializeObject<Resultados.NotaDetalle>(json_detalle);
             var querys = new DB_Querys();
             querys.removeDescuento(notaDetalleData.PK_Detalle);
             if (!querys.cambiaCantidadDetalle(notaDetalleData))
@@ -119,7 +119,7 @@ namespace welretec
             var querys = new DB_Querys();
             if (querys.assignClient(uc_nota_restaurant_contenedor.nota.PK_Nota, cliente.PK_Cliente))
             {
-                List<NotaDetalle> detalle = querys.getDetalleNotas(uc_nota_restaurant_contenedor.nota.PK_Nota);
+                List<Resultados.NotaDetalle> detalle = querys.getDetalleNotas(uc_nota_restaurant_contenedor.nota.PK_Nota);
                 detalle.ForEach(x => querys.setPreciosCliente(cliente.PK_Cliente, x.PK_Detalle));
                 detalle = querys.getDetalleNotas(uc_nota_restaurant_contenedor.nota.PK_Nota);
                 var totales = querys.getNotaTotales(uc_nota_restaurant_contenedor.nota.PK_Nota);
@@ -208,7 +208,7 @@ namespace welretec
                 if (frmesc.nota_new > 0)
                 {
                     var querys = new DB_Querys();
-                    List<NotaDetalle> detalle = querys.getDetalleNotas(frmesc.nota_new);
+                    List<Resultados.NotaDetalle> detalle = querys.getDetalleNotas(frmesc.nota_new);
                     var empleado = querys.getEmpleadobyNota(frmesc.nota_new);
                     //==> Texto multilenguaje
                     lbl_Empleado.Text = empleado + " " + lang.TraducirTexto("Form1_code_lbl_Empleado", "(cajero)");
@@ -417,9 +417,9 @@ namespace welretec
                         {
                             if (cres.GetType() == typeof(Nota_restaurant_producto))
                             {
-                                if (detalles.Any(x => x == ((Nota_restaurant_producto)cres).PK_Detalle))
+                                if (detalles.Any(x => x == ((Nota_restaurant_producto)cres).FK_Detalle))
                                 {
-                                    querys.cancelaDetalleNota(detalles.FirstOrDefault(x => x == ((Nota_restaurant_producto)cres).PK_Detalle));
+                                    querys.cancelaDetalleNota(detalles.FirstOrDefault(x => x == ((Nota_restaurant_producto)cres).FK_Detalle));
                                     todelete.Add(cres);
                                 }
                             }

@@ -4,7 +4,7 @@ using Newtonsoft.Json;
 using welretec.Properties;
 using welretec.Lang;
 using welretec.Consultas;
-using welretec.Consultas.Resultados;
+using static welretec.Consultas.Resultados;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 using welretec.Consultas;
-using welretec.Consultas.Resultados;
+using static welretec.Consultas.Resultados;
 using welretec.Lang;
 using welretecUserControls;
 using System;

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using welretec.Lang;
 using Microsoft.Reporting.WinForms;
 using System.IO;
-using welretec.Consultas.Resultados;
+using static welretec.Consultas.Resultados;
 using welretec.Consultas;
 using welretec.Repository.Ventas;
 using welretec.PointCloud;

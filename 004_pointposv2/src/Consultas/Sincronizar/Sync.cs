@@ -1,16 +1,11 @@
 using DPFP;
 using MetroFramework.Controls;
 using Newtonsoft.Json;
-using welretec.Consultas.Impresion_de_Ticket;
-using welretec.Consultas.Impresion_de_Ticket.Corte;
-using welretec.Consultas.Impresion_de_Ticket.Resumen_del_dia;
-using welretec.Consultas.Imprimir_Ticket;
 using welretec.Properties;
 using System;
 using System.Data.SqlClient;
 using System.IO;
 using System.Windows.Forms;
-using Ticket;
 
 namespace welretec.Consultas
 {
@@ -77,14 +72,14 @@ namespace welretec.Consultas
         #region Propiedades
         public long fkSucursal { get { return long.Parse(Settings.Default["idSucursal"].ToString()); } }
         public string BranchOfficeName { get { return Settings.Default["nombreSucursal"].ToString(); } }
-        private static string remote_db { get { return PointSyncFunctions.LocalBusiness.InternalFunctions.getCloudDataBase(); } }
+        private static string remote_db { get { return InternalFunctions.getCloudDataBase(); } }
         private static string id_caja { get { return Settings.Default["idCaja"].ToString(); } }
         public string local_db
         {
             get
             {
                 string folder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData);
-                string subfolder = Path.Combine(folder, "DalnoRixUp DATABASE");
+                string subfolder = Path.Combine(folder, "SybeRo DATABASE");
                 return "Data Source=" + Path.Combine(subfolder, "DB_DALNORIX.db") + ";Version=3;FailIfMissing=True";
             }
         }
@@ -97,10 +92,10 @@ namespace welretec.Consultas
             try
             {
                 string[] tables_to_update = new string[] { "CTL_Categorias_productos", "CTL_Ciudades", "CTL_Empleados", "CTL_Estados", "CTL_Familias_productos", "CTL_Impuestos",
-                                                       "CTL_Listas_PRecios", "CTL_Mesas", "CTL_Niveles", "CTL_Paises", "CTL_Precios", "CTL_Precios_clientes_rel", "CTL_Precios_mayoreo",
-                                                       "CTL_Productos", "CTL_Productos_Impuestos", "CTL_Promos", "CTL_Puestos", "CTL_Sexo", "CTL_Ticket", "CTL_Tipos_membresias",
+                                                       "CTL_Listas_Precios", "CTL_Mesas", "CTL_Niveles", "CTL_Paises", "CTL_Precios", "CTL_Precios_clientes_rel", "CTL_Precios_mayoreo",
+                                                       "CTL_Productos", "CTL_Productos_impuestos", "CTL_Promos", "CTL_Puestos", "CTL_Sexo", "CTL_Ticket", "CTL_Tipos_membresias",
                                                        "CTL_Tipos_notas", "CTL_Tipos_pagos", "CTL_Unidades", "SYS_Tipo_Persona", "SYS_Tipo_RegimenFiscal", "SYS_Tipos_Documentos",
-                                                       "SYS_Tipos_promos", "SYS_Tipos_Recompensas", "SYS_Uso_CFDI"};
+                                                       "SYS_Tipos_promos", "SYS_Tipos_recompensas", "SYS_Uso_cfdi"};
                 PointSyncFunctions.CatalogInputModel catalogModel = new PointSyncFunctions.CatalogInputModel()
                 {
                     boxId = id_caja,
@@ -282,7 +277,7 @@ namespace welretec.Consultas
 
         public PointSyncFunctions.Business.LocalBusiness.ConnectionParams remota = new PointSyncFunctions.Business.LocalBusiness.ConnectionParams()
         {
-            dataSource = "sync-db.example",
+            dataSource = Settings.Default["servidorSync"].ToString(),
             initialCatalog = remote_db,
             integratedSecuity = false,
             userId = "<DB_USER>",

@@ -4,7 +4,6 @@ using MetroFramework.Controls;
 using welretec.Consultas;
 using welretec.Repository;
 using welretec.Services;
-using welretec.Support;
 using System;
 using System.IO;
 using System.Linq;

@@ -1,7 +1,7 @@
 using FacturacionElectronica_33;
 using MetroFramework;
 using Newtonsoft.Json;
-using Resultados;
+using static welretec.Consultas.Resultados;
 using System;
 using System.Collections.Generic;
 using System.Data.SQLite;

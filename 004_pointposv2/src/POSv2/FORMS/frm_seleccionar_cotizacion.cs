@@ -7,7 +7,7 @@ using MetroFramework;
 using Newtonsoft.Json;
 using welretec.Consultas;
 using welretec.Lang;
-using welretec.Consultas.Resultados;
+using static welretec.Consultas.Resultados;
 using welretec.Properties;
 
 namespace welretec

@@ -140,7 +140,7 @@ namespace welretec
             // 
             this.metroPanel2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right));
-            this.metroPanel2.BackColor = global::color.Default.Primary;
+            this.metroPanel2.BackColor = global::welretec.Properties.color.Default.Primary;
             this.metroPanel2.Controls.Add(this.btn_terminal);
             this.metroPanel2.Controls.Add(this.btn_Nota_Opciones);
             this.metroPanel2.Controls.Add(this.lbl_caja);
@@ -169,9 +169,9 @@ namespace welretec
             // 
             this.btn_terminal.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.btn_terminal.BackColor = global::color.Default.Primary;
-            this.btn_terminal.BackColorDefault = global::color.Default.Primary;
-            this.btn_terminal.BackColorOver = global::color.Default.Primary;
+            this.btn_terminal.BackColor = global::welretec.Properties.color.Default.Primary;
+            this.btn_terminal.BackColorDefault = global::welretec.Properties.color.Default.Primary;
+            this.btn_terminal.BackColorOver = global::welretec.Properties.color.Default.Primary;
             this.btn_terminal.BackColorSelected = System.Drawing.Color.Empty;
             this.btn_terminal.Imagen = global::welretec.Properties.Resources.point_of_sale_terminal_pos;
             this.btn_terminal.ImagenSelected = ((System.Drawing.Image)(resources.GetObject("btn_terminal.ImagenSelected")));
@@ -187,9 +187,9 @@ namespace welretec
             // 
             this.btn_Nota_Opciones.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left)));
-            this.btn_Nota_Opciones.BackColor = global::color.Default.Primary;
-            this.btn_Nota_Opciones.BackColorDefault = global::color.Default.Primary;
-            this.btn_Nota_Opciones.BackColorOver = global::color.Default.Primary;
+            this.btn_Nota_Opciones.BackColor = global::welretec.Properties.color.Default.Primary;
+            this.btn_Nota_Opciones.BackColorDefault = global::welretec.Properties.color.Default.Primary;
+            this.btn_Nota_Opciones.BackColorOver = global::welretec.Properties.color.Default.Primary;
             this.btn_Nota_Opciones.BackColorSelected = System.Drawing.Color.Empty;
             this.btn_Nota_Opciones.ContextMenuStrip = this.ctx_menuMenu;
             this.btn_Nota_Opciones.Imagen = global::welretec.Properties.Resources.ic_description_white_24dp_2x;
@@ -770,9 +770,9 @@ namespace welretec
             // 
             this.btn_Lock.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.btn_Lock.BackColor = global::color.Default.Primary;
-            this.btn_Lock.BackColorDefault = global::color.Default.Primary;
-            this.btn_Lock.BackColorOver = global::color.Default.Primary;
+            this.btn_Lock.BackColor = global::welretec.Properties.color.Default.Primary;
+            this.btn_Lock.BackColorDefault = global::welretec.Properties.color.Default.Primary;
+            this.btn_Lock.BackColorOver = global::welretec.Properties.color.Default.Primary;
             this.btn_Lock.BackColorSelected = System.Drawing.Color.Empty;
             this.btn_Lock.Imagen = ((System.Drawing.Image)(resources.GetObject("btn_Lock.Imagen")));
             this.btn_Lock.ImagenSelected = ((System.Drawing.Image)(resources.GetObject("btn_Lock.ImagenSelected")));
@@ -805,9 +805,9 @@ namespace welretec
             // 
             this.btn_menuMenu.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left)));
-            this.btn_menuMenu.BackColor = global::color.Default.Primary;
-            this.btn_menuMenu.BackColorDefault = global::color.Default.Primary;
-            this.btn_menuMenu.BackColorOver = global::color.Default.Primary;
+            this.btn_menuMenu.BackColor = global::welretec.Properties.color.Default.Primary;
+            this.btn_menuMenu.BackColorDefault = global::welretec.Properties.color.Default.Primary;
+            this.btn_menuMenu.BackColorOver = global::welretec.Properties.color.Default.Primary;
             this.btn_menuMenu.BackColorSelected = System.Drawing.Color.Empty;
             this.btn_menuMenu.ContextMenuStrip = this.ctx_menuMenu;
             this.btn_menuMenu.Imagen = ((System.Drawing.Image)(resources.GetObject("btn_menuMenu.Imagen")));
@@ -825,10 +825,10 @@ namespace welretec
             // 
             this.btn_menuTools.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.btn_menuTools.BackColor = global::color.Default.Primary;
-            this.btn_menuTools.BackColorDefault = global::color.Default.Primary;
-            this.btn_menuTools.BackColorOver = global::color.Default.Primary;
-            this.btn_menuTools.BackColorSelected = global::color.Default.Primary;
+            this.btn_menuTools.BackColor = global::welretec.Properties.color.Default.Primary;
+            this.btn_menuTools.BackColorDefault = global::welretec.Properties.color.Default.Primary;
+            this.btn_menuTools.BackColorOver = global::welretec.Properties.color.Default.Primary;
+            this.btn_menuTools.BackColorSelected = global::welretec.Properties.color.Default.Primary;
             this.btn_menuTools.Imagen = ((System.Drawing.Image)(resources.GetObject("btn_menuTools.Imagen")));
             this.btn_menuTools.ImagenSelected = ((System.Drawing.Image)(resources.GetObject("btn_menuTools.ImagenSelected")));
             this.btn_menuTools.Location = new System.Drawing.Point(877, 0);
@@ -843,9 +843,9 @@ namespace welretec
             // 
             this.btn_menuConfig.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.btn_menuConfig.BackColor = global::color.Default.Primary;
-            this.btn_menuConfig.BackColorDefault = global::color.Default.Primary;
-            this.btn_menuConfig.BackColorOver = global::color.Default.Primary;
+            this.btn_menuConfig.BackColor = global::welretec.Properties.color.Default.Primary;
+            this.btn_menuConfig.BackColorDefault = global::welretec.Properties.color.Default.Primary;
+            this.btn_menuConfig.BackColorOver = global::welretec.Properties.color.Default.Primary;
             this.btn_menuConfig.BackColorSelected = System.Drawing.Color.Empty;
             this.btn_menuConfig.Imagen = ((System.Drawing.Image)(resources.GetObject("btn_menuConfig.Imagen")));
             this.btn_menuConfig.ImagenSelected = ((System.Drawing.Image)(resources.GetObject("btn_menuConfig.ImagenSelected")));
@@ -876,9 +876,9 @@ namespace welretec
             // 
             this.btn_UnLock.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.btn_UnLock.BackColor = global::color.Default.Primary;
-            this.btn_UnLock.BackColorDefault = global::color.Default.Primary;
-            this.btn_UnLock.BackColorOver = global::color.Default.Primary;
+            this.btn_UnLock.BackColor = global::welretec.Properties.color.Default.Primary;
+            this.btn_UnLock.BackColorDefault = global::welretec.Properties.color.Default.Primary;
+            this.btn_UnLock.BackColorOver = global::welretec.Properties.color.Default.Primary;
             this.btn_UnLock.BackColorSelected = System.Drawing.Color.Empty;
             this.btn_UnLock.Imagen = ((System.Drawing.Image)(resources.GetObject("btn_UnLock.Imagen")));
             this.btn_UnLock.ImagenSelected = ((System.Drawing.Image)(resources.GetObject("btn_UnLock.ImagenSelected")));

@@ -2,7 +2,7 @@ using MetroFramework;
 using MetroFramework.Forms;
 using Newtonsoft.Json;
 using welretec.Consultas;
-using welretec.Consultas.Resultados;
+using static welretec.Consultas.Resultados;
 using welretec.Lang;
 using welretec.Models.DTOs;
 using welretec.Services;
@@ -59,7 +59,7 @@ namespace welretec
                 foreach (JornadaDetail ln in lns)
                 {
                     PrintTicket pt = new PrintTicket() {id_jornada = ln.PK_Jornada };
-                    pt.print_corte(is_reimpresion: true, is_opened: false);
+                    pt.print_corte(is_reprint: true, is_current: false);
                 }
                 
             }
@@ -73,7 +73,7 @@ namespace welretec
             if (frmBuscarNota.DialogResult == DialogResult.OK)
             {
                 PrintTicket pt = new PrintTicket() { id_nota = frmBuscarNota.lns[0].PK_NOTA };
-                pt.print_ticket_usopropio(is_reimpresion: true);
+                pt.print_ticket_usopropio(is_reprint: true);
             }
         }
 
@@ -143,7 +143,7 @@ namespace welretec
         private void print_ticket()
         {
             PrintTicket print = new PrintTicket() { id_nota = uc_nota_estandar_contenedor.nota.PK_Nota };
-            print.print_ticket();
+            print.print_ticket(false);
 
             if (uc_nota_estandar_contenedor.nota.requiereFactura)
             {
@@ -169,7 +169,7 @@ namespace welretec
                 foreach (DiaLaboralDetail ln in lns)
                 {
                     PrintTicket pt = new PrintTicket() {id_dia = ln.PK_DIA };
-                    pt.print_findia(is_reimpresion: true);
+                    pt.print_findia(is_reprint: true);
                 }
 
             }
@@ -247,7 +247,7 @@ namespace welretec
                     else
                         productoFinal = JsonConvert.SerializeObject(script.addProductoANotaRestaurant(nota.PK_Nota, pkProducto, cantidadProductoAdd));
                         
-                    nota.producto += productoFinal;
+                    nota.add_producto(productoFinal);
                     nota.totales = JsonConvert.SerializeObject(script.getNotaTotales(nota.PK_Nota));
                     
                     uc_nota_restaurant_contenedor.nota.contienePagos = script.getPagosbyNota(uc_nota_restaurant_contenedor.nota.PK_Nota).Count > 0;
@@ -258,7 +258,7 @@ namespace welretec
                     uc_nota_restaurant_contenedor.verificaCliente();
                     
                     nota.reloadPromocionesEncontradasOnSql();
-                    nota.producto = script.createOrReloadDetalle(nota.PK_Nota);
+                    nota.JsonProductos = script.createOrReloadDetalle(nota.PK_Nota);
                     uc_nota_restaurant_contenedor.verificaHasComanda();
                 }
             }
@@ -279,7 +279,7 @@ namespace welretec
                 if (querys.assignClient(uc_nota_estandar_contenedor.nota.PK_Nota, result.PK_Cliente))
                 {
                     //Obtener la nueva configuracion de los productos para aplicar el precio del cliente
-                    List<NotaDetalle> producto = querys.getDetalleNotas(uc_nota_estandar_contenedor.nota.PK_Nota);
+                    List<Resultados.NotaDetalle> producto = querys.getDetalleNotas(uc_nota_estandar_contenedor.nota.PK_Nota);
                     producto.ForEach(x =>
                     {
                         querys.calculaPuntos(x.PK_Detalle, "productoPrecio", false, result.PK_Cliente);
@@ -321,7 +321,7 @@ namespace welretec
                 {
                     var querys = new DB_Querys();
                     //Obtener los nuevos datos
-                    List<NotaDetalle> producto = querys.getDetalleNotas(uc_nota_estandar_contenedor.nota.PK_Nota);
+                    List<Resultados.NotaDetalle> producto = querys.getDetalleNotas(uc_nota_estandar_contenedor.nota.PK_Nota);
                     producto.ForEach(x =>
                     {
                         querys.calculaPuntos(x.PK_Detalle, "productoPrecio");
@@ -359,7 +359,7 @@ namespace welretec
                 {
                     PrintTicket pt = new PrintTicket() { id_nota = uc_nota_estandar_contenedor.nota.PK_Nota };
                     //print ticket
-                    pt.print_ticket();
+                    pt.print_ticket(false);
 
                     if (uc_nota_estandar_contenedor.nota.requiereFactura)
                     {
@@ -386,7 +386,7 @@ namespace welretec
 
         private void uc_nota_estandar_contenedor_CantidadCambiar(object sender, EventArgs e)
         {
-            var jsonP = JsonConvert.DeserializeObject<List<NotaDetalle>>(uc_nota_estandar_contenedor.nota.jsonProductoUpdate);
+            var jsonP = JsonConvert.DeserializeObject<List<Resultados.NotaDetalle>>(uc_nota_estandar_contenedor.nota.jsonProductoUpdate);
 
             if (jsonP.Count > 0)
             {
@@ -412,7 +412,7 @@ namespace welretec
                 if (new DB_Querys().saveOwnUse(uc_nota_estandar_contenedor.nota.PK_Nota))
                 {
                     PrintTicket pt = new PrintTicket() { id_nota = uc_nota_estandar_contenedor.nota.PK_Nota };
-                    pt.print_ticket_usopropio();
+                    pt.print_ticket_usopropio(false);
                     uc_nota_estandar_contenedor.cancelarNota = true;
                     msgResult = lang.TraducirMensaje("Form1_msg_usoPropioGuardada");//"Uso propio guardado."
                     MetroMessageBox.Show(this, msgResult.Mensaje, msgResult.Titulo, MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using welretec.Consultas.Resultados;
+using static welretec.Consultas.Resultados;
 
 namespace welretec.Repository.Catalogos
 {

@@ -1,5 +1,5 @@
 using welretec.Consultas;
-using welretec.Consultas.Resultados;
+using static welretec.Consultas.Resultados;
 using welretec.Lang;
 using welretec.Repository;
 using welretec.Repository.Medidores;

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Linq;
 using Microsoft.Reporting.WinForms;
-using welretec.Resultados;
+using static welretec.Consultas.Resultados;
 using welretec.Consultas;
 using System.Drawing.Text;
 using static welretec.Consultas.DB_Querys;

@@ -1,5 +1,4 @@
 using FacturaElectronica;
-using FacturacionElectronica;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -5416,6 +5415,12 @@ namespace welretec.Consultas
                     this.comentariosField = value;
                 }
             }
+        }
+
+        // Written for the build: the ticket data PrintTicket.PrintRawStringToPrinterComanda reads (.Mesa).
+        public class Ticket
+        {
+            public string Mesa { get; set; }
         }
 
         public class MensajeTraducido

@@ -51,14 +51,14 @@ namespace welretec
             // 
             // btnBuscarPromocion
             // 
-            this.btnBuscarPromocion.BackColor = welretec.color.Default.Primary;
+            this.btnBuscarPromocion.BackColor = welretec.Properties.color.Default.Primary;
             this.btnBuscarPromocion.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnBuscarPromocion.BackgroundImage")));
             this.btnBuscarPromocion.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
             this.btnBuscarPromocion.ForeColor = System.Drawing.Color.White;
             this.btnBuscarPromocion.Location = new System.Drawing.Point(528, 71);
             this.btnBuscarPromocion.Name = "btnBuscarPromocion";
             this.btnBuscarPromocion.Size = new System.Drawing.Size(45, 40);
-            this.btnBuscarPromocion.Style = welretec.color.Default.MetroStyle;
+            this.btnBuscarPromocion.Style = welretec.Properties.color.Default.MetroStyle;
             this.btnBuscarPromocion.TabIndex = 87;
             this.btnBuscarPromocion.UseSelectable = true;
             this.btnBuscarPromocion.Click += new System.EventHandler(this.btnBuscarPromocion_Click);
@@ -98,13 +98,13 @@ namespace welretec
             // btnSeleccionar
             // 
             this.btnSeleccionar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnSeleccionar.BackColor = welretec.color.Default.Primary;
+            this.btnSeleccionar.BackColor = welretec.Properties.color.Default.Primary;
             this.btnSeleccionar.FontSize = MetroFramework.MetroButtonSize.Medium;
             this.btnSeleccionar.ForeColor = System.Drawing.Color.White;
             this.btnSeleccionar.Location = new System.Drawing.Point(467, 524);
             this.btnSeleccionar.Name = "btnSeleccionar";
             this.btnSeleccionar.Size = new System.Drawing.Size(490, 50);
-            this.btnSeleccionar.Style = welretec.color.Default.MetroStyle;
+            this.btnSeleccionar.Style = welretec.Properties.color.Default.MetroStyle;
             this.btnSeleccionar.TabIndex = 99;
             this.btnSeleccionar.Text = "Aceptar";
             this.btnSeleccionar.UseCustomBackColor = true;
@@ -160,7 +160,7 @@ namespace welretec
             this.dataGridBucarPromociones.ScrollBars = System.Windows.Forms.ScrollBars.None;
             this.dataGridBucarPromociones.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridBucarPromociones.Size = new System.Drawing.Size(508, 390);
-            this.dataGridBucarPromociones.Style = welretec.color.Default.MetroStyle;
+            this.dataGridBucarPromociones.Style = welretec.Properties.color.Default.MetroStyle;
             this.dataGridBucarPromociones.TabIndex = 98;
             this.dataGridBucarPromociones.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridBucarPromociones_CellClick);
             this.dataGridBucarPromociones.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridBucarPromociones_CellContentClick);
@@ -227,7 +227,7 @@ namespace welretec
             // 
             // panel2
             // 
-            this.panel2.BackColor = welretec.color.Default.Primary;
+            this.panel2.BackColor = welretec.Properties.color.Default.Primary;
             this.panel2.Location = new System.Drawing.Point(-1, 0);
             this.panel2.Name = "panel2";
             this.panel2.Size = new System.Drawing.Size(960, 8);
@@ -254,7 +254,7 @@ namespace welretec
             this.MinimumSize = new System.Drawing.Size(956, 574);
             this.Name = "frm_promociones_seleccionar";
             this.Resizable = false;
-            this.Style = welretec.color.Default.MetroStyle;
+            this.Style = welretec.Properties.color.Default.MetroStyle;
             this.Text = "Buscar promociones";
             this.Load += new System.EventHandler(this.frm_promociones_seleccionar_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dataGridBucarPromociones)).EndInit();

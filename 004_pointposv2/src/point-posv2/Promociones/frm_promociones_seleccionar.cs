@@ -3,7 +3,7 @@ using MetroFramework.Controls;
 using MetroFramework.Forms;
 using Newtonsoft.Json;
 using welretec.Consultas;
-using welretec.Consultas.Resultados;
+using static welretec.Consultas.Resultados;
 using welretec.Lang;
 using System;
 using System.Collections.Generic;

@@ -3,7 +3,7 @@ namespace welretec.Consultas
 	using welretec;
 	using welretec.Properties;
 	using welretec.Repository;
-	using Resultados;
+	using static welretec.Consultas.Resultados;
 	using System;
 	using System.Collections.Generic;
 	using System.Drawing;

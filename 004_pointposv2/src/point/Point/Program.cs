@@ -1,4 +1,4 @@
-using welretec.Consultas.Resultados;
+using static welretec.Consultas.Resultados;
 using welretec.Repository;
 using welretecUserControls;
 using System;

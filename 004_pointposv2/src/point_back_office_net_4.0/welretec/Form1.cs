@@ -5,8 +5,6 @@ using MetroFramework;
 using MetroFramework.Forms;
 using welretec.Consultas;
 using welretecUserControls;
-using welretec.Printer;
-using welretec.Entidades;
 
 namespace welretec
 {

@@ -1,6 +1,6 @@
 using MetroFramework;
 using welretec.Consultas;
-using welretec.Consultas.Resultados;
+using static welretec.Consultas.Resultados;
 using welretec.Lang;
 using welretec.Repository.Inventario;
 using System;
@@ -391,13 +391,13 @@ namespace welretec
             // btnAceptar
             // 
             this.btnAceptar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnAceptar.BackColor = welretec.color.Default.Primary;
+            this.btnAceptar.BackColor = welretec.Properties.color.Default.Primary;
             this.btnAceptar.FontSize = MetroFramework.MetroButtonSize.Medium;
             this.btnAceptar.ForeColor = System.Drawing.Color.White;
             this.btnAceptar.Location = new System.Drawing.Point(449, 526);
             this.btnAceptar.Name = "btnAceptar";
             this.btnAceptar.Size = new System.Drawing.Size(458, 50);
-            this.btnAceptar.Style = welretec.color.Default.MetroStyle;
+            this.btnAceptar.Style = welretec.Properties.color.Default.MetroStyle;
             this.btnAceptar.TabIndex = 136;
             this.btnAceptar.Text = "Aceptar";
             this.btnAceptar.UseCustomBackColor = true;
@@ -456,7 +456,7 @@ namespace welretec
             this.dg_detalle.ScrollBars = System.Windows.Forms.ScrollBars.None;
             this.dg_detalle.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dg_detalle.Size = new System.Drawing.Size(808, 302);
-            this.dg_detalle.Style = welretec.color.Default.MetroStyle;
+            this.dg_detalle.Style = welretec.Properties.color.Default.MetroStyle;
             this.dg_detalle.TabIndex = 135;
             this.dg_detalle.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dg_detalle_CellValueChanged);
             this.dg_detalle.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.dg_detalle_EditingControlShowing);
@@ -554,7 +554,7 @@ namespace welretec
             // 
             // panel1
             // 
-            this.panel1.BackColor = welretec.color.Default.Primary;
+            this.panel1.BackColor = welretec.Properties.color.Default.Primary;
             this.panel1.Location = new System.Drawing.Point(-7, 0);
             this.panel1.Name = "panel1";
             this.panel1.Size = new System.Drawing.Size(920, 8);
@@ -584,7 +584,7 @@ namespace welretec
             this.MinimizeBox = false;
             this.MinimumSize = new System.Drawing.Size(906, 575);
             this.Name = "frm_detalle_notas";
-            this.Style = welretec.color.Default.MetroStyle;
+            this.Style = welretec.Properties.color.Default.MetroStyle;
             this.Text = "Detalle de la nota";
             this.Load += new System.EventHandler(this.frm_detalle_notas_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dg_detalle)).EndInit();

@@ -106,7 +106,7 @@ namespace welretec
             this.dataGridSeleccionarPagos.ScrollBars = System.Windows.Forms.ScrollBars.None;
             this.dataGridSeleccionarPagos.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridSeleccionarPagos.Size = new System.Drawing.Size(729, 341);
-            this.dataGridSeleccionarPagos.Style = welretec.color.Default.MetroStyle;
+            this.dataGridSeleccionarPagos.Style = welretec.Properties.color.Default.MetroStyle;
             this.dataGridSeleccionarPagos.TabIndex = 102;
             this.dataGridSeleccionarPagos.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridSeleccionarPagos_CellDoubleClick);
             this.dataGridSeleccionarPagos.SelectionChanged += new System.EventHandler(this.dataGridSeleccionarPagos_SelectionChanged);
@@ -115,7 +115,7 @@ namespace welretec
             // btnCancelar
             // 
             this.btnCancelar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.btnCancelar.BackColor = welretec.color.Default.Primary;
+            this.btnCancelar.BackColor = welretec.Properties.color.Default.Primary;
             this.btnCancelar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnCancelar.FontSize = MetroFramework.MetroButtonSize.Medium;
             this.btnCancelar.ForeColor = System.Drawing.Color.White;
@@ -131,13 +131,13 @@ namespace welretec
             // btnSeleccionar
             // 
             this.btnSeleccionar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnSeleccionar.BackColor = welretec.color.Default.Primary;
+            this.btnSeleccionar.BackColor = welretec.Properties.color.Default.Primary;
             this.btnSeleccionar.FontSize = MetroFramework.MetroButtonSize.Medium;
             this.btnSeleccionar.ForeColor = System.Drawing.Color.White;
             this.btnSeleccionar.Location = new System.Drawing.Point(406, 426);
             this.btnSeleccionar.Name = "btnSeleccionar";
             this.btnSeleccionar.Size = new System.Drawing.Size(414, 50);
-            this.btnSeleccionar.Style = welretec.color.Default.MetroStyle;
+            this.btnSeleccionar.Style = welretec.Properties.color.Default.MetroStyle;
             this.btnSeleccionar.TabIndex = 106;
             this.btnSeleccionar.Text = "Autorizar";
             this.btnSeleccionar.UseCustomBackColor = true;
@@ -191,7 +191,7 @@ namespace welretec
             this.Controls.Add(this.dataGridSeleccionarPagos);
             this.Name = "frm_pagos_seleccionar";
             this.Resizable = false;
-            this.Style = welretec.color.Default.MetroStyle;
+            this.Style = welretec.Properties.color.Default.MetroStyle;
             this.Text = "Buscar Pagos";
             this.Load += new System.EventHandler(this.frm_pagos_seleccionar_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dataGridSeleccionarPagos)).EndInit();

@@ -7,7 +7,7 @@ using System.Drawing.Printing;
 using System.Drawing.Imaging;
 using System.Drawing;
 using welretec.Repository;
-using welretec.Resultados;
+using static welretec.Consultas.Resultados;
 using QRCoder;
 using MetroFramework;
 using Newtonsoft.Json;

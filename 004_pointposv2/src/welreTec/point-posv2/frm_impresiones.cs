@@ -8,7 +8,7 @@ using welretec.Lang;
 using welretec.Clases;
 using welretec.Consultas;
 using MetroFramework;
-using welretec.Consultas.Resultados;
+using static welretec.Consultas.Resultados;
 using welretec.Properties;
 
 namespace welretec

@@ -155,7 +155,7 @@ namespace welretec
             this.cmb_rfc_razon.Location = new System.Drawing.Point(23, 125);
             this.cmb_rfc_razon.Name = "cmb_rfc_razon";
             this.cmb_rfc_razon.Size = new System.Drawing.Size(377, 35);
-            this.cmb_rfc_razon.Style = welretec.color.Default.MetroStyle;
+            this.cmb_rfc_razon.Style = welretec.Properties.color.Default.MetroStyle;
             this.cmb_rfc_razon.TabIndex = 0;
             this.cmb_rfc_razon.UseSelectable = true;
             // 
@@ -168,7 +168,7 @@ namespace welretec
             this.btn_cancelar.Location = new System.Drawing.Point(479, 536);
             this.btn_cancelar.Name = "btn_cancelar";
             this.btn_cancelar.Size = new System.Drawing.Size(239, 50);
-            this.btn_cancelar.Style = welretec.color.Default.MetroStyle;
+            this.btn_cancelar.Style = welretec.Properties.color.Default.MetroStyle;
             this.btn_cancelar.TabIndex = 4;
             this.btn_cancelar.Text = "Cancelar";
             this.btn_cancelar.UseSelectable = true;
@@ -177,13 +177,13 @@ namespace welretec
             // btn_aceptar
             // 
             this.btn_aceptar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.btn_aceptar.BackColor = welretec.color.Default.Primary;
+            this.btn_aceptar.BackColor = welretec.Properties.color.Default.Primary;
             this.btn_aceptar.CausesValidation = false;
             this.btn_aceptar.ForeColor = System.Drawing.Color.White;
             this.btn_aceptar.Location = new System.Drawing.Point(718, 536);
             this.btn_aceptar.Name = "btn_aceptar";
             this.btn_aceptar.Size = new System.Drawing.Size(240, 50);
-            this.btn_aceptar.Style = welretec.color.Default.MetroStyle;
+            this.btn_aceptar.Style = welretec.Properties.color.Default.MetroStyle;
             this.btn_aceptar.TabIndex = 5;
             this.btn_aceptar.Text = "Aceptar";
             this.btn_aceptar.UseCustomBackColor = true;
@@ -199,7 +199,7 @@ namespace welretec
             this.cmb_metodo_pago.Location = new System.Drawing.Point(463, 25);
             this.cmb_metodo_pago.Name = "cmb_metodo_pago";
             this.cmb_metodo_pago.Size = new System.Drawing.Size(428, 29);
-            this.cmb_metodo_pago.Style = welretec.color.Default.MetroStyle;
+            this.cmb_metodo_pago.Style = welretec.Properties.color.Default.MetroStyle;
             this.cmb_metodo_pago.TabIndex = 3;
             this.cmb_metodo_pago.UseCustomBackColor = true;
             this.cmb_metodo_pago.UseSelectable = true;
@@ -279,13 +279,13 @@ namespace welretec
             this.cmb_direccion.Location = new System.Drawing.Point(472, 125);
             this.cmb_direccion.Name = "cmb_direccion";
             this.cmb_direccion.Size = new System.Drawing.Size(376, 35);
-            this.cmb_direccion.Style = welretec.color.Default.MetroStyle;
+            this.cmb_direccion.Style = welretec.Properties.color.Default.MetroStyle;
             this.cmb_direccion.TabIndex = 1;
             this.cmb_direccion.UseSelectable = true;
             // 
             // btn_agregar_nuevo_RFC
             // 
-            this.btn_agregar_nuevo_RFC.BackColor = welretec.color.Default.Primary;
+            this.btn_agregar_nuevo_RFC.BackColor = welretec.Properties.color.Default.Primary;
             this.btn_agregar_nuevo_RFC.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
             this.btn_agregar_nuevo_RFC.FlatAppearance.BorderSize = 0;
             this.btn_agregar_nuevo_RFC.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
@@ -422,7 +422,7 @@ namespace welretec
             this.cmb_tipo_persona.Location = new System.Drawing.Point(460, 197);
             this.cmb_tipo_persona.Name = "cmb_tipo_persona";
             this.cmb_tipo_persona.Size = new System.Drawing.Size(428, 29);
-            this.cmb_tipo_persona.Style = welretec.color.Default.MetroStyle;
+            this.cmb_tipo_persona.Style = welretec.Properties.color.Default.MetroStyle;
             this.cmb_tipo_persona.TabIndex = 142;
             this.cmb_tipo_persona.UseCustomBackColor = true;
             this.cmb_tipo_persona.UseSelectable = true;
@@ -446,7 +446,7 @@ namespace welretec
             this.cmb_uso_cfdi.Location = new System.Drawing.Point(460, 251);
             this.cmb_uso_cfdi.Name = "cmb_uso_cfdi";
             this.cmb_uso_cfdi.Size = new System.Drawing.Size(428, 29);
-            this.cmb_uso_cfdi.Style = welretec.color.Default.MetroStyle;
+            this.cmb_uso_cfdi.Style = welretec.Properties.color.Default.MetroStyle;
             this.cmb_uso_cfdi.TabIndex = 140;
             this.cmb_uso_cfdi.UseCustomBackColor = true;
             this.cmb_uso_cfdi.UseSelectable = true;
@@ -536,7 +536,7 @@ namespace welretec
             // 
             // btn_guardar_cambios
             // 
-            this.btn_guardar_cambios.BackColor = welretec.color.Default.Primary;
+            this.btn_guardar_cambios.BackColor = welretec.Properties.color.Default.Primary;
             this.btn_guardar_cambios.Enabled = false;
             this.btn_guardar_cambios.FlatAppearance.BorderSize = 0;
             this.btn_guardar_cambios.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
@@ -552,7 +552,7 @@ namespace welretec
             // 
             // btn_agregar_direccion
             // 
-            this.btn_agregar_direccion.BackColor = welretec.color.Default.Primary;
+            this.btn_agregar_direccion.BackColor = welretec.Properties.color.Default.Primary;
             this.btn_agregar_direccion.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
             this.btn_agregar_direccion.Enabled = false;
             this.btn_agregar_direccion.FlatAppearance.BorderSize = 0;
@@ -568,7 +568,7 @@ namespace welretec
             // 
             // panel2
             // 
-            this.panel2.BackColor = welretec.color.Default.Primary;
+            this.panel2.BackColor = welretec.Properties.color.Default.Primary;
             this.panel2.Location = new System.Drawing.Point(-7, 0);
             this.panel2.Name = "panel2";
             this.panel2.Size = new System.Drawing.Size(970, 8);
@@ -595,7 +595,7 @@ namespace welretec
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "frm_cliente_edit_fact";
-            this.Style = welretec.color.Default.MetroStyle;
+            this.Style = welretec.Properties.color.Default.MetroStyle;
             this.Text = "Datos de Facturación";
             this.Load += new System.EventHandler(this.frm_cliente_edit_fact_Load);
             this.panel1.ResumeLayout(false);

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using welretec.Consultas.Resultados;
+using static welretec.Consultas.Resultados;
 
 namespace welretec.Repository.Medidores
 {

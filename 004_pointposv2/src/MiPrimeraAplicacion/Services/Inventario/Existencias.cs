@@ -1,5 +1,5 @@
 using Newtonsoft.Json;
-using welretec.Consultas.Resultados;
+using static welretec.Consultas.Resultados;
 using System.Collections.Generic;
 using System.Linq;
 

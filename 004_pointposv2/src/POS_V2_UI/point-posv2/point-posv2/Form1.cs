@@ -9,46 +9,10 @@ using MetroFramework.Controls;
 using MetroFramework;
 
 using welretec.Consultas;
-using welretec.Consultas.Resultados;
+using static welretec.Consultas.Resultados;
 using welretec.Repository;
-using Facturacion_ElectronicaV4.Consultas;
 using static welretec.Properties.Settings;
-using welretec.BackOffice.ImportadorExcel;
-using welretec.Tools;
-using welretec.ModuloReportes.Emailing;
-using welretec.BackOffice.Devoluciones;
-using welretec.Views.Sincronizacion;
-using welretec.Views.Clientes.DomicilioEntrega;
-using welretec.Views.Perfil;
-using welretec.Views.Restaurante.ApartarMaster;
-using welretec.Views.Restaurante.Mesas;
-using welretec.Views.Ajustes.UsoPropio;
-using welretec.Views.Ventas;
-using welretec.Views.Sonido;
-using welretec.Views.Inventario.Imagenes;
-using welretec.Views.Ventas.PagarNota;
-using welretec.Views.Devoluciones.DevolucionArticulo;
-using welretec.Views.Rentas;
-using welretec.Views.Rentas.NotaRentas;
-using welretec.Views.Productos.Existencias;
-using welretec.Views.Productos.Agregar;
-using welretec.Views.Cheques;
-using welretec.Views.Cajones.Apertura;
-using welretec.Views.Globales;
-using welretec.Views.Cajones;
-using welretec.Notifications;
-using welretec.Views.Sincronizacion.PantallaSincronizacionAsistida;
-using welretec.Views.Clientes.Datos;
-using welretec.Views.Empleados.ProteccionCivil;
-using welretec.Views.Clientes.Analiticos;
-using welretec.Views.Reportes.Apps;
-using welretec.Views.Ajustes.ExpenseMinistry;
-using welretec.Views.Restaurante.OpcionesRestaurante;
-using welretec.Repository.Catalogos.Ventas.CatalogoImpuestos;
-using welretec.Views.Globales.Extensions;
 using Point_TriPos.Model;
-using welretec.Repository.Catalogos.Inventario.Devoluciones;
-using welretec.Views.Devoluciones.DevolucionMasiva;
 using welretecUserControls;
 namespace welretec
 {
@@ -128,7 +92,7 @@ namespace welretec
             Extensions.SynchronizedInvoke(uc_nota_restaurant_contenedor, () => uc_nota_restaurant_contenedor.useEntregaDomicilio = welretec.Repository.Settings.EntregaDomicilio);
             Extensions.SynchronizedInvoke(uc_nota_restaurant_contenedor, () => uc_nota_restaurant_contenedor.abreNotaExistente(detalle, nombreCliente, querys.getNota(pkNota), pkCliente, pkNota, pkEmpleado, pkMesa, TagMesa, false));
             var nota = uc_nota_restaurant_contenedor.nota;
-            Extensions.SynchronizedInvoke(nota, () => nota.ServicioDomicilio = querys.ExistsNotaDetalle(nota.PK_Nota, querys.getServicioDomicilio()));
+            Extensions.SynchronizedInvoke(nota, () => nota.HasDomicilio = querys.ExistsNotaDetalle(nota.PK_Nota, querys.getServicioDomicilio()));
             Extensions.SynchronizedInvoke(uc_nota_restaurant_contenedor, () => uc_nota_restaurant_contenedor.verificaDomicilio());
             Extensions.SynchronizedInvoke(uc_nota_restaurant_contenedor, () => uc_nota_restaurant_contenedor.verificaHasConceptos());
             Extensions.SynchronizedInvoke(uc_nota_restaurant_contenedor, () => uc_nota_restaurant_contenedor.verificaCliente());
@@ -592,8 +556,8 @@ namespace welretec
                     if (uc_nota_restaurant_contenedor.nota.ExistsDomicilio(Repository.Settings.FK_ServicioDomicilio))
                         uc_nota_restaurant_contenedor.nota.RemoveDomicilio(Repository.Settings.FK_ServicioDomicilio);
 
-                    NotaDetalle domicilio = Repository.Ventas.Restaurant.AddServicioDomicilio(uc_nota_restaurant_contenedor.nota.PK_Nota);
-                    uc_nota_restaurant_contenedor.nota.producto += JsonConvert.SerializeObject(domicilio);
+                    Resultados.NotaDetalle domicilio = Repository.Ventas.Restaurant.AddServicioDomicilio(uc_nota_restaurant_contenedor.nota.PK_Nota);
+                    uc_nota_restaurant_contenedor.nota.add_producto(JsonConvert.SerializeObject(domicilio));
                     uc_nota_restaurant_contenedor.nota.totales = JsonConvert.SerializeObject(Repository.Ventas.Notas.GetTotal(uc_nota_restaurant_contenedor.nota.PK_Nota));
                 }
 

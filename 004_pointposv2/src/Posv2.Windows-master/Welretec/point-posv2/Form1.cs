@@ -1,9 +1,6 @@
 using MetroFramework;
 using MetroFramework.Forms;
-using welretec.Models.DAO;
 using welretec.Models.DTOs;
-using PointSyncFunctions.Models.DAOsPg;
-using PointSyncFunctions.Models.DTO;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -17,14 +14,10 @@ using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
 using System.Data.SQLite;
-using welretec.notifica;
 using welretec.Properties;
 using welretec.Consultas;
-using welretec.models.Timbox;
 using welretec.Repository.Ventas;
-using welretec.Repository.Shoppings;
 using System.ServiceModel;
-using welretec.Factura;
 using Settings = welretec.Repository.Settings;
 
 namespace welretec

@@ -1,6 +1,6 @@
 using MetroFramework;
 using Newtonsoft.Json;
-using welretec.Consultas.Resultados;
+using static welretec.Consultas.Resultados;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

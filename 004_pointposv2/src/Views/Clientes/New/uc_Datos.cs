@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using welretec.Consultas;
-using welretec.Consultas.Resultados;
+using static welretec.Consultas.Resultados;
 using welretec.Lang;
 
 namespace welretec.Views.Clientes.New

@@ -1,4 +1,4 @@
-using welretec.Consultas.Resultados;
+using static welretec.Consultas.Resultados;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -69,7 +69,7 @@ namespace welretec.Repository.Catalogos
         public static List<Mesa> GetbyId(long pkMesa)
         {
             string query =
-               "select m.FK_Nota as PK_Nota,m.PK_Mesa as PK_Mesa,c.Nombre||' '||c.Apellidos as Cliente,e.Nombre||' '||e.Apellidos as Mesero,m.FK_TipoMesa,m.TAG as Tag,m.X,m.Y,m.Ocupada as Ocupado " +
+               "select n.PK_Nota as PK_Nota,m.PK_Mesa as PK_Mesa,c.Nombre||' '||c.Apellidos as Cliente,e.Nombre||' '||e.Apellidos as Mesero,m.FK_TipoMesa,m.TAG as Tag,m.X,m.Y,m.Ocupada as Ocupado " +
                "from CTL_Mesas m " +
                "left join VTS_Notas n on n.Mesa=m.Tag and n.Abierta=1 and n.Cancelado=0 " +
                 "left join CLT_Clientes c on c.PK_Cliente=n.FK_Cliente " +

@@ -5,9 +5,9 @@ using System.Windows.Forms;
 using MetroFramework.Controls;
 using welretec;
 using welretec.Consultas;
-using welretec.Consultas.Resultados;
+using static welretec.Consultas.Resultados;
 using welretec.Lang;
-using welretec.libs;
+
 using welretec.Properties;
 using welretecUserControls;
 using welretecUserControls.Models;

@@ -51,7 +51,7 @@ namespace welretec
             this.btnCancelar.Location = new System.Drawing.Point(567, 437);
             this.btnCancelar.Name = "btnCancelar";
             this.btnCancelar.Size = new System.Drawing.Size(110, 40);
-            this.btnCancelar.Style = welretec.color.Default.MetroStyle;
+            this.btnCancelar.Style = welretec.Properties.color.Default.MetroStyle;
             this.btnCancelar.TabIndex = 84;
             this.btnCancelar.Text = "Cancelar";
             this.btnCancelar.UseSelectable = true;
@@ -125,7 +125,7 @@ namespace welretec
             // 
             // panel1
             // 
-            this.panel1.BackColor = welretec.color.Default.Primary;
+            this.panel1.BackColor = welretec.Properties.color.Default.Primary;
             this.panel1.Location = new System.Drawing.Point(-5, 0);
             this.panel1.Name = "panel1";
             this.panel1.Size = new System.Drawing.Size(710, 8);
@@ -149,7 +149,7 @@ namespace welretec
             this.Movable = false;
             this.Name = "frm_activar_licencia";
             this.Resizable = false;
-            this.Style = welretec.color.Default.MetroStyle;
+            this.Style = welretec.Properties.color.Default.MetroStyle;
             this.Text = "Activar Licencia";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frm_activar_licencia_FormClosing);
             this.Load += new System.EventHandler(this.frm_activar_licencia_Load);

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using welretec.Consultas;
 using MetroFramework.Controls;
-using welretec.Consultas.Resultados;
+using static welretec.Consultas.Resultados;
 using welretec.Lang;
 
 namespace welretec

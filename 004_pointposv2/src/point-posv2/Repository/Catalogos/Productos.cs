@@ -1,4 +1,4 @@
-using welretec.Consultas.Resultados;
+using static welretec.Consultas.Resultados;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -7,7 +7,7 @@ namespace welretec.Repository.Catalogos
 {
     public static class Productos
     {
-        public static List<ProductosbyText> GetbyText(long? fkProducto, long? fkCategoria, long? fkFamilia = null, string text="")
+        public static List<ProductosbyText> GetbyText(long? fkProducto, long? fkCategoria = null, long? fkFamilia = null, string text="")
         {
             
             string where = string.Empty;

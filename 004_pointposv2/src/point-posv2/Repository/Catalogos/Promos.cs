@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using welretec.Repository.Catalogos;
-using welretec.Consultas.Resultados;
+using static welretec.Consultas.Resultados;
 using System.Data;
 using Newtonsoft.Json;
 using welretec.Repository.Ventas;

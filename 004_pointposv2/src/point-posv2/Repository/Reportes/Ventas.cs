@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using welretec.Consultas.Resultados;
+using static welretec.Consultas.Resultados;
 
 namespace welretec.Repository.Reportes
 {

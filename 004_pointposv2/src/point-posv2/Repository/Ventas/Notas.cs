@@ -1,6 +1,6 @@
 using Point_TriPos;
 using welretec.Consultas;
-using welretec.Consultas.Resultados;
+using static welretec.Consultas.Resultados;
 using welretec.Models.Ventas.Notas;
 using welretec.Repository.Catalogos;
 using Newtonsoft.Json;

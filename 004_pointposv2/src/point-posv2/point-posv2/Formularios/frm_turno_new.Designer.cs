@@ -111,7 +111,7 @@ namespace welretec
             // btn_aceptar
             // 
             this.btn_aceptar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.btn_aceptar.BackColor = global::welretec.color.Default.Primary;
+            this.btn_aceptar.BackColor = global::welretec.Properties.color.Default.Primary;
             this.btn_aceptar.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btn_aceptar.FontSize = MetroFramework.MetroButtonSize.Medium;
             this.btn_aceptar.ForeColor = System.Drawing.SystemColors.Control;
@@ -156,14 +156,14 @@ namespace welretec
             // 
             // btnBorrarTodo
             // 
-            this.btnBorrarTodo.BackColor = global::welretec.color.Default.Primary;
+            this.btnBorrarTodo.BackColor = global::welretec.Properties.color.Default.Primary;
             this.btnBorrarTodo.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
             this.btnBorrarTodo.FontSize = MetroFramework.MetroButtonSize.Medium;
             this.btnBorrarTodo.ForeColor = System.Drawing.Color.White;
             this.btnBorrarTodo.Location = new System.Drawing.Point(350, 147);
             this.btnBorrarTodo.Name = "btnBorrarTodo";
             this.btnBorrarTodo.Size = new System.Drawing.Size(126, 41);
-            this.btnBorrarTodo.Style = global::welretec.color.Default.MetroStyle;
+            this.btnBorrarTodo.Style = global::welretec.Properties.color.Default.MetroStyle;
             this.btnBorrarTodo.TabIndex = 118;
             this.btnBorrarTodo.Text = "Borrar";
             this.btnBorrarTodo.UseCustomBackColor = true;
@@ -173,14 +173,14 @@ namespace welretec
             // 
             // btnBorrarDigito
             // 
-            this.btnBorrarDigito.BackColor = global::welretec.color.Default.Primary;
+            this.btnBorrarDigito.BackColor = global::welretec.Properties.color.Default.Primary;
             this.btnBorrarDigito.BackgroundImage = global::welretec.Properties.Resources.ic_backspace_white_24dp_2x;
             this.btnBorrarDigito.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
             this.btnBorrarDigito.ForeColor = System.Drawing.Color.White;
             this.btnBorrarDigito.Location = new System.Drawing.Point(482, 147);
             this.btnBorrarDigito.Name = "btnBorrarDigito";
             this.btnBorrarDigito.Size = new System.Drawing.Size(124, 41);
-            this.btnBorrarDigito.Style = global::welretec.color.Default.MetroStyle;
+            this.btnBorrarDigito.Style = global::welretec.Properties.color.Default.MetroStyle;
             this.btnBorrarDigito.TabIndex = 117;
             this.btnBorrarDigito.UseCustomBackColor = true;
             this.btnBorrarDigito.UseCustomForeColor = true;
@@ -236,7 +236,7 @@ namespace welretec
             this.MinimizeBox = false;
             this.Name = "frm_turno_new";
             this.Resizable = false;
-            this.Style = global::welretec.color.Default.MetroStyle;
+            this.Style = global::welretec.Properties.color.Default.MetroStyle;
             this.Text = "Nuevo turno";
             this.TransparencyKey = System.Drawing.SystemColors.Info;
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frm_turno_new_FormClosing);

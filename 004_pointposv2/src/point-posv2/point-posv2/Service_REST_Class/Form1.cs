@@ -7,12 +7,9 @@ using Microsoft.Reporting.WinForms;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using welretec.Consultas;
-using welretec.Consultas.Resultados;
-using welretec.EntregasResources;
+using static welretec.Consultas.Resultados;
 using welretec.Properties;
 using welretec.Repository.Catalogos.Cliente;
-using welretec.Repository.Cortes;
-using welretec.Repository.Referencias;
 using welretec.Services;
 using welretecUserControls;
 using Point_TriPos;
@@ -25,8 +22,6 @@ using System.Runtime.Serialization.Json;
 using System.ServiceModel;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using static welretec.Catalogos.frm_clientes;
-using static welretec.Services.ExtraDelivery.Json;
 
 namespace welretec
 {
@@ -459,7 +454,7 @@ namespace welretec
 
                 if (querys.getNotaTotales(uc_nota_restaurant_contenedor.nota.PK_Nota)[0].Pendiente <= 0)
                 {
-                    if (DireccionEntrega.GetbyNota(uc_nota_restaurant_contenedor.nota.PK_Nota) != null)
+                    if (Repository.Catalogos.Cliente.DireccionEntrega.GetbyNota(uc_nota_restaurant_contenedor.nota.PK_Nota) != null)
                     {
                         PrintTicket print = new PrintTicket()
                         {
@@ -508,7 +503,7 @@ namespace welretec
 
                 new DB_Querys().AplicaPromos(nota.PK_Nota, frm.lps);
 
-                List<NotaDetalle> list_detalle = new DB_Querys().getDetalleNotas(nota.PK_Nota);
+                List<Resultados.NotaDetalle> list_detalle = new DB_Querys().getDetalleNotas(nota.PK_Nota);
 
                 nota.JsonProductos = JsonConvert.SerializeObject(list_detalle);
                 uc_nota_restaurant_contenedor.nota.totales = JsonConvert.SerializeObject(new DB_Querys().getNotaTotales(uc_nota_restaurant_contenedor.nota.PK_Nota));

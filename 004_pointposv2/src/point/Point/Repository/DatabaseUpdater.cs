@@ -84,8 +84,8 @@ namespace welretec.Repository
             {
                 string appData = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
                 string dataDirectory = Path.Combine(appData, "SybeRo DATABASE");
-                string DBFile = Path.Combine(dataDirectory, "DB_POINTME.db");
-                string DBFileB = Path.Combine(dataDirectory, "DB_POINTME_BUP.db");
+                string DBFile = Path.Combine(dataDirectory, "DB_DALNORIX.db");
+                string DBFileB = Path.Combine(dataDirectory, "DB_DALNORIX_BUP.db");
                 File.Copy(DBFile, DBFileB,true);
             }
             for (int i = currentScriptID; i < Querys.Count; i++)

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
-using welretec.Consultas.Resultados;
+using static welretec.Consultas.Resultados;
 using welretec.Repository;
 using welretec.Consultas;
 

@@ -1,6 +1,6 @@
 using MetroFramework;
 using welretec.Consultas;
-using welretec.Consultas.Resultados;
+using static welretec.Consultas.Resultados;
 using welretec.Lang;
 using System;
 using System.Windows.Forms;

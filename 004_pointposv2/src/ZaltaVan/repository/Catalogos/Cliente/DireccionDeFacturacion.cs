@@ -1,4 +1,4 @@
-using welretec.Consultas.Resultados;
+using static welretec.Consultas.Resultados;
 using System;
 using System.Collections.Generic;
 using System.Data.SQLite;

@@ -1,4 +1,4 @@
-using welretec.Consultas.Resultados;
+using static welretec.Consultas.Resultados;
 using welretec.Repository.Catalogos;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
 using welretec.Consultas;
-using welretec.Consultas.Resultados;
+using static welretec.Consultas.Resultados;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using welretec.Consultas.Resultados;
+using static welretec.Consultas.Resultados;
 
 namespace welretec.Views.Clientes.New
 {

@@ -8,7 +8,7 @@ using MetroFramework.Controls;
 using MetroFramework.Forms;
 using Newtonsoft.Json;
 
-using welretec.Consultas.Resultados;
+using static welretec.Consultas.Resultados;
 using welretec.Repository.Inventario;
 using welretec.Properties;
 using welretecUserControls;

@@ -48,14 +48,14 @@ namespace welretec
             // btnSeleccionar
             // 
             this.btnSeleccionar.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnSeleccionar.BackColor = global::welretec.color.Default.Primary;
+            this.btnSeleccionar.BackColor = global::welretec.Properties.color.Default.Primary;
             this.btnSeleccionar.Enabled = false;
             this.btnSeleccionar.FontSize = MetroFramework.MetroButtonSize.Medium;
             this.btnSeleccionar.ForeColor = System.Drawing.Color.White;
             this.btnSeleccionar.Location = new System.Drawing.Point(302, 458);
             this.btnSeleccionar.Name = "btnSeleccionar";
             this.btnSeleccionar.Size = new System.Drawing.Size(309, 50);
-            this.btnSeleccionar.Style = global::welretec.color.Default.MetroStyle;
+            this.btnSeleccionar.Style = global::welretec.Properties.color.Default.MetroStyle;
             this.btnSeleccionar.TabIndex = 104;
             this.btnSeleccionar.Text = "Aceptar";
             this.btnSeleccionar.UseCustomBackColor = true;

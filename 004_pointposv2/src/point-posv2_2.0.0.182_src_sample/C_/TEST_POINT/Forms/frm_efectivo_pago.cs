@@ -1,4 +1,3 @@
-using welretec.Classes;
 using welretec.Consultas;
 using System;
 using System.Collections.Generic;

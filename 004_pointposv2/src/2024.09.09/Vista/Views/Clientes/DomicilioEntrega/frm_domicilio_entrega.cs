@@ -1,5 +1,5 @@
 using welretec.Repository.Catalogos.Cliente;
-using welretec.Views.General;
+
 using welretec.Views.UserControls;
 using System;
 using System.Linq;
