@@ -16,7 +16,7 @@ using System.Windows.Forms;
 
 namespace welretec.Consultas
 {
-    class DB_Querys
+    partial class DB_Querys
     {
         #region Private Section
         static private string getStringCon()

@@ -1,8 +1,10 @@
 // Written for the build (not in the first commit): the PrintTicket members its callers use but no piece
-// declares (DriveThru, printDetalleComanda), and the namespaces that the PrintTicket pieces name in `using`
-// (nothing in them is used).
+// declares (DriveThru, printDetalleComanda), the page set-up that printing under Mono needs (paginaMono),
+// and the namespaces that the PrintTicket pieces name in `using` (nothing in them is used).
+using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Drawing.Printing;
 using System.Linq;
 using static welretec.Consultas.Resultados;
 
@@ -12,6 +14,20 @@ namespace welretec.Consultas
     {
         /// <summary>Pedido del drive thru (EnvioPp.DriveThru es un Pedido).</summary>
         public Pedido DriveThru { get; set; }
+
+        /// <summary>
+        /// Bajo Mono (CUPS) la pagina de la impresora dibuja el texto a 100/72 de su lugar y tamaño y lo recorta
+        /// con el rectangulo correcto: en puntos escalados a centesimas de pulgada texto y lineas coinciden.
+        /// Se conecta antes del manejador de la pagina en cada _print_*.
+        /// </summary>
+        void paginaMono(object sender, PrintPageEventArgs e)
+        {
+            if (Type.GetType("Mono.Runtime") != null && e.Graphics.PageUnit == GraphicsUnit.Display)
+            {
+                e.Graphics.PageUnit = GraphicsUnit.Point;
+                e.Graphics.ScaleTransform(0.72f, 0.72f);
+            }
+        }
 
         /// <summary>Imprime un producto de la comanda manual (cantidad, producto), sus complementos (">>") y su nota.</summary>
         public void printDetalleComanda(Graphics g, Font regular, Font comentarios, List<DetallePedido> detalle, DetallePedido item, float x, ref float y)

@@ -72,6 +72,15 @@ namespace welretec
             contenedor.verificaHasComanda();
         }
 
+        // Una cuenta guardada (frm_notas_abiertas) abierta de nuevo en el contenedor de restaurante.
+        public static void abreNotaExistente(this Nota_restaurant contenedor, List<Resultados.NotaDetalle> detalle, string cliente, NotasAbiertas nota,
+            long pkCliente, long pkNota, long pkEmpleado, long pkMesa, string mesa, bool seleccionar)
+        {
+            contenedor.addNota(pkNota, nota.Folio, JsonConvert.SerializeObject(detalle), pkCliente == 0 ? (long?)null : pkCliente, cliente,
+                pkEmpleado, nota.Empleado, pkMesa, mesa);
+            contenedor.nota.totales = JsonConvert.SerializeObject(new DB_Querys().getNotaTotales(pkNota));
+        }
+
         // Promociones automáticas posibles para los productos que la nota tiene en la base.
         public static void reloadPromocionesEncontradasOnSql(this uc_nota_estandar nota)
         {
@@ -90,10 +99,10 @@ namespace welretec
             posibles.AddRange(Services.Promos.LoadPromos().Where(p => productos.Contains(p.PkPromoFk)).Select(p => p.PK_Promo).Distinct());
         }
 
-        // Muestra en la línea el descuento aplicado (fracción, como Nota_restaurant_producto.Descuento) y su nuevo total.
-        public static void setDTO(this Nota_restaurant_producto producto, float descuento)
+        // Muestra en la línea el descuento aplicado (porcentaje; la línea lo guarda como fracción) y su nuevo total.
+        public static void setDTO(this Nota_restaurant_producto producto, decimal porcentaje)
         {
-            producto.Descuento = descuento;
+            producto.Descuento = (float)(porcentaje / 100);
             producto.Precio_unitario = producto.Precio_unitario;
         }
     }

@@ -189,7 +189,7 @@ namespace welretec
                         Fecha_hora = (DateTime)dr.Cells["Fecha_hora"].Value,
                         Importe = (float)dr.Cells["Importe"].Value,
                         Referencia = dr.Cells["Referencia"].Value.ToString(),
-                        Descripcion = dr.Cells["Descripcion"].Value.ToString()
+                        Descripcion = dr.Cells["Descripcion"].Value?.ToString()
                     };
                     returns.Add(data);
                 }

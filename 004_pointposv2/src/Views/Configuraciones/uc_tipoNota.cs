@@ -44,9 +44,9 @@ namespace welretec.Views.Configuraciones
 
         private void InitializeComponent()
         {
-            lblTipoNotaTitulo = new MetroFramework.Controls.MetroLabel { Name = "lblTipoNotaTitulo", Text = "Tipo de nota", FontSize = MetroFramework.MetroLabelSize.Tall, Location = new Point(20, 20), Size = new Size(300, 30) };
-            btn_Standar = new MetroFramework.Controls.MetroRadioButton { Name = "btn_Standar", Text = "Estándar", FontSize = MetroFramework.MetroCheckBoxSize.Tall, Location = new Point(40, 65), Size = new Size(200, 30) };
-            btn_Restaurant = new MetroFramework.Controls.MetroRadioButton { Name = "btn_Restaurant", Text = "Restaurante", FontSize = MetroFramework.MetroCheckBoxSize.Tall, Location = new Point(260, 65), Size = new Size(200, 30) };
+            lblTipoNotaTitulo = new MetroFramework.Controls.MetroLabel { Name = "lblTipoNotaTitulo", Text = "Tipo de nota", Location = new Point(20, 20), Size = new Size(300, 30) };
+            btn_Standar = new MetroFramework.Controls.MetroRadioButton { Name = "btn_Standar", Text = "Estándar", Location = new Point(40, 65), Size = new Size(200, 30) };
+            btn_Restaurant = new MetroFramework.Controls.MetroRadioButton { Name = "btn_Restaurant", Text = "Restaurante", Location = new Point(260, 65), Size = new Size(200, 30) };
             pnl_comanda = new Panel { Name = "pnl_comanda", Location = new Point(20, 115), Size = new Size(520, 80) };
             lbl_comand = new MetroFramework.Controls.MetroLabel { Name = "lbl_comand", Text = "¿Usar comandera?", Location = new Point(0, 5), Size = new Size(300, 25) };
             mrb_si = new MetroFramework.Controls.MetroRadioButton { Name = "mrb_si", Text = "Sí", Location = new Point(20, 40), Size = new Size(80, 25) };
@@ -63,6 +63,8 @@ namespace welretec.Views.Configuraciones
             btn_Standar.CheckedChanged += tipo_CheckedChanged;
             btn_Restaurant.CheckedChanged += tipo_CheckedChanged;
             mrb_si.CheckedChanged += comanda_CheckedChanged;
+            BackColor = Color.FromArgb(64, 64, 64);
+            ForeColor = Color.White;
             Name = "uc_tipoNota";
             Size = new Size(700, 380);
         }

@@ -133,7 +133,7 @@ namespace welretec
         {
             if (dataGridUltimasLecturas.SelectedRows.Count > 0)
             {
-                dataGridUltimasLecturas.CurrentCell = dataGridUltimasLecturas.SelectedRows[0].Cells["Nueva_lectura"];
+                if (dataGridUltimasLecturas.CurrentCell != dataGridUltimasLecturas.SelectedRows[0].Cells["Nueva_lectura"]) dataGridUltimasLecturas.CurrentCell = dataGridUltimasLecturas.SelectedRows[0].Cells["Nueva_lectura"];
                 DataGridViewCell cell = dataGridUltimasLecturas.SelectedRows[0].Cells["Nueva_lectura"];
                 ctrl_numeros.decimales = 0;
                 ctrl_numeros.Allow_point = false;
@@ -182,7 +182,7 @@ namespace welretec
 
         private void dataGridUltimasLecturas_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            if (dataGridUltimasLecturas.SelectedRows.Count > 0 && e.RowIndex >= 0)
+            if (dataGridUltimasLecturas.SelectedRows.Count > 0 && e.RowIndex >= 0 && dataGridUltimasLecturas.Columns[e.ColumnIndex].Name != "Variacion")
             {
                 Double val = 0, ult = 0;
                 Double.TryParse(Convert.ToString(dataGridUltimasLecturas.Rows[e.RowIndex].Cells["Nueva_lectura"].Value), out val);

@@ -141,6 +141,7 @@ namespace welretec.Consultas
             {
                 reprint = is_reprint;
                 PrintDocument p = new PrintDocument();
+                p.PrintPage += paginaMono;
                 int size_ticket = Settings.ImpresoraTicketSize;
                 if (size_ticket == 57)
                 {
@@ -168,6 +169,7 @@ namespace welretec.Consultas
             {
                 reprint = is_reprint;
                 PrintDocument p = new PrintDocument();
+                p.PrintPage += paginaMono;
                 int size_ticket = Settings.ImpresoraTicketSize;
                 if (size_ticket == 57)
                     p.PrintPage += new PrintPageEventHandler(ticket_2_Print_57m_Domicilio);
@@ -190,6 +192,7 @@ namespace welretec.Consultas
             {
                 reprint = is_reprint;
                 PrintDocument p = new PrintDocument();
+                p.PrintPage += paginaMono;
                 int size_ticket = Settings.ImpresoraTicketSize;
                 if (size_ticket == 57)
                 {
@@ -215,6 +218,7 @@ namespace welretec.Consultas
             {
                 reprint = is_reprint;
                 PrintDocument p = new PrintDocument();
+                p.PrintPage += paginaMono;
                 p.PrintPage += new PrintPageEventHandler(anticipo_2_print);
                 p.PrinterSettings.PrinterName = Settings.ImpresoraTicket;
                 p.Print();
@@ -231,6 +235,7 @@ namespace welretec.Consultas
             try
             {
                 PrintDocument p = new PrintDocument();
+                p.PrintPage += paginaMono;
                 p.PrinterSettings.PrinterName = Settings.ImpresoraComandera;
                 if (String.IsNullOrEmpty(p.PrinterSettings.PrinterName))
                     return;
@@ -253,6 +258,7 @@ namespace welretec.Consultas
             try
             {
                 PrintDocument p = new PrintDocument();
+                p.PrintPage += paginaMono;
                 int size_ticket = Settings.ImpresoraComanderaSize;
                 if (size_ticket == 57)
                     p.PrintPage += new PrintPageEventHandler(comandera_manual_2_print_57m);
@@ -275,6 +281,7 @@ namespace welretec.Consultas
                 reprint = is_reprint;
                 corte_current = is_current;
                 PrintDocument p = new PrintDocument();
+                p.PrintPage += paginaMono;
                 int size_ticket = Settings.ImpresoraTicketSize;
                 if (size_ticket == 57)
                 {
@@ -301,6 +308,7 @@ namespace welretec.Consultas
             {
                 reprint = is_reprint;
                 PrintDocument p = new PrintDocument();
+                p.PrintPage += paginaMono;
                 int size_ticket = Settings.ImpresoraTicketSize;
                 if (size_ticket == 57)
                 {
@@ -329,6 +337,7 @@ namespace welretec.Consultas
             {
                 reprint = is_reprint;
                 PrintDocument p = new PrintDocument();
+                p.PrintPage += paginaMono;
                 int size_ticket = Settings.ImpresoraTicketSize;
                 is_38 = size_ticket == 57;
                 p.PrintPage += new PrintPageEventHandler(retiro_efectivo_2_print);
@@ -348,6 +357,7 @@ namespace welretec.Consultas
             {
                 reprint = is_reprint;
                 PrintDocument p = new PrintDocument();
+                p.PrintPage += paginaMono;
 
                 int size_ticket = Settings.ImpresoraTicketSize;
                 is_38 = size_ticket == 57;
@@ -369,6 +379,7 @@ namespace welretec.Consultas
             {
                 reprint = is_reprint;
                 PrintDocument p = new PrintDocument();
+                p.PrintPage += paginaMono;
                 int size_ticket = Settings.ImpresoraTicketSize;
                 is_38 = size_ticket == 57;
                 if (by_jornada)
@@ -394,6 +405,7 @@ namespace welretec.Consultas
             {
                 reprint = is_reprint;
                 PrintDocument p = new PrintDocument();
+                p.PrintPage += paginaMono;
                 int size_ticket = Settings.ImpresoraTicketSize;
                 is_38 = size_ticket == 57;
                 p.PrintPage += new PrintPageEventHandler(devolucion_print);
@@ -414,6 +426,7 @@ namespace welretec.Consultas
                 this.observaciones = observaciones;
 
                 PrintDocument p = new PrintDocument();
+                p.PrintPage += paginaMono;
                 int size_ticket = Settings.ImpresoraTicketSize;
                 is_38 = size_ticket == 57;
                 p.PrintPage += new PrintPageEventHandler(nota_check);
@@ -436,6 +449,7 @@ namespace welretec.Consultas
             {
                 reprint = is_reprint;
                 PrintDocument p = new PrintDocument();
+                p.PrintPage += paginaMono;
                 int size_ticket = (int)Properties.Settings.Default["impresoraTicketSize"];
                 this.infoVenta = infoVenta;
                 this.isToClient = isToClient;

@@ -12,6 +12,7 @@ using welretec.Consultas;
 using static welretec.Consultas.Resultados;
 using welretec.Repository;
 using static welretec.Properties.Settings;
+using welretec.Views.Clientes.DomicilioEntrega;
 using Point_TriPos.Model;
 using welretecUserControls;
 namespace welretec
@@ -59,9 +60,9 @@ namespace welretec
         #region Busca cuentas abiertas
         void abreNotaGuardada(long pkNota)
         {
-            var detalle = new List<TicketRestaurantDetail>();
+            var detalle = new List<Resultados.NotaDetalle>();
             List<ClienteDataByText> cliente = new List<ClienteDataByText>();
-            List<Consultas.Resultados.Empleado> empleado = new List<Consultas.Resultados.Empleado>();
+            string empleado = string.Empty;
             long pkEmpleado = 0;
             long pkMesa = 0;
             string TagMesa = string.Empty;

@@ -257,7 +257,7 @@ namespace welretec
             DataTable dtPp = new DataTable();
             dtPp.Columns.Add("FK_PRODUCTO");
             dtPp.Columns.Add("NOMBRE");
-            result_pp.ForEach(pp => dtPp.Rows.Add(pp.idProducto, (pp.Nombre.Length > 35 ? (pp.Nombre.Substring(0, 35) + "...") : (pp.Nombre))));
+            result_pp.ForEach(pp => dtPp.Rows.Add(pp.PK_Producto, (pp.Nombre.Length > 35 ? (pp.Nombre.Substring(0, 35) + "...") : (pp.Nombre))));
 
             productos_populares.Controls.Clear();
             productos_populares.Poblar(dtPp);
