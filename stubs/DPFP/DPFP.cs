@@ -1,6 +1,6 @@
 // STAND-IN for the DigitalPersona fingerprint SDK (DPFP), a device library that cannot be had here.
-// Only what capturar_huella.cs uses. There is no fingerprint reader: the verification control
-// shows "no reader" and never raises OnComplete, so a capture never completes. Not the maker's code.
+// Only what capturar_huella.cs and frm_registro_huellas use. There is no fingerprint reader: the verification
+// and enrolment controls show "no reader" and never raise OnComplete / OnEnroll, so a capture never completes. Not the maker's code.
 using System;
 using System.Drawing;
 using System.IO;
@@ -70,6 +70,25 @@ namespace DPFP.Gui.Verification
             using (var f = new Font(Font.FontFamily, 7f))
                 TextRenderer.DrawText(e.Graphics, "Sin lector", f, ClientRectangle, Color.DimGray,
                     TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak);
+        }
+    }
+}
+
+namespace DPFP.Gui.Enrollment
+{
+    /// <summary>The reader's enrolment control; with no reader attached it only shows that.</summary>
+    public class EnrollmentControl : UserControl
+    {
+        public delegate void _OnEnroll(object Control, Template Template, ref EventHandlerStatus EventHandlerStatus);
+
+        public event _OnEnroll OnEnroll;
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            e.Graphics.Clear(Color.Gainsboro);
+            TextRenderer.DrawText(e.Graphics, "Sin lector", Font, ClientRectangle, Color.DimGray,
+                TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak);
         }
     }
 }

@@ -2,6 +2,8 @@
 // what it is sent. Licences are always refused (no licence server here). Invoices are kept in facturas.json of
 // the data folder, as unstamped CFDI 3.3 built with 003's Facturacion.GeneraComprobante (no PAC here);
 // conversions are kept in conversiones.json. There are no other branches: stock per branch is an empty list.
+// Transfers of products sent to a branch are read from transferencias.json of the data folder (written by whoever
+// sends them); receiving one marks it received there.
 using FacturaElectronica;
 using FacturacionElectronica_33;
 using Newtonsoft.Json;
@@ -43,6 +45,7 @@ namespace PointCloud
         readonly string carpeta;
         readonly List<Factura> facturas;
         readonly List<JObject> conversiones;
+        readonly List<JObject> transferencias;
         static string Config(string clave) => ConfigurationManager.AppSettings[clave] ?? "";
 
         public Servicio(string carpeta)
@@ -51,6 +54,7 @@ namespace PointCloud
             Directory.CreateDirectory(carpeta);
             facturas = Leer<List<Factura>>("facturas.json");
             conversiones = Leer<List<JObject>>("conversiones.json");
+            transferencias = Leer<List<JObject>>("transferencias.json");
         }
 
         T Leer<T>(string archivo) where T : new()
@@ -93,9 +97,31 @@ namespace PointCloud
                         ["Productos_Resultado"] = JToken.Parse(p["Productos_Resultado"]), ["Fecha"] = Fecha(p["Fecha_Info"]) });
                     Guardar("conversiones.json", conversiones);
                     return true;
+                case "INV_TransfCaja_getbyEstatus":
+                    return JsonConvert.SerializeObject(transferencias.Where(t => (string)t["Db"] == p["db"]
+                        && Cumple(p, "fkSolicita", v => (long)t["FK_Solicita"] == long.Parse(v)) && Cumple(p, "cancelado", v => (bool)t["Cancelado"] == bool.Parse(v))
+                        && Cumple(p, "recibido", v => (bool)t["Recibido"] == bool.Parse(v)) && Cumple(p, "fechaInicio", v => (DateTime)t["Fecha"] >= Fecha(v))
+                        && Cumple(p, "fechaFinal", v => (DateTime)t["Fecha"] <= Fecha(v)))
+                        .Select(t => new { PK_Transferencia = (long)t["PK_Transferencia"], Fecha = (DateTime)t["Fecha"], Origen = (string)t["Origen"], Comentarios = (string)t["Comentarios"] }));
+                case "INV_TransfCaja_getDetallebyId":
+                    return (Transferencia(p["db"], long.Parse(p["fkTransferencia"]))?["Detalle"] ?? new JArray()).ToString(Newtonsoft.Json.Formatting.None);
+                case "INV_TransfCaja_Recibir":
+                    JObject tr = Transferencia(p["db"], long.Parse(p["fkTransferencia"]));
+                    if (tr == null || (bool)tr["Recibido"] || (bool)tr["Cancelado"]) return false;
+                    tr["Recibido"] = true;
+                    tr["FK_Recibe"] = long.Parse(p["fkEmpleado"]);
+                    tr["Detalle_recibido"] = JToken.Parse(p["jsonDet"]);
+                    Guardar("transferencias.json", transferencias);
+                    return true;
             }
             throw new NotSupportedException("La operación " + op + " no la atiende este servicio.");
         }
+
+        // A filter the caller left empty (a null parameter) lets everything pass.
+        static bool Cumple(Dictionary<string, string> p, string clave, Func<string, bool> prueba) =>
+            !p.TryGetValue(clave, out string v) || string.IsNullOrEmpty(v) || prueba(v);
+
+        JObject Transferencia(string db, long pk) => transferencias.FirstOrDefault(t => (string)t["Db"] == db && (long)t["PK_Transferencia"] == pk);
 
         // The wall-clock date and time as the caller wrote it (its offset, if any, is not applied).
         static DateTime Fecha(string s) => DateTime.ParseExact(s.Substring(0, 19), "yyyy-MM-ddTHH:mm:ss", CultureInfo.InvariantCulture);

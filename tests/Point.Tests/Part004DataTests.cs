@@ -27,7 +27,7 @@ namespace Point.Tests
             // program in this folder, as Splash does at start.
             var exe = Path.Combine(bin, "p004_updater.exe");
             var cr = CodeDomProvider.CreateProvider("CSharp").CompileAssemblyFromSource(
-                new CompilerParameters(new[] { Path.Combine(bin, "Point.dll"), "System.Windows.Forms.dll", "System.dll" }, exe) { GenerateExecutable = true },
+                new CompilerParameters(new[] { Path.Combine(bin, "Point.exe"), "System.Windows.Forms.dll", "System.dll" }, exe) { GenerateExecutable = true },
                 "class U { static void Main() { welretec.Repository.DatabaseUpdater.VerificaScripts(); welretec.Repository.DatabaseUpdater.VerificaScripts2(); } }");
             Assert.False(cr.Errors.HasErrors, string.Join("\n", cr.Errors.Cast<CompilerError>()));
             var psi = new ProcessStartInfo("mono", "\"" + exe + "\"") { UseShellExecute = false, RedirectStandardError = true };

@@ -246,6 +246,7 @@ namespace welretecUserControls
                 listaProductos.Add(p);
             var desc = (p.Cantidad * p.Precio_venta * p.Descuento);
             var importe = (p.Cantidad * p.Precio_venta) - desc;
+            llenandoRenglon = true; // Mono fills the cells of a new row after adding it, raising CellValueChanged
             this.dg_nota.Rows.Add(
                 p.PK_Detalle,
                 p.Cantidad,
@@ -254,6 +255,7 @@ namespace welretecUserControls
                 "["+(p.Descuento * 100)+"%] "+desc.ToString("C2"),
                 importe
                 );
+            llenandoRenglon = false;
             this.uc_mas_menos.Cantidad = 1;
             this.uc_buscar_producto_standar.Texto = string.Empty;
             this.uc_buscar_producto_standar.Focus();
@@ -345,8 +347,10 @@ namespace welretecUserControls
             }
         }
 
+        private bool llenandoRenglon;
         private void dg_nota_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
+            if (llenandoRenglon) return;
             if (cambioCantidad != null)
                 cambioCantidad(this, e);
         }

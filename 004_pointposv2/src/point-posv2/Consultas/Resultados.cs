@@ -7,7 +7,7 @@ using System.Linq;
 
 namespace welretec.Consultas
 {
-    public class Resultados
+    public partial class Resultados
     {
         public class jornadaAdd_Result
         {
@@ -5675,7 +5675,7 @@ namespace welretec.Consultas
             private string saludoField;
             private Pedido comandaField;
             private Pedido pedidoField;
-            private Pedido dthField;
+            private DriveThru dthField;
 
             public string Saludo
             {
@@ -5713,7 +5713,7 @@ namespace welretec.Consultas
                 }
             }
 
-            public Pedido DriveThru
+            public DriveThru DriveThru
             {
                 get
                 {
@@ -5726,7 +5726,7 @@ namespace welretec.Consultas
             }
         }
 
-        public class Pedido
+        public partial class Pedido
         {
             private bool separadoField;
 
@@ -5798,7 +5798,7 @@ namespace welretec.Consultas
             }
         }
 
-        public class DetallePedido
+        public partial class DetallePedido
         {
             private long pK_DetalleField;
 
