@@ -6,6 +6,7 @@ using Xunit;
 namespace Point.Tests
 {
     // Part 004: translation tables (lang_espanol / lang_ingles) chosen by the "lenguaje" setting (restored after each test).
+    [Collection("LocalApplicationData")]
     public class Part004LangTests : IDisposable
     {
         readonly string antes = welretec.Properties.Settings.Default.lenguaje;

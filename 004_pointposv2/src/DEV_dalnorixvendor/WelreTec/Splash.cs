@@ -66,7 +66,7 @@ namespace welretec
             }
 
             if (!File.Exists(log_path))
-                File.Create(log_path);
+                File.Create(log_path).Dispose();
 
             Licencia = new Thread(verificarLicencia)
             {
