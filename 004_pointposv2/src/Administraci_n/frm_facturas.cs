@@ -375,12 +375,12 @@ namespace welretec
                     }
                 }
 
-                xmlDoc.Save(fol + "\\" + nota.Folio + ".xml");
+                xmlDoc.Save(Path.Combine(fol, nota.Folio + ".xml"));
                 FacturacionElectronica fe = new FacturacionElectronica();
                 byte[] bytes = fe.getPDF(pkFactura);
                 if (bytes == null)
                     throw new Exception("Ocurrió un error al generar el PDF de la factura.");
-                using (var stream = new FileStream(fol + "\\" + nota.Folio + ".pdf", FileMode.Create))
+                using (var stream = new FileStream(Path.Combine(fol, nota.Folio + ".pdf"), FileMode.Create))
                 {
                     stream.Write(bytes, 0, bytes.Length);
                 }
@@ -432,7 +432,7 @@ namespace welretec
                         }
                     }
                 }
-                xmlDoc.Save(fol + "\\" + nota.Folio + ".xml");
+                xmlDoc.Save(Path.Combine(fol, nota.Folio + ".xml"));
                 FacturacionElectronica fe = new FacturacionElectronica();
                 if (isTicket)
                 {
@@ -451,7 +451,7 @@ namespace welretec
                     byte[] bytes = fe.getPDF(pkFactura);
                     if (bytes == null)
                         throw new Exception("Ocurrió un error al generar el PDF de la factura.");
-                    using (var stream = new FileStream(fol + "\\" + nota.Folio + ".pdf", FileMode.Create))
+                    using (var stream = new FileStream(Path.Combine(fol, nota.Folio + ".pdf"), FileMode.Create))
                     {
                         stream.Write(bytes, 0, bytes.Length);
                     }

@@ -122,7 +122,7 @@ namespace welretec
                 if (!string.IsNullOrEmpty(rutaFacturas))
                 {
                     lbl_status.SynchronizedInvoke(() => lbl_status.Text = "Guardando factura...");
-                    xml.Save(rutaFacturas + "\\" + fe.nombreFactura + ".xml");
+                    xml.Save(Path.Combine(rutaFacturas, fe.nombreFactura + ".xml"));
                 }
 
                 lbl_status.SynchronizedInvoke(() => lbl_status.Text = "Imprimiendo factura...");
@@ -145,7 +145,7 @@ namespace welretec
                     if (bytesPDF == null) throw new Exception("Ocurrió un error al generar el PDF de la factura.");
 
                     using (
-                            FileStream FS = new FileStream(rutaFacturas + "\\" + fe.nombreFactura + ".pdf", FileMode.Create)
+                            FileStream FS = new FileStream(Path.Combine(rutaFacturas, fe.nombreFactura + ".pdf"), FileMode.Create)
                         )
                         FS.Write(bytesPDF, 0, bytesPDF.Length);
 

@@ -107,10 +107,10 @@ namespace welretec.Consultas
                 client_email = client_email.Trim();
                 SmtpClient smtp = new SmtpClient
                 {
-                    Credentials = new NetworkCredential("cfdi@facturas.example", "<SMTP_PASSWORD>"),
-                    Port = 587,
-                    Host = "smtp.gmail.com",
-                    EnableSsl = true,
+                    Credentials = string.IsNullOrEmpty(Properties.Settings.Default.smtpUsuario) ? null : new NetworkCredential(Properties.Settings.Default.smtpUsuario, Properties.Settings.Default.smtpPassword),
+                    Port = Properties.Settings.Default.smtpPuerto,
+                    Host = Properties.Settings.Default.smtpServidor,
+                    EnableSsl = Properties.Settings.Default.smtpSsl,
                 };
                 string subject = titulo == null ? razonSocial_emisor : titulo + razonSocial_emisor;
                 string text = cuerpo == null ? "Ha recibido una factura de " + razonSocial_emisor : cuerpo;
@@ -118,7 +118,7 @@ namespace welretec.Consultas
                 {
                     IsBodyHtml = true,
                     BodyEncoding = System.Text.Encoding.UTF8,
-                    From = new MailAddress("cfdi@facturas.example", "CFDI " + razonSocial_emisor),
+                    From = new MailAddress(Properties.Settings.Default.smtpRemitente, "CFDI " + razonSocial_emisor),
                     Subject = subject,
                     Body = text
                 };
