@@ -143,14 +143,10 @@ namespace Point.Tests
             var mensajes = new List<string>();
             var licencias = 0;
             var f = Principal();
-            // the refused start ends in Application.Exit: a window shown first sees it, and keeps the test host running
-            int salidas = 0;
-            var guardia = new Form();
-            guardia.FormClosing += (s, e) => { if (e.CloseReason == CloseReason.ApplicationExitCall) { salidas++; e.Cancel = true; } };
-            guardia.Show();
+            int salidas;
             try
             {
-                Dialogos(() => Call(f, "Form1_Load", f, EventArgs.Empty), d =>
+                salidas = Arranca(f, d =>
                 {
                     if (d.GetType().Name == "MessageBoxForm") { mensajes.Add(Campo<string>(d, "msgbox_text")); d.DialogResult = DialogResult.OK; }
                     else if (d is frm_activar_licencia && licencias++ == 0) Call(d, "validar_licencia", "LICENCIA-DE-PRUEBA");
@@ -158,13 +154,42 @@ namespace Point.Tests
                     else if (d is frm_mensaje_licencia) Call(d, "btnReiniciarPoint_Click", null, EventArgs.Empty);
                 });
             }
-            finally { ip.Stop(); guardia.Dispose(); Ajustes.urlIpPublica = urlIp; }
+            finally { ip.Stop(); Ajustes.urlIpPublica = urlIp; }
             Assert.Equal(1, salidas);
             Assert.Equal(2, licencias);                                // asked, failed, asked again
             Assert.Contains(mensajes, m => m.Contains("no tiene una licencia activa"));
             Assert.Contains(mensajes, m => m.Contains("No se encontró una licencia válida"));
             Assert.Equal("", Ajustes.licenseKey);
             Assert.Null(Campo<object>(f, "sync").GetType().GetProperty("Reloj").GetValue(Campo<object>(f, "sync")));   // the clock, first of the till's jobs, never started
+        }
+
+        [Fact]
+        public void AKeyNeverVerifiedOnlineDoesNotOpenTheTillOffline()
+        {
+            // a made key, no network (nothing listens on the public address), a second start of the day, a new install's offline days
+            string urlIp = Ajustes.urlIpPublica;
+            Ajustes.urlIpPublica = "http://127.0.0.1:1/ip";
+            Ajustes.licenseKey = "CLAVE-INVENTADA";
+            Ajustes.lastLogin = DateTime.Now.ToShortDateString();
+            Ajustes.offlineDaysLeft = int.Parse((string)Ajustes.Properties["offlineDaysLeft"].DefaultValue);
+            var f = Principal();
+            int salidas;
+            try { salidas = Arranca(f, d => { if (d.GetType().Name == "MessageBoxForm") d.DialogResult = DialogResult.OK; }); }
+            finally { Ajustes.urlIpPublica = urlIp; Ajustes.licenseKey = ""; }
+            Assert.Equal(1, salidas);
+            Assert.Null(Campo<object>(f, "sync").GetType().GetProperty("Reloj").GetValue(Campo<object>(f, "sync")));
+        }
+
+        // Form1_Load with its splash; a refused start ends in Application.Exit: a window shown first sees it, and keeps the test host running
+        private static int Arranca(Form1 f, Action<Form> responde)
+        {
+            int salidas = 0;
+            var guardia = new Form();
+            guardia.FormClosing += (s, e) => { if (e.CloseReason == CloseReason.ApplicationExitCall) { salidas++; e.Cancel = true; } };
+            guardia.Show();
+            try { Dialogos(() => Call(f, "Form1_Load", f, EventArgs.Empty), responde); }
+            finally { guardia.Dispose(); }
+            return salidas;
         }
     }
 }

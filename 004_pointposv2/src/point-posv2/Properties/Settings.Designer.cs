@@ -1,9 +1,9 @@
 //------------------------------------------------------------------------------
-// welretec.Properties.Settings: the program's user settings (written for the build: the first commit
-// has no Settings.Designer.cs). Keys and types as the code reads them; defaults here and in app.config.
-// Added keys: urlIpPublica (the public-address service InternalFunctions.getPublicIp asks) and
-// servidorSync (the remote server of Consultas.Sync) and smtp* (the mail server quotes are sent
-// through, Repository.Ventas.Cotizaciones.Send); all point at this machine.
+// welretec.Properties.Settings: la configuración de usuario del programa (escrita para la compilación: el primer
+// commit no trae Settings.Designer.cs). Claves y tipos como los lee el código; valores por defecto aquí y en app.config.
+// Claves agregadas: urlIpPublica (el servicio de dirección pública que consulta InternalFunctions.getPublicIp),
+// servidorSync (el servidor remoto de Consultas.Sync) y smtp* (el servidor de correo por el que se envían las
+// cotizaciones, Repository.Ventas.Cotizaciones.Send); todas apuntan a este equipo.
 //------------------------------------------------------------------------------
 
 namespace welretec.Properties {
@@ -97,7 +97,7 @@ namespace welretec.Properties {
         }
         
         [global::System.Configuration.UserScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        [global::System.Configuration.DefaultSettingValueAttribute("-1")]
         public int offlineDaysLeft {
             get {
                 return ((int)(this["offlineDaysLeft"]));
