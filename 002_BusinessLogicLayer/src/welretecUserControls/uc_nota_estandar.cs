@@ -246,7 +246,7 @@ namespace welretecUserControls
                 listaProductos.Add(p);
             var desc = (p.Cantidad * p.Precio_venta * p.Descuento);
             var importe = (p.Cantidad * p.Precio_venta) - desc;
-            llenandoRenglon = true; // Mono fills the cells of a new row after adding it, raising CellValueChanged
+            llenandoRenglon = true; // Mono llena las celdas de un renglón nuevo después de agregarlo y eso dispara CellValueChanged
             this.dg_nota.Rows.Add(
                 p.PK_Detalle,
                 p.Cantidad,

@@ -1,5 +1,5 @@
-// Written for the build: Declarations.PP_Codes (the kinds of message the waiter screens send, read by
-// Resultados.EnvioPp.Tipo and Form1's listener) is not in the first commit.
+// Escrito para la compilación: Declarations.PP_Codes (los tipos de mensaje que envían las pantallas de meseros,
+// que leen Resultados.EnvioPp.Tipo y el receptor de Form1) no está en el primer commit.
 namespace welretec
 {
     public static class Declarations

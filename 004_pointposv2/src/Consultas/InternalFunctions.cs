@@ -1,5 +1,5 @@
-// Written for the build: Consultas.InternalFunctions is called from 21 files of the first commit but is not in it.
-// Only the members its callers use.
+// Escrito para la compilación: Consultas.InternalFunctions se llama desde 21 archivos del primer commit pero no está en él.
+// Sólo los miembros que usan quienes lo llaman.
 using System;
 using System.Diagnostics;
 using System.Drawing;

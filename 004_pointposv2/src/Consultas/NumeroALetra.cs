@@ -1,5 +1,5 @@
-// Written for the build: NumeroALetra (the amount in Spanish words printed on tickets) is called by the
-// PrintTicket pieces of the first commit but is not in it.
+// Escrito para la compilación: NumeroALetra (el importe en letra que se imprime en los tickets) lo llaman las
+// piezas de PrintTicket del primer commit pero no está en él.
 using System;
 
 namespace welretec

@@ -1,6 +1,6 @@
-// Written for the build (not in the first commit): the PrintTicket members its callers use but no piece
-// declares (DriveThru, printDetalleComanda), the page set-up that printing under Mono needs (paginaMono),
-// and the namespaces that the PrintTicket pieces name in `using` (nothing in them is used).
+// Escrito para la compilación (no está en el primer commit): los miembros de PrintTicket que usan sus llamadores
+// pero que ninguna pieza declara (DriveThru, printDetalleComanda), el ajuste de página que necesita la impresión
+// bajo Mono (paginaMono) y los espacios de nombres que las piezas de PrintTicket nombran en `using` (no se usa nada de ellos).
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -1,6 +1,6 @@
-// Written for the build: the promotion rows (PromosActivas: Services.Promos.LoadPromos; PromosAplicables:
-// Repository.Catalogos.Promos.AplicaCombo) and Descuento_Detalle (Repository.Ventas.Notas) are used by the
-// first commit under these namespaces but are not in it.
+// Escrito para la compilación: los renglones de promociones (PromosActivas: Services.Promos.LoadPromos; PromosAplicables:
+// Repository.Catalogos.Promos.AplicaCombo) y Descuento_Detalle (Repository.Ventas.Notas) los usa el primer commit
+// con estos espacios de nombres pero no están en él.
 namespace welretec.Models.DTOs
 {
     /// <summary>Un producto que participa en una promoción automática activa.</summary>

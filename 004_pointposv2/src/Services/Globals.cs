@@ -1,5 +1,5 @@
-// Written for the build: Services.Globals (the main window and the cash the till holds) is used by
-// Form1 and the cash forms of the first commit but is not in it.
+// Escrito para la compilación: Services.Globals (la ventana principal y el efectivo que hay en caja) lo usan
+// Form1 y los formularios de efectivo del primer commit pero no está en él.
 using System.Windows.Forms;
 
 namespace welretec.Services

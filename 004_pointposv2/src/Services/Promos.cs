@@ -1,5 +1,5 @@
-// Written for the build: Services.Promos.LoadPromos (Splash, Repository.Catalogos.Promos.AplicaCombo) is not
-// in the first commit. It lists, product by product, the automatic promotions Repository.Catalogos.Promos loads.
+// Escrito para la compilación: Services.Promos.LoadPromos (Splash, Repository.Catalogos.Promos.AplicaCombo) no está
+// en el primer commit. Enlista, producto por producto, las promociones automáticas que carga Repository.Catalogos.Promos.
 using System.Collections.Generic;
 using System.Linq;
 using welretec.Models.DTOs;

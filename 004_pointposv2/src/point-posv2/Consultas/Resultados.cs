@@ -5417,7 +5417,7 @@ namespace welretec.Consultas
             }
         }
 
-        // Written for the build: the ticket data PrintTicket.PrintRawStringToPrinterComanda reads (.Mesa).
+        // Escrito para la compilación: los datos del ticket que lee PrintTicket.PrintRawStringToPrinterComanda (.Mesa).
         public class Ticket
         {
             public string Mesa { get; set; }

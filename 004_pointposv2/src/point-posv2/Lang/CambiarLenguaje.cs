@@ -6,7 +6,7 @@ namespace welretec.Lang
 {
     /// <summary>
     /// Traduce formularios, menús, textos y mensajes con la tabla del idioma configurado
-    /// (setting "lenguaje": "espanol" -> lang_espanol, "ingles" -> lang_ingles).
+    /// (configuración "lenguaje": "espanol" -> lang_espanol, "ingles" -> lang_ingles).
     /// Claves de la tabla: NombreForm (título), NombreForm_NombreControl, NombreForm_NombreItemMenu,
     /// y para mensajes NombreForm_msg_X_mensaje / NombreForm_msg_X_titulo.
     /// Los textos de diseño ya están en español: sin "forzar" un formulario sólo se traduce si el idioma no es español.

@@ -1,5 +1,5 @@
-// Written for the build: Repository.Ventas.Anticipos (customer advances, VTS_Anticipos) is called by
-// DB_Querys in the first commit but is not in it. Same style as Jornadas/Retiros.
+// Escrito para la compilación: Repository.Ventas.Anticipos (anticipos de clientes, VTS_Anticipos) lo llama
+// DB_Querys en el primer commit pero no está en él. Mismo estilo que Jornadas/Retiros.
 using static welretec.Consultas.Resultados;
 using System;
 using System.Collections.Generic;

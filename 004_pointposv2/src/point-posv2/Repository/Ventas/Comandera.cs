@@ -1,5 +1,5 @@
-// Written for the build: Repository.Ventas.Comandera (the kitchen order of a restaurant note) is called by
-// DB_Querys in the first commit but is not in it. A line goes to the kitchen once: then Enviado=1, Editable=0.
+// Escrito para la compilación: Repository.Ventas.Comandera (la comanda de cocina de una nota de restaurante) la llama
+// DB_Querys en el primer commit pero no está en él. Un renglón va a cocina una sola vez: entonces Enviado=1, Editable=0.
 using static welretec.Consultas.Resultados;
 using System.Collections.Generic;
 using System.Linq;

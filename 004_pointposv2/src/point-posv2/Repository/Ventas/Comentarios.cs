@@ -1,5 +1,5 @@
-// Written for the build: Repository.Ventas.Comentarios (the kitchen comments of a note line) is called by
-// DB_Querys in the first commit but is not in it. The comments live in VTS_Notas_detalle_comentarios.
+// Escrito para la compilación: Repository.Ventas.Comentarios (los comentarios para cocina de un renglón de la nota)
+// lo llama DB_Querys en el primer commit pero no está en él. Los comentarios están en VTS_Notas_detalle_comentarios.
 using static welretec.Consultas.Resultados;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
-// Written for the build: Repository.Ventas.Cotizaciones (quotes, VTS_Cotizaciones and its detail tables) is
-// called by DB_Querys in the first commit but is not in it. Totals follow the rules of Notas.GetTotal.
+// Escrito para la compilación: Repository.Ventas.Cotizaciones (cotizaciones, VTS_Cotizaciones y sus tablas de detalle)
+// lo llama DB_Querys en el primer commit pero no está en él. Los totales siguen las reglas de Notas.GetTotal.
 using static welretec.Consultas.Resultados;
 using welretec.Repository.Catalogos;
 using Newtonsoft.Json;

@@ -1,5 +1,5 @@
-// Written for the build: Repository.Ventas.DiaLaboral (the working day, VTS_DIAS_LABORALES) is called by
-// DB_Querys and Jornadas in the first commit but is not in it. Same style as Jornadas.
+// Escrito para la compilación: Repository.Ventas.DiaLaboral (el día laboral, VTS_DIAS_LABORALES) lo llaman
+// DB_Querys y Jornadas en el primer commit pero no está en él. Mismo estilo que Jornadas.
 using static welretec.Consultas.Resultados;
 using System;
 using System.Collections.Generic;
