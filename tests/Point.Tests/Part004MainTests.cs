@@ -111,6 +111,101 @@ namespace Point.Tests
             Assert.Equal("1", Scalar("select FK_Empleado from VTS_Notas where Abierta=1 and PK_Nota=" + nota));
         }
 
+        // A restaurant note (tipoNota 3) opened from the menu; its lines come from the picker (category, then product button).
+        private static Nota_restaurant Restaurante(Form1 f, params string[] productos)
+        {
+            Ajustes.tipoNota = 3;
+            Call(f, "btn_menuAddNota_onClick", null, EventArgs.Empty);
+            var r = Campo<Nota_restaurant>(f, "uc_nota_restaurant_contenedor");
+            r.CategoriasProductos = "[{\"PK_Categoria_Producto\":1,\"Categoria\":\"Bebidas\"}]";
+            var picker = Campo<Nota_restaurant_Seleccion>(r, "nota_restaurant_Seleccion");
+            Call(Campo<Control>(picker, "pnl_categorias").Controls[0], "OnClick", EventArgs.Empty);
+            foreach (var p in productos)
+                Call(Campo<Control>(picker, "pnl_productos").Controls.Cast<Control>().Single(b => b.Text.StartsWith(p)), "OnClick", EventArgs.Empty);
+            return r;
+        }
+        private static Nota_restaurant_producto Linea(Nota_restaurant r, long producto) =>
+            r.nota.Controls.Find("resumen_body", true)[0].Controls.OfType<Nota_restaurant_producto>().Single(l => l.FK_Producto == producto);
+        private static string Total(Nota_restaurant_resumen n) => Campo<Label>(n, "lbl_total_cantidad").Text;
+
+        [Fact]
+        public void AProductFromTheRestaurantPickerEnablesTheNotesFooter()
+        {
+            var r = Restaurante(Principal(), "Capuchino");
+            Assert.True(r.nota.HasConceptos);
+            Assert.True(Campo<Control>(r, "btn_pagar").Enabled);
+            Assert.True(Campo<Control>(r, "btn_guardar").Enabled);
+        }
+
+        [Fact]
+        public void ALineSentToTheKitchenIsCancelledWhenALevelOneEmployeeAuthorisesItsRemoval()
+        {
+            var f = Principal();
+            var r = Restaurante(f, "Capuchino", "Galleta");
+            TestUi.Answer(DialogResult.Yes, () => Call(f, "uc_nota_restaurant_contenedor_setComanda", null, EventArgs.Empty));
+            long detalle = Linea(r, 2).FK_Detalle;
+            Assert.Equal("True", Scalar("select Enviado from VTS_Notas_detalle where PK_Detalle=" + detalle));
+            Linea(r, 2).Seleccionado = true;
+            Dialogos(() => Call(f, "uc_nota_restaurant_contenedor_removerSeleccion", null, EventArgs.Empty), d =>
+            {
+                if (d.GetType().Name == "MessageBoxForm") d.DialogResult = DialogResult.Yes;
+                else if (d is frm_capturar_huella)
+                {
+                    Campo<ComboBox>(d, "cmb_empleados").SelectedValue = 1L;
+                    Campo<Codigo>(d, "codigoEmpleado").Texto = "1234";
+                    Call(d, "btn_aceptar_Click", null, EventArgs.Empty);
+                }
+            });
+            Assert.Equal("True", Scalar("select Cancelado from VTS_Notas_detalle where PK_Detalle=" + detalle));
+            Assert.Equal(116m.ToString("C2"), Total(r.nota));
+        }
+
+        [Fact]
+        public void LinesMovedToANewAccountLeaveEachTabWithItsOwnTotal()
+        {
+            var f = Principal();
+            var r = Restaurante(f, "Capuchino", "Galleta");
+            var vieja = r.nota;
+            Linea(r, 2).Seleccionado = true;
+            Call(f, "uc_nota_restaurant_contenedor_setMove", null, EventArgs.Empty);
+            Assert.NotSame(vieja, r.nota);
+            Assert.Equal(58m.ToString("C2"), Total(r.nota));
+            Assert.Equal(116m.ToString("C2"), Total(vieja));
+        }
+
+        [Fact]
+        public void ADeliveryNotePickedFromTheDeliveryAccountsIsOpenInTheTill()
+        {
+            long nota = Notas.New(Jornadas.Current, 1, 1);
+            Notas.AddProducto(nota, 1, 1);
+            Database.executeQuery("update VTS_Notas set FK_Direccion_Entrega=1, Visible=0 where PK_Nota=" + nota);
+            var f = Principal();
+            Ajustes.tipoNota = 3;
+            Dialogos(() => Call(f, "btn_cuentasDomicilio_onClick", null, EventArgs.Empty), d =>
+            {
+                var grid = Campo<DataGridView>(d, "dataGridNotas");
+                int fila = grid.Rows.Cast<DataGridViewRow>().Single(x => x.Cells["Folio"].Value.ToString() == "NOTA " + nota).Index;
+                Call(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, fila));
+                if (d.DialogResult == DialogResult.None) d.DialogResult = DialogResult.Cancel;
+            });
+            var r = Campo<Nota_restaurant>(f, "uc_nota_restaurant_contenedor");
+            Assert.Equal(nota, r.nota?.PK_Nota);
+            Assert.Equal("True", Scalar("select Visible from VTS_Notas where PK_Nota=" + nota));
+        }
+
+        [Fact]
+        public void AWaiterScreenOrderSplitByPersonMakesANoteForEachWithItsLines()
+        {
+            var f = Principal();
+            long antes = long.Parse(Scalar("select ifnull(max(PK_Nota),0) from VTS_Notas"));
+            string datagrama = "{\"Pedido\":{\"Separado\":true,\"FK_Empleado\":1,\"Empleado\":\"Ana\",\"Tag\":\"M8\",\"Detalle\":[" +
+                "{\"PK_Detalle\":1,\"Persona\":\"1\",\"Cantidad\":1,\"FK_Producto\":1,\"Precio\":116,\"FK_Empleado\":1,\"Pkey\":\"b1\"}," +
+                "{\"PK_Detalle\":2,\"Persona\":\"2\",\"Cantidad\":3,\"FK_Producto\":2,\"Precio\":58,\"FK_Empleado\":1,\"Pkey\":\"b2\"}]}}\0\0";
+            Call(f, "ResolverPp", welretec.Consultas.InternalFunctions.solvePP(datagrama));
+            Assert.Equal("1:1 2:3", Scalar("select group_concat(FK_Producto||':'||cast(Cantidad as int),' ') from (select FK_Producto,Cantidad from VTS_Notas_detalle where FK_Nota>" + antes + " order by FK_Nota)"));
+            Assert.Equal("2", Scalar("select count(distinct FK_Nota) from VTS_Notas_detalle where FK_Nota>" + antes));
+        }
+
         [Fact]
         public void TheTillIsLockedByTheShiftsCashierAndUnlockedByHimOrAnAdministrator()
         {

@@ -73,7 +73,8 @@ namespace welretec
         private void btn_cuentasDomicilio_onClick(object sender, EventArgs e)
         {
             frm_notas_domicilio cuentas = new frm_notas_domicilio() { Owner = this };
-            cuentas.ShowDialog();
+            if (cuentas.ShowDialog() == DialogResult.OK)
+                abreNotaGuardada(cuentas.PK_Nota_Selected);
         }
 
         private void existenciasDeProductosToolStripMenuItem_Click(object sender, EventArgs e)
@@ -203,8 +204,9 @@ namespace welretec
             uc_nota_restaurant_contenedor.addNota(pkNota, folio, JsonConvert.SerializeObject(nuevaNota), 0, nombreCliente, jornada.FK_Empleado.Value, jornada.Empleado, 0, "S/A");
             uc_nota_restaurant_contenedor.Visible = true;
             var _nota = uc_nota_restaurant_contenedor.nota;
-            _nota.totales = JsonConvert.SerializeObject(welretec.Repository.Ventas.Notas.GetTotal(nota.PK_Nota));
-            _nota.contienePagos = welretec.Repository.Ventas.Pagos.GetbyNota(nota.PK_Nota).Count > 0;
+            _nota.totales = JsonConvert.SerializeObject(welretec.Repository.Ventas.Notas.GetTotal(pkNota));
+            _nota.contienePagos = welretec.Repository.Ventas.Pagos.GetbyNota(pkNota).Count > 0;
+            nota.totales = JsonConvert.SerializeObject(welretec.Repository.Ventas.Notas.GetTotal(nota.PK_Nota));
             uc_nota_restaurant_contenedor.verificaHasConceptos();
             uc_nota_restaurant_contenedor.useComanda = Properties.Settings.Default.usoComandera;
             uc_nota_restaurant_contenedor.useEntregaDomicilio = Repository.Settings.EntregaDomicilio;

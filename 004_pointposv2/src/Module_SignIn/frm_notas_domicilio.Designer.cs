@@ -34,6 +34,7 @@ namespace welretec
             ((System.ComponentModel.ISupportInitialize)(this.dataGridNotas)).BeginInit();
             this.SuspendLayout();
             this.btnCerrar.Click += new System.EventHandler(this.btnCerrar_Click);
+            this.dataGridNotas.CellDoubleClick += new DataGridViewCellEventHandler(this.dataGridNotas_CellDoubleClick);
             this.AcceptButton = this.btnCerrar;
             this.ClientSize = new Size(720, 460);
             this.ControlBox = false;

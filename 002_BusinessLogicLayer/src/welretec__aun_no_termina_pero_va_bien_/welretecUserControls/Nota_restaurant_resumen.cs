@@ -138,6 +138,7 @@ namespace welretecUserControls
                     resumen_body.Controls.Clear();
                     listaProductos = JsonConvert.DeserializeObject<List<NotaDetalle>>(value);
                     listaProductos.ForEach(p => add_producto(JsonConvert.SerializeObject(p)));
+                    removiendoControles?.Invoke(this, EventArgs.Empty);
                 }
                 catch
                 {

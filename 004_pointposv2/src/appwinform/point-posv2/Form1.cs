@@ -415,8 +415,9 @@ namespace welretec
 
                     if (pedido.Separado)
                     {
+                        List<DetallePedido> detalles = pedido.Detalle;
                         pedido.Detalle.Select(x => x.Persona).Distinct().ToList().ForEach(person => {
-                            List<DetallePedido> subDetail = pedido.Detalle.Where(d => d.Persona == person && d.FK_Detalle_Padre == null).ToList();
+                            List<DetallePedido> subDetail = detalles.Where(d => d.Persona == person && d.FK_Detalle_Padre == null).ToList();
                             long _skey = uc_nota_restaurant_contenedor.Folio, __norden = querys.crearNota(idJornada, _skey, pedido.FK_Empleado, mesa.Tag);
 
                             pedido.Persona = person;
@@ -458,8 +459,9 @@ namespace welretec
 
                     if (driveThru.Separado)
                     {
+                        List<DetallePedido> detalles = driveThru.Detalle;
                         driveThru.Detalle.Select(x => x.Persona).Distinct().ToList().ForEach(person => {
-                            List<DetallePedido> subDetail = driveThru.Detalle.Where(d => d.Persona == person && d.FK_Detalle_Padre == null).ToList();
+                            List<DetallePedido> subDetail = detalles.Where(d => d.Persona == person && d.FK_Detalle_Padre == null).ToList();
                             long _skey = uc_nota_restaurant_contenedor.Folio, __norden = querys.crearNota(idJornada, _skey);
 
                             driveThru.Persona = person;

@@ -1,5 +1,5 @@
 // Written for the build: Repository.Ventas.Comandera (the kitchen order of a restaurant note) is called by
-// DB_Querys in the first commit but is not in it. A line goes to the kitchen once: then Enviado=1, Editable=0.
+// DB_Querys in the first commit but is not in it. A line goes to the kitchen once: then Enviado=1.
 using static welretec.Consultas.Resultados;
 using System.Collections.Generic;
 using System.Linq;
@@ -21,7 +21,7 @@ namespace welretec.Repository.Ventas
 
         public static bool UpdatebyNota(long pkNota)
         {
-            string query = "UPDATE VTS_Notas_detalle set Enviado=1, Editable=0 where FK_Nota=" + pkNota + " and Cancelado=0 and Enviado=0";
+            string query = "UPDATE VTS_Notas_detalle set Enviado=1 where FK_Nota=" + pkNota + " and Cancelado=0 and Enviado=0";
             return Database.executeQuery(query) > 0;
         }
 
