@@ -1,5 +1,5 @@
 // Escrito para la compilación: Repository.Ventas.Comandera (la comanda de cocina de una nota de restaurante) la llama
-// DB_Querys en el primer commit pero no está en él. Un renglón va a cocina una sola vez: entonces Enviado=1, Editable=0.
+// DB_Querys en el primer commit pero no está en él. Un renglón va a cocina una sola vez: entonces Enviado=1.
 using static welretec.Consultas.Resultados;
 using System.Collections.Generic;
 using System.Linq;
@@ -21,7 +21,7 @@ namespace welretec.Repository.Ventas
 
         public static bool UpdatebyNota(long pkNota)
         {
-            string query = "UPDATE VTS_Notas_detalle set Enviado=1, Editable=0 where FK_Nota=" + pkNota + " and Cancelado=0 and Enviado=0";
+            string query = "UPDATE VTS_Notas_detalle set Enviado=1 where FK_Nota=" + pkNota + " and Cancelado=0 and Enviado=0";
             return Database.executeQuery(query) > 0;
         }
 
