@@ -130,6 +130,56 @@ namespace Point.Tests
         }
 
         [Fact]
+        public void WithTheReminderOnACashFundOverTheLimitBlocksTheTillUntilTheReminderLeadsToAWithdrawal()
+        {
+            var f = Principal();
+            var botonNota = Campo<Control>(f, "btn_menuAddNota");
+            var avisos = Application.OpenForms.OfType<frm_recordatorio_retiro_notificacion>();
+            // a new shift with a fund of 750 from the menu; the withdrawal, when asked, of 300; Ana authorises both
+            Action<Form> responde = d =>
+            {
+                if (d is frm_turno_new)
+                {
+                    Campo<welretecUserControls.TextBox>(d, "txt_efectivo_caja").Texto = "750";
+                    Call(d, "btn_asignar_empleado_Click", null, EventArgs.Empty);
+                    Call(d, "btn_aceptar_Click", null, EventArgs.Empty);
+                }
+                else if (d is frm_capturar_huella)
+                {
+                    Campo<ComboBox>(d, "cmb_empleados").SelectedValue = 1L;
+                    Campo<Codigo>(d, "codigoEmpleado").Texto = "1234";
+                    Call(d, "btn_aceptar_Click", null, EventArgs.Empty);
+                }
+                else if (d is frm_efectivo_retiro)
+                {
+                    Campo<welretecUserControls.TextBox>(d, "textBoxCantidadRetiro").Texto = "300";
+                    Call(d, "btnSeleccionar_Click", null, EventArgs.Empty);
+                }
+                else if (d.GetType().Name == "MessageBoxForm") d.DialogResult = DialogResult.OK;
+            };
+            Action fondo = () => { Assert.True(Jornadas.Close()); Dialogos(() => Call(f, "nuevoTurnoToolStripMenuItem1_Click", null, EventArgs.Empty), responde); };
+
+            fondo();                                                    // reminder off: nothing happens
+            Assert.True(botonNota.Enabled);
+            Assert.Empty(avisos);
+
+            Ajustes.IsCashLockReminderActive = true;
+            Ajustes.CurrentCashLock = 500;
+            try
+            {
+                fondo();
+                Assert.False(botonNota.Enabled);
+                for (int i = 0; i < 100 && !avisos.Any(); i++) { Thread.Sleep(20); Application.DoEvents(); }
+                var aviso = avisos.Single();
+                Dialogos(() => Call(aviso, "btnAceptar_Click", null, EventArgs.Empty), responde);
+                Assert.Equal(450m, welretec.Services.Globals.CurrentCash);
+                Assert.True(botonNota.Enabled);
+                Assert.True(aviso.IsDisposed);
+            }
+            finally { Ajustes.IsCashLockReminderActive = false; }
+        }
+
+        [Fact]
         public void WithoutALicenceKeyTheStartAsksForOneAndWithNoServiceTheTillDoesNotStart()
         {
             // the public address answers (a connection), the licence service does not (no endpoint here)

@@ -116,11 +116,20 @@ namespace welretec
         {
             if (_frmCashWithDrawalReminder == null || _frmCashWithDrawalReminder.IsDisposed)
             {
-                _frmCashWithDrawalReminder = new frm_recordatorio_retiro_notificacion();
+                _frmCashWithDrawalReminder = new frm_recordatorio_retiro_notificacion() { Owner = this };
                 _frmCashWithDrawalReminder.Show();
                 _frmCashWithDrawalReminder.BringToFront();
                 _frmCashWithDrawalReminder.Activate();
             }
+        }
+
+        /// <summary>Con el recordatorio activo, bloquea la caja y arranca el aviso cuando el efectivo llega al límite; la libera al bajar de él.</summary>
+        public void RevisarLimiteEfectivo()
+        {
+            bool bloquear = Repository.Settings.IsCashLockReminderActive && Services.Globals.CurrentCash >= Repository.Settings.CurrentCashLock;
+            if (bloquear == tmr_cashLockReminder.Enabled) return;
+            tmr_cashLockReminder.Enabled = bloquear;
+            BlockButtonsByCashLockReminder(bloquear);
         }
 
         private void uc_nota_restaurant_contenedor_addProducto(object sender, EventArgs e)

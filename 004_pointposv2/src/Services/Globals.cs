@@ -17,6 +17,7 @@ namespace welretec.Services
             {
                 Properties.Settings.Default.CurrentCash = value;
                 Properties.Settings.Default.Save();
+                (MainForm as Form1)?.RevisarLimiteEfectivo();
             }
         }
     }

@@ -19,6 +19,8 @@ namespace welretec
 
         private void btnAceptar_Click(object sender, EventArgs e)
         {
+            Hide();
+            (Owner as Form1)?.TriggerBoxLockReminder();
             Close();
         }
     }
