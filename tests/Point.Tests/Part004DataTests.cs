@@ -134,6 +134,16 @@ namespace Point.Tests
         }
 
         [Fact]
+        public void PointSyncReadsTheDayAndShiftToUploadThem()
+        {
+            Turno();
+            // no server: each row stays to go up, but 005 reads them (no null-to-Int64 general exception)
+            var vts = new PointSyncFunctions.LocalBusiness.VTSService(1, "caja1", Database.getStringCon(), new PointSyncFunctions.Business.LocalBusiness.ConnectionParams { dataSource = "127.0.0.1" });
+            Assert.StartsWith(":.VTS_DIAS_LABORALES.", vts.SyncWorkingDays().errorIds);
+            Assert.StartsWith(":.VTS_Jornadas.", vts.SyncDayTrips().errorIds);
+        }
+
+        [Fact]
         public void WithoutAnOpenShiftNothingIsSold()
         {
             while (Jornadas.Current != 0) Jornadas.Close();
