@@ -1,7 +1,8 @@
 // STAND-IN for the maker's cloud web service "PointCloud": the operations Point.exe (004) calls, computed from
 // what it is sent. Licences are always refused (no licence server here). Invoices are kept in facturas.json of
 // the data folder, as unstamped CFDI 3.3 built with 003's Facturacion.GeneraComprobante (no PAC here);
-// conversions are kept in conversiones.json. There are no other branches: stock per branch is an empty list.
+// conversions are kept in conversiones.json. The branches' stock is read, at each call, from existencias.json of the
+// data folder (written by whoever keeps it): rows of Db, FK_Producto, PK_Sucursal, Sucursal, Cantidad, Unidad, Costo_U.
 // Transfers of products sent to a branch are read from transferencias.json of the data folder (written by whoever
 // sends them); receiving one marks it received there.
 using FacturaElectronica;
@@ -89,7 +90,9 @@ namespace PointCloud
                     Factura fp = Buscar(p["dbCloud"], long.Parse(p["pkFactura"]));
                     return fp == null ? null : Pdf(Lineas(fp));
                 case "INV_Existencias_Productos_Caja":
-                    return "[]";
+                    return JsonConvert.SerializeObject(Leer<List<JObject>>("existencias.json").Where(x => (string)x["Db"] == p["DB_Cloud"] && (long)x["FK_Producto"] == long.Parse(p["pkProducto"]))
+                        .Select(x => new { PK_Sucursal = (long)x["PK_Sucursal"], Sucursal = (string)x["Sucursal"], Cantidad = x.Value<float>("Cantidad"), Unidad = (string)x["Unidad"],
+                            Costo_U = x.Value<float>("Costo_U"), Costo_T = x.Value<float>("Cantidad") * x.Value<float>("Costo_U") }));
                 case "INV_Conversion_New":
                     conversiones.Add(new JObject {
                         ["Db"] = p["db_cloud"], ["FK_Sucursal"] = long.Parse(p["FK_Sucursal"]), ["FK_Empleado"] = long.Parse(p["FK_Empleado"]),

@@ -279,11 +279,18 @@ namespace Point.Tests
         }
 
         [Fact]
-        public void StockByBranchIsEmptyAndAConversionIsRecorded()
+        public void StockByBranchComesFromTheCloudsFileAndAConversionIsRecorded()
         {
+            File.WriteAllText(Path.Combine(nube.Carpeta, "datos", "existencias.json"), @"[
+                {""Db"":""cuenta_prueba"",""FK_Producto"":1,""PK_Sucursal"":2,""Sucursal"":""Centro"",""Cantidad"":12,""Unidad"":""PZA"",""Costo_U"":50},
+                {""Db"":""otra_cuenta"",""FK_Producto"":1,""PK_Sucursal"":9,""Sucursal"":""Norte"",""Cantidad"":5,""Unidad"":""PZA"",""Costo_U"":50}]");
             var existencias = new frm_inventario_existencia_producto(null, 1);
             Assert.Empty(TestUi.Answer(DialogResult.OK, () => Show(existencias)));
-            Assert.Equal(0, Get<DataGridView>(existencias, "tbl_existencias").Rows.Count);    // no other branches
+            var fila = Get<DataGridView>(existencias, "tbl_existencias").Rows.Cast<DataGridViewRow>().Single();   // of this account only
+            Assert.Equal(("Centro", 12f, 600f), ((string)fila.Cells["Sucursal"].Value, (float)fila.Cells["Cantidad"].Value, (float)fila.Cells["Costo_T"].Value));
+            var otro = new frm_inventario_existencia_producto(null, 2);
+            Assert.Empty(TestUi.Answer(DialogResult.OK, () => Show(otro)));
+            Assert.Equal(0, Get<DataGridView>(otro, "tbl_existencias").Rows.Count);
 
             var f = Conversion();
             Assert.Contains("Transacción registrada con éxito.", TestUi.Answer(DialogResult.Yes, () => Call(f, "btn_aceptar_Click")));
@@ -291,6 +298,26 @@ namespace Point.Tests
             Assert.Equal(("cuenta_prueba", 1L, 1L), ((string)c["Db"], (long)c["FK_Sucursal"], (long)c["FK_Empleado"]));
             Assert.Equal(new[] { 1L }, c["Producto_Origen"].Select(p => (long)p["FK_Producto"]));
             Assert.Equal(new[] { 2L }, c["Productos_Resultado"].Select(p => (long)p["FK_Producto"]));
+        }
+
+        [Fact]
+        public void AbrirCarpetaOpensTheInvoicesFolder()
+        {
+            // an opener that notes what it is asked to open, first in the PATH in place of xdg-open
+            string bin = Directory.CreateDirectory(Path.Combine(nube.Carpeta, "abridor")).FullName, nota = Path.Combine(bin, "abierta");
+            File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" > \"" + nota + "\"\n");
+            Process.Start("chmod", "+x \"" + Path.Combine(bin, "xdg-open") + "\"").WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
+            try
+            {
+                var f = new Form1();
+                shown.Add(f);
+                Assert.Empty(TestUi.Answer(DialogResult.OK, () => Call(f, "abrirCarpetaToolStripMenuItem_Click")));
+                for (int i = 0; i < 50 && !File.Exists(nota); i++) Thread.Sleep(100);
+                Assert.Equal(Ajustes.Default.CarpetaFacturas, File.ReadAllText(nota).Trim());
+            }
+            finally { Environment.SetEnvironmentVariable("PATH", path); }
         }
 
         [Fact]

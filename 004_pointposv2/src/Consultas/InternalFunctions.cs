@@ -116,6 +116,17 @@ namespace welretec.Consultas
                     throw new Exception("No se pudo imprimir " + archivo);
             }
         }
+
+        /// <summary>Abre una carpeta en el explorador de archivos (en Windows con el shell; en otros sistemas con xdg-open).</summary>
+        public static void abre_carpeta(string carpeta)
+        {
+            if (!Directory.Exists(carpeta))
+                throw new DirectoryNotFoundException("No se encontró la carpeta " + carpeta);
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                Process.Start(carpeta);
+            else
+                Process.Start(new ProcessStartInfo("xdg-open", "\"" + carpeta + "\"") { UseShellExecute = false }).Dispose();
+        }
         #endregion
 
         #region Filtros de captura

@@ -156,7 +156,7 @@ namespace welretec
                     catch
                     {
                         MetroMessageBox.Show(this, "Se creó la factura en la carpeta indicada pero ocurrió un error imprimiendola. Inténtelo manualmente", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
-                        System.Diagnostics.Process.Start(rutaFacturas);
+                        InternalFunctions.abre_carpeta(rutaFacturas);
                     }
                     try
                     {
@@ -166,7 +166,7 @@ namespace welretec
                     catch
                     {
                         MetroMessageBox.Show(this, "Se creó la factura en la carpeta indicada pero ocurrió un error enviándola. Inténtelo manualmente", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
-                        System.Diagnostics.Process.Start(rutaFacturas);
+                        InternalFunctions.abre_carpeta(rutaFacturas);
                     }
                 }
             

@@ -216,7 +216,7 @@ namespace welretec
             try
             {
                 String folder = Settings.Default["CarpetaFacturas"].ToString();
-                System.Diagnostics.Process.Start(folder);
+                InternalFunctions.abre_carpeta(folder);
             }
             catch
             {
