@@ -503,15 +503,13 @@ namespace welretec
             {
                 List<RETRetiroBusqueda> retiros = fmGetRetiros.lista_retiros;
 
-                var output = new PrintTicket();
-
                 int no_print = 0;
 
                 foreach (var retiro in retiros)
                 {
                     try
                     {
-                        output.id_retiro_efectivo = retiro.PK_Retiro;
+                        var output = new PrintTicket { id_retiro_efectivo = retiro.PK_Retiro };
                         output.print_retiro_efectivo(true);
 
                     }
@@ -542,15 +540,13 @@ namespace welretec
             {
                 List<RETPagosBusqueda> pagos = fmGetPagos.lista_pagos;
 
-                var output = new PrintTicket();
-
                 int no_print = 0;
 
                 foreach (var pago in pagos)
                 {
                     try
                     {
-                        output.id_pago_efectivo = pago.PK_Pago_Efectivo;
+                        var output = new PrintTicket { id_pago_efectivo = pago.PK_Pago_Efectivo };
                         output.print_pago_efectivo(true);
 
                     }

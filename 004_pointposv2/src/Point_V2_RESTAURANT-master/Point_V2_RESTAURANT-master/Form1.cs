@@ -430,7 +430,7 @@ namespace welretec
             if (ExistOpenTurn)
             {
                 PrintTicket corte = new PrintTicket();
-                corte.print_corte(false, true);
+                corte._print_corte(false, true);
                 if (!corte.is_printer_configured)
                 {
                     MensajeTraducido msgResult = lang.TraducirMensaje("Form1_msg_impresoraNoConfigurada");

@@ -45,7 +45,7 @@ namespace welretec
                     foreach (var item in ln)
                     {
                         PrintTicket pt = new PrintTicket() { id_nota = item.PK_NOTA };
-                        pt.print_ticket(true);
+                        pt._print_ticket(true);
                         if (!pt.is_printer_configured) DialogResult = System.Windows.Forms.DialogResult.Abort;
                     }
                     DialogResult = System.Windows.Forms.DialogResult.OK;
@@ -84,7 +84,7 @@ namespace welretec
             if (jnr != 0)
             {
                 PrintTicket pt = new PrintTicket();
-                pt.print_corte(false, true);
+                pt._print_corte(false, true);
                 if (!pt.is_printer_configured)
                 {
                     MensajeTraducido traduccion = lang.TraducirMensaje("frm_impresiones_msg_noImpresoraConfigurada");
@@ -179,13 +179,12 @@ namespace welretec
                     return;
                 }
                 List<Consultas.Resultados.RETRetiroBusqueda> lns = frm_.lista_retiros;
-                PrintTicket pnt = new PrintTicket();
                 int incorrectos = 0;
                 foreach (Consultas.Resultados.RETRetiroBusqueda item in lns)
                 {
                     try
                     {
-                        pnt.id_retiro_efectivo = item.PK_Retiro;
+                        PrintTicket pnt = new PrintTicket() { id_retiro_efectivo = item.PK_Retiro };
                         pnt.print_retiro_efectivo(true);
                     }
                     catch
@@ -209,13 +208,12 @@ namespace welretec
                     return;
                 }
                 List<Consultas.Resultados.RETPagosBusqueda> lns = frm_.lista_pagos;
-                PrintTicket pnt = new PrintTicket();
                 int incorrectos = 0;
                 foreach (RETPagosBusqueda item in lns)
                 {
                     try
                     {
-                        pnt.id_pago_efectivo = item.PK_Pago_Efectivo;
+                        PrintTicket pnt = new PrintTicket() { id_pago_efectivo = item.PK_Pago_Efectivo };
                         pnt.print_pago_efectivo(true);
                     }
                     catch

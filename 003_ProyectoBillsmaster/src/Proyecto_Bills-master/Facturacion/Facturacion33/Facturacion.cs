@@ -53,6 +53,12 @@ namespace FacturacionElectronica_33
             p.PrinterSettings.PrinterName = printer;
             p.PrintPage += (sender, e) =>
             {
+                // Bajo Mono (CUPS) la pagina viene en puntos: en puntos escalados a centesimas de pulgada cabe todo el ticket.
+                if (System.Type.GetType("Mono.Runtime") != null && e.Graphics.PageUnit == GraphicsUnit.Display)
+                {
+                    e.Graphics.PageUnit = GraphicsUnit.Point;
+                    e.Graphics.ScaleTransform(0.72f, 0.72f);
+                }
                 float y = 0;
                 for (; linea < lineas.Count; linea++)
                 {
