@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
@@ -92,6 +93,24 @@ namespace Point.Tests
             Assert.Equal("B", factura.getSerie(xml));
             Assert.Equal("204", factura.getFolio(xml));
             Assert.Equal("3.3", factura.getVersion(xml));
+        }
+
+        [Fact]
+        public void ElTicketDeLaFacturaSaleCompletoEnLaImpresoraA57Y80mm()
+        {
+            var xml = new XmlDocument();
+            xml.LoadXml(@"<?xml version=""1.0"" encoding=""UTF-8""?><cfdi:Comprobante xmlns:cfdi=""http://www.sat.gob.mx/cfd/3"" Version=""3.3"" Serie=""A"" Folio=""15""
+                Fecha=""2019-05-01T10:00:00"" FormaPago=""01"" NoCertificado=""30001000000300023708"" SubTotal=""100.00"" Moneda=""MXN"" Total=""116.00"" TipoDeComprobante=""I"" MetodoPago=""PUE"" LugarExpedicion=""64000"">
+                <cfdi:Emisor Rfc=""AAA010101AAA"" Nombre=""Abarrotes Luna"" RegimenFiscal=""601""/><cfdi:Receptor Rfc=""XAXX010101000"" Nombre=""Luis Paz"" UsoCFDI=""G03""/>
+                <cfdi:Conceptos><cfdi:Concepto ClaveProdServ=""01010101"" Cantidad=""1"" ClaveUnidad=""H87"" Descripcion=""Agua"" ValorUnitario=""100.00"" Importe=""100.00""/></cfdi:Conceptos>
+                <cfdi:Impuestos TotalImpuestosTrasladados=""16.00""><cfdi:Traslados><cfdi:Traslado Impuesto=""002"" TipoFactor=""Tasa"" TasaOCuota=""0.160000"" Importe=""16.00""/></cfdi:Traslados></cfdi:Impuestos>
+                <cfdi:Complemento><tfd:TimbreFiscalDigital xmlns:tfd=""http://www.sat.gob.mx/TimbreFiscalDigital"" UUID=""5FB2822E-396D-4725-8521-CDC4BDD20CCF"" FechaTimbrado=""2019-05-01T10:01:00""/></cfdi:Complemento></cfdi:Comprobante>");
+            foreach (int mm in new[] { 57, 80 })
+            {
+                string ticket = ColaPdf.Imprime(1, () => new Facturacion().PrintTicket(xml, ColaPdf.Impresora, mm)).Single();
+                foreach (string linea in new[] { "Abarrotes Luna", "1 H87 Agua $100.00 $100.00", "TRASLADO 002 IVA 0.160000: $16.00", "TOTAL: $116.00", "CIENTO DIECISEIS PESOS", "FORMA DE PAGO: [01] EFECTIVO", "FOLIO FISCAL: 5FB2822E" })
+                    Assert.True(ticket.Contains(linea), mm + " mm: '" + linea + "' not printed in\n" + ticket);
+            }
         }
     }
 }

@@ -166,5 +166,40 @@ namespace Point.Tests
             Assert.Equal("", Ajustes.licenseKey);
             Assert.Null(Campo<object>(f, "sync").GetType().GetProperty("Reloj").GetValue(Campo<object>(f, "sync")));   // the clock, first of the till's jobs, never started
         }
+
+        // The ticket printer is the machine's PDF queue while act runs; the dialogs that show up go to responde.
+        private static List<string> ImprimeEnPdf(int tickets, Action act, Action<Form> responde)
+        {
+            string impresora = Ajustes.impresoraTicket;
+            Ajustes.impresoraTicket = ColaPdf.Impresora;
+            try { return ColaPdf.Imprime(tickets, () => Dialogos(act, responde)); }
+            finally { Ajustes.impresoraTicket = impresora; }
+        }
+
+        [Fact]
+        public void TheShiftCutOnAnExistingPrinterPrintsWithoutThePrinterMessage()
+        {
+            var mensajes = new List<string>();
+            var tickets = ImprimeEnPdf(1, () => Call(Principal(), "corteDeCajaToolStripMenuItem_Click", null, EventArgs.Empty),
+                d => { mensajes.Add(Campo<string>(d, "msgbox_text")); d.DialogResult = DialogResult.OK; });
+            Assert.Empty(mensajes);
+            Assert.Contains(welretec.Consultas.PrintTicketLang.lang_corte_caja, tickets.Single());
+        }
+
+        [Fact]
+        public void TwoWithdrawalsReprintedGiveOneTicketEach()
+        {
+            long[] retiros = { welretec.Repository.Movimientos_de_efectivo.Retiros.New(111, 1), welretec.Repository.Movimientos_de_efectivo.Retiros.New(222, 1) };
+            var tickets = ImprimeEnPdf(2, () => Call(Principal(), "retirosEfectivoToolStripMenuItem_Click", null, EventArgs.Empty), d =>
+            {
+                if (d is frm_buscar_retiros_efectivo b)
+                {
+                    foreach (DataGridViewRow r in Campo<DataGridView>(b, "dataGridBuscarRetiros").Rows) r.Selected = retiros.Contains((long)r.Cells["PK_Retiro"].Value);
+                    Call(b, "btnAceptar_Click", null, EventArgs.Empty);
+                }
+                else d.DialogResult = DialogResult.OK;
+            });
+            Assert.Equal(retiros, tickets.Select(t => retiros.Single(r => t.Contains(welretec.Consultas.PrintTicketLang.lang_folio + " " + r + "\n"))).OrderBy(r => r));
+        }
     }
 }

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -25,6 +27,39 @@ namespace Point.Tests
             try { act(); }
             finally { timer.Dispose(); }
             return texts;
+        }
+    }
+
+    // The PDF printer queue of the machine (CUPS with cups-pdf, set up by .ci/run): the texts of the tickets that act
+    // prints there, once CUPS has written them into ~/PDF. One printing test at a time.
+    static class ColaPdf
+    {
+        public const string Impresora = "PDF";
+        static readonly string Carpeta = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+
+        public static List<string> Imprime(int tickets, Action act)
+        {
+            lock (typeof(ColaPdf))
+            {
+                Directory.CreateDirectory(Carpeta);
+                var antes = new HashSet<string>(Directory.GetFiles(Carpeta, "*.pdf"));
+                act();
+                List<string> nuevos = null;
+                for (int i = 0; i < 300 && (nuevos == null || nuevos.Count < tickets || Corre("lpstat", "-o " + Impresora) != ""); i++)
+                {
+                    System.Threading.Thread.Sleep(100);
+                    nuevos = Directory.GetFiles(Carpeta, "*.pdf").Where(f => !antes.Contains(f)).OrderBy(File.GetLastWriteTimeUtc).ToList();
+                }
+                return nuevos.Select(f => Corre("pdftotext", "\"" + f + "\" -")).ToList();
+            }
+        }
+
+        static string Corre(string programa, string args)
+        {
+            var p = Process.Start(new ProcessStartInfo(programa, args) { UseShellExecute = false, RedirectStandardOutput = true });
+            string salida = p.StandardOutput.ReadToEnd();
+            p.WaitForExit();
+            return salida.Trim();
         }
     }
 }
