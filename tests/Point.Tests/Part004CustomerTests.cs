@@ -186,6 +186,8 @@ namespace Point.Tests
             Authorising(() => Ok(() => Call(cot, "btnGuardarCotizacion_Click")));
             Assert.Equal(DialogResult.OK, cot.DialogResult);
             long pk = cot.id_cotizacion;
+            var guardada = Cotizaciones.GetTotales(pk).Single();              // the form showed the saved quote's subtotal and IVA
+            Assert.Equal(("$ " + guardada.Subtotal.ToString("N2"), "$ " + guardada.Impuestos.ToString("N2")), (F<Label>(nota, "lbl_subtotal").Text, F<Label>(nota, "lbl_iva").Text));
             Assert.StartsWith("%PDF", System.Text.Encoding.ASCII.GetString(frm_cotizacion_reporte.Pdf(pk), 0, 4));
 
             var sel = Shown(new frm_seleccionar_cotizacion());

@@ -99,6 +99,75 @@ namespace Point.Tests
         }
 
         [Fact]
+        public void AQuantityTypedInTheNoteAndCommittedWithEnterIsSavedAndShown()
+        {
+            var f = Principal();
+            _ = f.Handle;                                                     // as shown: the refill is queued to its window
+            Call(f, "agregarProducto", 1L);
+            var nota = Campo<uc_nota_estandar_contenedor>(f, "uc_nota_estandar_contenedor").nota;
+            var grid = nota.dg_nota;
+            grid.CurrentCell = grid.Rows[0].Cells[1];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = "3";
+            Call(grid, "ProcessDataGridViewKey", new KeyEventArgs(Keys.Enter));
+            Application.DoEvents();
+            Assert.Equal("3", Scalar("select Cantidad from VTS_Notas_detalle where FK_Nota=" + nota.PK_Nota));
+            Assert.Equal(3f, nota.listaProductos.Single().Cantidad);          // the note's lines, refilled after the edit
+        }
+
+        // Pays Form1's open note in full, by card, through its payment button and frm_pagos; each message box is answered No.
+        // Returns the texts of the message boxes and whether the sale ticket was printed: the print (PrintTicket._print_ticket,
+        // on its own thread) reads the ticket size from the settings, forgotten here so that its reading is seen.
+        private static (List<string> mensajes, bool ticket) PagaCompleta(Form1 f)
+        {
+            var mensajes = new List<string>();
+            var impreso = new ManualResetEventSlim();
+            int tamaño = Ajustes.impresoraTicketSize;
+            System.Configuration.SettingsLoadedEventHandler lee = (s, e) => { if (new System.Diagnostics.StackTrace().ToString().Contains("_print_ticket")) impreso.Set(); };
+            Ajustes.SettingsLoaded += lee;
+            Ajustes.PropertyValues.Remove("impresoraTicketSize");
+            try
+            {
+                Dialogos(() => Call(f, "uc_nota_estandar_contenedor_setPago", null, EventArgs.Empty), d =>
+                {
+                    if (d is frm_pagos)
+                    {
+                        Campo<ComboBox>(d, "cmbTipoPago").SelectedValue = 2L;
+                        Call(d, "btnSeleccionar_Click", null, EventArgs.Empty);
+                    }
+                    else if (d is frm_captura_tc)
+                    {
+                        Campo<welretecUserControls.TextBox>(d, "txtCVC").Texto = "4242";
+                        Call(d, "btnSeleccionar_Click", null, EventArgs.Empty);
+                    }
+                    else if (d.GetType().Name == "MessageBoxForm") { mensajes.Add(Campo<string>(d, "msgbox_text")); d.DialogResult = DialogResult.No; }
+                });
+                return (mensajes, impreso.Wait(3000));
+            }
+            finally { Ajustes.SettingsLoaded -= lee; Ajustes.impresoraTicketSize = tamaño; }
+        }
+
+        [Fact]
+        public void ANotePaidInFullPrintsItsTicket()
+        {
+            var f = Principal();
+            Call(f, "agregarProducto", 1L);
+            Assert.True(PagaCompleta(f).ticket);
+        }
+
+        [Fact]
+        public void ANoteReopenedAtStartWithoutABillingAddressPaysWithoutTheInvoicePrompt()
+        {
+            long nota = Notas.New(Jornadas.Current, 1, 1);
+            Notas.AddProducto(nota, 2, 1);
+            var f = Principal();
+            Call(f, "RecargaNotasAbiertas");
+            Campo<uc_nota_estandar_contenedor>(f, "uc_nota_estandar_contenedor").selectNota = nota;
+            Assert.Empty(PagaCompleta(f).mensajes);
+            Assert.DoesNotContain(Notas.GetAbiertas(), n => n.PK_Nota == nota);          // paid
+        }
+
+        [Fact]
         public void AWaiterScreenOrderBecomesANoteSentToTheKitchen()
         {
             var f = Principal();

@@ -48,6 +48,8 @@ namespace welretec
                 contenedor.nota.PK_Cliente = cliente.PK_Cliente;
                 contenedor.nota.Cliente = cliente.Nombre + " " + cliente.Apellidos;
             }
+            if (querys.getDireccionbyNota(abierta.PK_Nota).Count == 0)
+                contenedor.nota.requiereFactura = false;
             contenedor.nota.totales = JsonConvert.SerializeObject(querys.getNotaTotales(abierta.PK_Nota));
             contenedor.nota.contienePagos = querys.getPagosbyNota(abierta.PK_Nota).Count > 0;
             contenedor.verifica_pagos_saldos();

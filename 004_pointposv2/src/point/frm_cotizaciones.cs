@@ -83,13 +83,12 @@ namespace welretec
 
             foreach (welretecUserControls.NotaDetalle d in p_list)
             {
-                t_nota.Impuestos += (decimal)d.Impuesto;
                 var dscto_f = (float)((d.Descuento) * d.Precio_venta * d.Cantidad);
                 t_nota.Descuento += (decimal)dscto_f;
                 t_nota.Total += (decimal)((d.Cantidad * d.Precio_venta) - dscto_f);
+                t_nota.Subtotal += (decimal)((d.Cantidad * d.Precio_venta) - dscto_f) / (decimal)(d.Impuesto + 1);
             }
 
-            t_nota.Subtotal = t_nota.Total / (t_nota.Impuestos + 1);
             t_nota.Impuestos = t_nota.Total - t_nota.Subtotal;
             t_nota.Pagos = 0;
             t_nota.Pendiente = t_nota.Total - t_nota.Pagos;

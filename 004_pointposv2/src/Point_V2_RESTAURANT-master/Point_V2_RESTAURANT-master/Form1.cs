@@ -103,18 +103,7 @@ namespace welretec
                     uc_nota_estandar_contenedor.verificaHasPagos();
                 }
                 else
-                {
-                    if (uc_nota_estandar_contenedor.nota.requiereFactura)
-                    {
-                        var _msg = lang.TraducirMensaje("Form1_msg_facturacionElectronica");//"¿Seguro de enviar facturación?"
-                        if (MetroMessageBox.Show(this, _msg.Mensaje, _msg.Titulo, MessageBoxButtons.YesNo, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
-                        {
-                            frm_generando_factura frmGeneraFactura = new frm_generando_factura(new List<string>() { uc_nota_estandar_contenedor.nota.PK_Nota.ToString() }, new DB_Querys().getDireccionbyNota(uc_nota_estandar_contenedor.nota.PK_Nota)[0].PK_Direccion) { Owner = this};
-                            frmGeneraFactura.ShowDialog();
-                        }
-                    }
-                    uc_nota_estandar_contenedor.cancelarNota = true;
-                }
+                    print_ticket();
 
                 if (frmPagos.tipo_pago == 1)
                     Globals.CurrentCash += frmPagos.cantidad_a_pagar;
@@ -399,7 +388,7 @@ namespace welretec
                     MetroMessageBox.Show(this, msgResult.Mensaje, msgResult.Titulo, MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                 }
 
-                uc_nota_estandar_contenedor.nota.JsonProductos = JsonConvert.SerializeObject(new DB_Querys().getDetalleNotas(uc_nota_estandar_contenedor.nota.PK_Nota));
+                BeginInvoke(new Action(() => uc_nota_estandar_contenedor.nota.JsonProductos = JsonConvert.SerializeObject(new DB_Querys().getDetalleNotas(uc_nota_estandar_contenedor.nota.PK_Nota))));
                 uc_nota_estandar_contenedor.nota.totales = JsonConvert.SerializeObject(new DB_Querys().getNotaTotales(uc_nota_estandar_contenedor.nota.PK_Nota));
             }
         }
