@@ -115,36 +115,26 @@ namespace Point.Tests
             Assert.Equal(3f, nota.listaProductos.Single().Cantidad);          // the note's lines, refilled after the edit
         }
 
-        // Pays Form1's open note in full, by card, through its payment button and frm_pagos; each message box is answered No.
-        // Returns the texts of the message boxes and whether the sale ticket was printed: the print (PrintTicket._print_ticket,
-        // on its own thread) reads the ticket size from the settings, forgotten here so that its reading is seen.
-        private static (List<string> mensajes, bool ticket) PagaCompleta(Form1 f)
+        // Pays Form1's open note in full, by card, through its payment button and frm_pagos; each message box is answered No
+        // and its text returned.
+        private static List<string> PagaCompleta(Form1 f)
         {
             var mensajes = new List<string>();
-            var impreso = new ManualResetEventSlim();
-            int tamaño = Ajustes.impresoraTicketSize;
-            System.Configuration.SettingsLoadedEventHandler lee = (s, e) => { if (new System.Diagnostics.StackTrace().ToString().Contains("_print_ticket")) impreso.Set(); };
-            Ajustes.SettingsLoaded += lee;
-            Ajustes.PropertyValues.Remove("impresoraTicketSize");
-            try
+            Dialogos(() => Call(f, "uc_nota_estandar_contenedor_setPago", null, EventArgs.Empty), d =>
             {
-                Dialogos(() => Call(f, "uc_nota_estandar_contenedor_setPago", null, EventArgs.Empty), d =>
+                if (d is frm_pagos)
                 {
-                    if (d is frm_pagos)
-                    {
-                        Campo<ComboBox>(d, "cmbTipoPago").SelectedValue = 2L;
-                        Call(d, "btnSeleccionar_Click", null, EventArgs.Empty);
-                    }
-                    else if (d is frm_captura_tc)
-                    {
-                        Campo<welretecUserControls.TextBox>(d, "txtCVC").Texto = "4242";
-                        Call(d, "btnSeleccionar_Click", null, EventArgs.Empty);
-                    }
-                    else if (d.GetType().Name == "MessageBoxForm") { mensajes.Add(Campo<string>(d, "msgbox_text")); d.DialogResult = DialogResult.No; }
-                });
-                return (mensajes, impreso.Wait(3000));
-            }
-            finally { Ajustes.SettingsLoaded -= lee; Ajustes.impresoraTicketSize = tamaño; }
+                    Campo<ComboBox>(d, "cmbTipoPago").SelectedValue = 2L;
+                    Call(d, "btnSeleccionar_Click", null, EventArgs.Empty);
+                }
+                else if (d is frm_captura_tc)
+                {
+                    Campo<welretecUserControls.TextBox>(d, "txtCVC").Texto = "4242";
+                    Call(d, "btnSeleccionar_Click", null, EventArgs.Empty);
+                }
+                else if (d.GetType().Name == "MessageBoxForm") { mensajes.Add(Campo<string>(d, "msgbox_text")); d.DialogResult = DialogResult.No; }
+            });
+            return mensajes;
         }
 
         [Fact]
@@ -152,7 +142,8 @@ namespace Point.Tests
         {
             var f = Principal();
             Call(f, "agregarProducto", 1L);
-            Assert.True(PagaCompleta(f).ticket);
+            long nota = Campo<uc_nota_estandar_contenedor>(f, "uc_nota_estandar_contenedor").nota.PK_Nota;
+            Assert.Contains(welretec.Consultas.PrintTicketLang.lang_folio + " " + nota + "\n", ImprimeEnPdf(1, () => PagaCompleta(f)).Single());
         }
 
         [Fact]
@@ -163,7 +154,7 @@ namespace Point.Tests
             var f = Principal();
             Call(f, "RecargaNotasAbiertas");
             Campo<uc_nota_estandar_contenedor>(f, "uc_nota_estandar_contenedor").selectNota = nota;
-            Assert.Empty(PagaCompleta(f).mensajes);
+            Assert.Empty(PagaCompleta(f));
             Assert.DoesNotContain(Notas.GetAbiertas(), n => n.PK_Nota == nota);          // paid
         }
 
@@ -406,12 +397,12 @@ namespace Point.Tests
             return salidas;
         }
 
-        // The ticket printer is the machine's PDF queue while act runs; the dialogs that show up go to responde.
-        private static List<string> ImprimeEnPdf(int tickets, Action act, Action<Form> responde)
+        // The ticket printer is the machine's PDF queue while act runs.
+        private static List<string> ImprimeEnPdf(int tickets, Action act)
         {
             string impresora = Ajustes.impresoraTicket;
             Ajustes.impresoraTicket = ColaPdf.Impresora;
-            try { return ColaPdf.Imprime(tickets, () => Dialogos(act, responde)); }
+            try { return ColaPdf.Imprime(tickets, act); }
             finally { Ajustes.impresoraTicket = impresora; }
         }
 
@@ -419,8 +410,8 @@ namespace Point.Tests
         public void TheShiftCutOnAnExistingPrinterPrintsWithoutThePrinterMessage()
         {
             var mensajes = new List<string>();
-            var tickets = ImprimeEnPdf(1, () => Call(Principal(), "corteDeCajaToolStripMenuItem_Click", null, EventArgs.Empty),
-                d => { mensajes.Add(Campo<string>(d, "msgbox_text")); d.DialogResult = DialogResult.OK; });
+            var tickets = ImprimeEnPdf(1, () => Dialogos(() => Call(Principal(), "corteDeCajaToolStripMenuItem_Click", null, EventArgs.Empty),
+                d => { mensajes.Add(Campo<string>(d, "msgbox_text")); d.DialogResult = DialogResult.OK; }));
             Assert.Empty(mensajes);
             Assert.Contains(welretec.Consultas.PrintTicketLang.lang_corte_caja, tickets.Single());
         }
@@ -429,7 +420,7 @@ namespace Point.Tests
         public void TwoWithdrawalsReprintedGiveOneTicketEach()
         {
             long[] retiros = { welretec.Repository.Movimientos_de_efectivo.Retiros.New(111, 1), welretec.Repository.Movimientos_de_efectivo.Retiros.New(222, 1) };
-            var tickets = ImprimeEnPdf(2, () => Call(Principal(), "retirosEfectivoToolStripMenuItem_Click", null, EventArgs.Empty), d =>
+            var tickets = ImprimeEnPdf(2, () => Dialogos(() => Call(Principal(), "retirosEfectivoToolStripMenuItem_Click", null, EventArgs.Empty), d =>
             {
                 if (d is frm_buscar_retiros_efectivo b)
                 {
@@ -437,7 +428,7 @@ namespace Point.Tests
                     Call(b, "btnAceptar_Click", null, EventArgs.Empty);
                 }
                 else d.DialogResult = DialogResult.OK;
-            });
+            }));
             Assert.Equal(retiros, tickets.Select(t => retiros.Single(r => t.Contains(welretec.Consultas.PrintTicketLang.lang_folio + " " + r + "\n"))).OrderBy(r => r));
         }
     }

@@ -510,7 +510,7 @@ namespace welretec
                     try
                     {
                         var output = new PrintTicket { id_retiro_efectivo = retiro.PK_Retiro };
-                        output.print_retiro_efectivo(true);
+                        output._print_retiro_efectivo(true);
 
                     }
                     catch
@@ -547,7 +547,7 @@ namespace welretec
                     try
                     {
                         var output = new PrintTicket { id_pago_efectivo = pago.PK_Pago_Efectivo };
-                        output.print_pago_efectivo(true);
+                        output._print_pago_efectivo(true);
 
                     }
                     catch

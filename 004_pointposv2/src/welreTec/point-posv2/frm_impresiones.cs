@@ -185,7 +185,7 @@ namespace welretec
                     try
                     {
                         PrintTicket pnt = new PrintTicket() { id_retiro_efectivo = item.PK_Retiro };
-                        pnt.print_retiro_efectivo(true);
+                        pnt._print_retiro_efectivo(true);
                     }
                     catch
                     {
@@ -214,7 +214,7 @@ namespace welretec
                     try
                     {
                         PrintTicket pnt = new PrintTicket() { id_pago_efectivo = item.PK_Pago_Efectivo };
-                        pnt.print_pago_efectivo(true);
+                        pnt._print_pago_efectivo(true);
                     }
                     catch
                     {
