@@ -78,16 +78,23 @@ namespace Point.Tests
             Assert.Equal("SOMM800101AB1", Scalar("select RFC from CLT_Clientes_RFC where FK_Cliente=" + pk));
             Assert.Equal("marta@correo.mx", Scalar("select Email from CLT_Clientes where PK_Cliente=" + pk));
 
-            var add = Shown(new frm_add_domicilio_entrega(pk));
-            F<TextBox>(add, "txt_calle").Text = "Hidalgo"; F<TextBox>(add, "txt_colonia").Text = "Centro"; F<TextBox>(add, "txt_noExterior").Text = "12";
-            Ok(() => Call(add, "btn_Aceptar_Click"));
-            Assert.Equal("Hidalgo", add._DireccionEntrega.Calle);
+            DireccionEntrega nueva = null;                                  // "Agregar" in the till's address dialog, first with nothing filled in
+            frm_add_domicilio_entrega alta = null;
+            Responder<frm_add_domicilio_entrega>("btn_Aceptar_Click", () => Responder<frm_domicilio_entrega>("btn_AddDireccion_Click", () =>
+            { var d = new frm_domicilio_entrega(pk); if (d.ShowDialog() == DialogResult.OK) nueva = d.DomicilioEntrega; }), add =>
+            {
+                Ok(() => Call(alta = add, "btn_Aceptar_Click"));
+                F<TextBox>(add, "txt_calle").Text = "Hidalgo"; F<TextBox>(add, "txt_colonia").Text = "Centro"; F<TextBox>(add, "txt_noExterior").Text = "12";
+            });
+            Assert.Equal("Hidalgo", nueva.Calle);
+            Assert.True(alta.IsDisposed);                                   // under Mono its finalizer, laying out its finalized fonts, ended the process
+            GC.Collect(); GC.WaitForPendingFinalizers();
 
             var lista = Shown(new frm_domicilio_entrega(pk));
             var renglon = lista.Controls.Find("pnl_direccionesEntrega", true)[0].Controls.OfType<uc_domicilioInfo>().Single();
             Call(renglon, "btn_seleccionar_Click");
             Assert.Equal(DialogResult.OK, lista.DialogResult);
-            Assert.Equal(add._DireccionEntrega.PK_Direccion_Entrega, lista.DomicilioEntrega.PK_Direccion_Entrega);
+            Assert.Equal(nueva.PK_Direccion_Entrega, lista.DomicilioEntrega.PK_Direccion_Entrega);
         }
 
         static string Msg(string clave) => new welretec.Lang.CambiarLenguaje().TraducirMensaje(clave).Mensaje;
@@ -139,7 +146,7 @@ namespace Point.Tests
             var t = new Timer { Interval = 100 };
             t.Tick += (s, e) =>
             {
-                var f = Application.OpenForms.OfType<TForm>().FirstOrDefault(x => x.Visible);
+                var f = Application.OpenForms.OfType<TForm>().FirstOrDefault(x => x.Visible && x.Modal);
                 if (f == null) return;
                 t.Stop();
                 antes?.Invoke(f);

@@ -229,6 +229,9 @@ namespace Point.Tests
             Assert.StartsWith("<?xml", File.ReadAllText(Path.Combine(carpeta, folio + ".xml")));
             Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(carpeta, folio + ".pdf")));
 
+            nube.Ajustar("isFacturaTicket", false);                          // reprinted as a PDF on a standard printer that does not exist
+            Assert.Equal(new[] { "Se creó la factura en la carpeta indicada pero ocurrió un error imprimiendola. Inténtelo manualmente", "Se ha mandado a imprimir la factura" },
+                TestUi.Answer(DialogResult.OK, () => Call(f, "reimprimirFactura", pk)));
             nube.Ajustar("isFacturaTicket", true);                           // reprinted as a ticket: there is no printer here
             Assert.Equal(new[] { "Ocurrió un error imprimiendo la factura. Verifique su impresora de tickets", "Se ha mandado a imprimir la factura" },
                 TestUi.Answer(DialogResult.OK, () => Call(f, "reimprimirFactura", pk)));

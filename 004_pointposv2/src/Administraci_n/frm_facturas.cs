@@ -462,7 +462,7 @@ namespace welretec
                     catch
                     {
                         MetroMessageBox.Show(this, "Se creó la factura en la carpeta indicada pero ocurrió un error imprimiendola. Inténtelo manualmente", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                        System.Diagnostics.Process.Start(fol);
+                        InternalFunctions.abre_carpeta(fol);
                     }
                 }
 

@@ -97,7 +97,7 @@ namespace welretec.Views.Clientes.DomicilioEntrega
 
         private void btn_AddDireccion_Click(object sender, EventArgs e)
         {
-            var f = new frm_add_domicilio_entrega(_PK_Cliente);
+            using (var f = new frm_add_domicilio_entrega(_PK_Cliente))
             if (f.ShowDialog() == DialogResult.OK)
             {
                 DomicilioEntrega = f._DireccionEntrega;
