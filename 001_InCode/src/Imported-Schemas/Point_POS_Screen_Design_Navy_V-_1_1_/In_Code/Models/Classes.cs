@@ -204,8 +204,8 @@ namespace Point_POS_Navy.Models
                             return null;
 
                         byte[] bytes = System.Convert.FromBase64String(Imagen);
-                        using (MemoryStream ms = new MemoryStream(bytes, 0, bytes.Length))
-                            return System.Drawing.Image.FromStream(ms);
+                        MemoryStream ms = new MemoryStream(bytes, 0, bytes.Length);
+                        return System.Drawing.Image.FromStream(ms);
                     }
                 }
                 catch (System.Exception)
@@ -315,8 +315,8 @@ namespace Point_POS_Navy.Models
                         return null;
 
                     byte[] bytes = System.Convert.FromBase64String(BackImage);
-                    using (MemoryStream ms = new MemoryStream(bytes, 0, bytes.Length))
-                        return System.Drawing.Image.FromStream(ms);
+                    MemoryStream ms = new MemoryStream(bytes, 0, bytes.Length);
+                    return System.Drawing.Image.FromStream(ms);
                 }
             }
         }
