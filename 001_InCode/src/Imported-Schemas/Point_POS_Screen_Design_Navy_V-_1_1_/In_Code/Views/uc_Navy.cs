@@ -26,7 +26,7 @@ namespace Point_POS_Navy.Views
                 this.BackgroundImageLayout = Navy._SizeMode;
             }
 
-            this.Controls.Clear();
+            while (this.Controls.Count > 0) this.Controls[0].Dispose();
             if (Navy.Buttons != null)
                 Navy.Buttons.ForEach(b =>
                 {

@@ -40,7 +40,7 @@ namespace Point_POS_Navy.Views
         private void createButton(string json)
         {
             Button = JsonConvert.DeserializeObject<Models.BotonNavy>(json);
-            this.Controls.Clear();
+            while (this.Controls.Count > 0) this.Controls[0].Dispose();
             this.Cursor = Cursors.Hand;
             if (Button.Icon != null)
                 this.Controls.Add(new PictureBox

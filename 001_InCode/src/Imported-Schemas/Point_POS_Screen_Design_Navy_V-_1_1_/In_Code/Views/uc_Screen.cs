@@ -27,7 +27,10 @@ namespace Point_POS_Navy.Views
         private void createScreen(string json)
         {
             Screen = JsonConvert.DeserializeObject<Models.Screen>(json);
+            var old = new Control[this.Controls.Count];
+            this.Controls.CopyTo(old, 0);
             this.Controls.Clear();
+            foreach (var c in old) c.Dispose();
             addNavy(Screen.Body, DockStyle.Fill);
             addNavy(Screen.Header, DockStyle.Top);
             addNavy(Screen.Footer, DockStyle.Bottom);
