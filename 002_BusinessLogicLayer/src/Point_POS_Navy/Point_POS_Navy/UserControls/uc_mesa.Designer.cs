@@ -40,7 +40,7 @@ namespace welretecUserControls
             // 
             // btn_mn
             // 
-            this.btn_mn.Enabled = false;
+            this.btn_mn.Enabled = true;
             this.btn_mn.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.eliminarToolStripMenuItem});
             this.btn_mn.Name = "btn_mn";
@@ -48,7 +48,7 @@ namespace welretecUserControls
             // 
             // eliminarToolStripMenuItem
             // 
-            this.eliminarToolStripMenuItem.Enabled = false;
+            this.eliminarToolStripMenuItem.Enabled = true;
             this.eliminarToolStripMenuItem.Name = "eliminarToolStripMenuItem";
             this.eliminarToolStripMenuItem.Size = new System.Drawing.Size(117, 22);
             this.eliminarToolStripMenuItem.Text = "Eliminar";
