@@ -74,19 +74,21 @@ namespace welretecUserControls
         {
             var selectedButton = (uc_NavyButton)sender;
             var button = selectedButton.Button;
-            selectedButton.Selected = true;
-            this.selectedButtons.Add(selectedButton);
             this.PkProducto = long.Parse(button.Actions.FirstOrDefault(x => x.Type == "addtoList").Value);
             int index = this.Lista_Productos.IndexOf(PkProducto);
             if (index != -1)
             {
                 // Se encontró el valor en la lista, así que lo eliminamos.
                 this.Lista_Productos.RemoveAt(index);
+                selectedButton.Selected = false;
+                this.selectedButtons.Remove(selectedButton);
             }
             else
             {
                 // El valor no está en la lista, así que lo agregamos.
                 this.Lista_Productos.Add(PkProducto);
+                selectedButton.Selected = true;
+                this.selectedButtons.Add(selectedButton);
             }
         }
 
@@ -127,6 +129,8 @@ namespace welretecUserControls
         {
             this.Screens_Seguimiento.Clear();
             this.Lista_Productos.Clear();
+            this.selectedButtons.ForEach(b => b.Selected = false);
+            this.selectedButtons.Clear();
             this.Controls.Clear();
             var firstScreen = this.Screens.FirstOrDefault();
             if (firstScreen == null) return;
