@@ -217,6 +217,17 @@ namespace welretecUserControls
             ticket.PK_Cliente = pkCliente;
             ticket.Nombre_Cliente = Cliente;
             ticket.Dock = DockStyle.Fill;
+            ticket.cambiaCantidad += cambiarCantidad;
+            ticket.setCambiaMesa += cambiaMesa;
+            ticket.eliminaProducto += eliminaDetalle;
+            ticket.setcambiarCliente += cambiaCliente;
+            ticket.setcambiarAtiende += cambiaAtiende;
+            ticket.removiendoControles += compruebaControles;
+            ticket.setComentarios += comentarios;
+            ticket.seleccionado += seleccionoDetalle;
+            ticket.setDomicilio += _setDomicilio;
+            ticket.removeDomicilio += _removeDomicilio;
+            ticket.setRemoveCliente += btn_removeCliente_Click;
             TabPage tab = new TabPage("Nota " + new Random().Next(999));
             tab.Controls.Add(ticket);
             tabs.Controls.Add(tab);
