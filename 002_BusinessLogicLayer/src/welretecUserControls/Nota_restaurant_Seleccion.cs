@@ -59,8 +59,8 @@ namespace welretecUserControls
         {
             set
             {
-                pnl_categorias.Controls.Clear();
-                pnl_productos.Controls.Clear();
+                Limpia(pnl_categorias);
+                Limpia(pnl_productos);
                 foreach (var c in JsonConvert.DeserializeObject<List<CategoriasProductos>>(value) ?? new List<CategoriasProductos>())
                 {
                     var boton = Boton(string.IsNullOrEmpty(c.Categoria_corto) ? c.Categoria : c.Categoria_corto, color.Default.Primary, Color.White);
@@ -80,7 +80,7 @@ namespace welretecUserControls
         {
             set
             {
-                pnl_productos.Controls.Clear();
+                Limpia(pnl_productos);
                 foreach (var p in JsonConvert.DeserializeObject<List<ProductosbyText>>(value) ?? new List<ProductosbyText>())
                 {
                     var boton = Boton(p.Nombre + Environment.NewLine + p.Precio.ToString("C2"), Color.WhiteSmoke, Color.Black);
@@ -92,6 +92,17 @@ namespace welretecUserControls
                     };
                     pnl_productos.Controls.Add(boton);
                 }
+            }
+        }
+
+        private static void Limpia(Control panel)
+        {
+            while (panel.Controls.Count > 0)
+            {
+                var anterior = panel.Controls[0];
+                var fuente = anterior.Font;
+                anterior.Dispose();
+                fuente.Dispose();
             }
         }
 
