@@ -373,7 +373,7 @@ namespace FacturacionElectronica_33
         static readonly string[] Teens = { "diez", "once", "doce", "trece", "catorce", "quince", "dieciseis", "diecisiete", "dieciocho", "diecinueve" };
         static readonly string[] Tens = { "", "diez", "veinte", "treinta", "cuarenta", "cincuenta", "sesenta", "setenta", "ochenta", "noventa" };
         static readonly string[] Centenas = { "", "ciento", "doscientos", "trescientos", "cuatrocientos", "quinientos", "seiscientos", "setecientos", "ochocientos", "novecientos" };
-        static readonly string[] Thousands = { "", "mil", "millon", "billon", "trillon", "cuatrillon" };
+        static readonly string[] Thousands = { "", "mil", "millon", "mil millones", "billon", "mil billones" };
 
         public static string Convertir(decimal value)
         {
