@@ -64,7 +64,7 @@ namespace FacturacionElectronica_33.Catalogos
                         }
                     case "N":
                         {
-                            return tipoComprobante + " NOTA DE CRÉDITO";
+                            return tipoComprobante + " NÓMINA";
                         }
                     case "P":
                         {
