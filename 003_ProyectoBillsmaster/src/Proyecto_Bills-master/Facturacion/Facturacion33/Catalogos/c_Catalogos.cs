@@ -12,9 +12,9 @@ namespace FacturacionElectronica_33.Catalogos
 
     public enum c_MetodoPago { PUE, PIP, PPD }
 
-    public enum c_Impuesto { Item001, Item002, Item003 }
+    public enum c_Impuesto { Item001 = 1, Item002 = 2, Item003 = 3 }
 
-    public enum c_TipoRelacion { Item01, Item02, Item03, Item04, Item05, Item06 }
+    public enum c_TipoRelacion { Item01 = 1, Item02 = 2, Item03 = 3, Item04 = 4, Item05 = 5, Item06 = 6 }
 
     public enum c_TipoDeComprobante { I, E, T, N, P }
 
