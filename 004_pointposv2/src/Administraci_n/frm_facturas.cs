@@ -304,7 +304,15 @@ namespace welretec
         private void cancelarFactura(long pkFactura)
         {
             activaBotones(false);
-            Result_Cancelacion res = JsonConvert.DeserializeObject<Result_Cancelacion>(_ws.VTS_FacturaCaja_cancelar(InternalFunctions.getCloudDataBase(), pkFactura));
+            Result_Cancelacion res;
+            try
+            {
+                res = JsonConvert.DeserializeObject<Result_Cancelacion>(_ws.VTS_FacturaCaja_cancelar(InternalFunctions.getCloudDataBase(), pkFactura));
+            }
+            catch
+            {
+                res = new Result_Cancelacion() { Has_Error = true };
+            }
             if (!res.Has_Error)
                 MetroMessageBox.Show(this, "Cancelación exitosa.", "Éxito", MessageBoxButtons.OK, MessageBoxIcon.Question);
             else
@@ -323,22 +331,23 @@ namespace welretec
                     MetroMessageBox.Show(this, "Ocurrió un error al cancelar la factura", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
-            buscar_facturas(true);
+            try { this.Invoke((MethodInvoker)(() => buscar_facturas(true))); } catch { }
             activaBotones(true);
-            spinner.Visible = false;
+            spinner.SynchronizedInvoke(() => spinner.Visible = false);
         }
 
         private void reenviaFactura(long pkFactura)
         {
             activaBotones(false);
-            string res = _ws.VTS_FacturaCaja_enviaCliente(InternalFunctions.getCloudDataBase(), pkFactura);
+            string res;
+            try { res = _ws.VTS_FacturaCaja_enviaCliente(InternalFunctions.getCloudDataBase(), pkFactura); } catch { res = null; }
             if (res == "True")
                 MetroMessageBox.Show(this, "Envío exitoso.", "Éxito", MessageBoxButtons.OK, MessageBoxIcon.Question);
             else
                 MetroMessageBox.Show(this, "Ocurrió un error al enviar la factura.\nVerifique que no ha sido cancelada y vuelva a intentarlo.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            buscar_facturas(true);
+            try { this.Invoke((MethodInvoker)(() => buscar_facturas(true))); } catch { }
             activaBotones(true);
-            spinner.Visible = false;
+            spinner.SynchronizedInvoke(() => spinner.Visible = false);
         }
 
         private void regenerarFactura(long pkFactura)
@@ -351,7 +360,7 @@ namespace welretec
                 {
                     MetroMessageBox.Show(this, "Esta factura no fue generada con Point v2.0 y no reacciona con estas acciones.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     activaBotones(true);
-                    spinner.Visible = false;
+                    spinner.SynchronizedInvoke(() => spinner.Visible = false);
                     return;
                 }
                 XmlDocument xmlDoc = new XmlDocument();
@@ -365,7 +374,9 @@ namespace welretec
                     FolderBrowserDialog setFolder = new FolderBrowserDialog();
                     while (string.IsNullOrEmpty(fol))
                     {
-                        var retriedResult = setFolder.ShowDialog();
+                        var retriedResult = (DialogResult)this.Invoke((Func<DialogResult>)(() => setFolder.ShowDialog(this)));
+                        if (retriedResult != DialogResult.OK)
+                            throw new Exception("No se seleccionó una carpeta para guardar las facturas.");
                         if (!string.IsNullOrWhiteSpace(setFolder.SelectedPath))
                         {
                             Properties.Settings.Default["CarpetaFacturas"] = setFolder.SelectedPath;
@@ -391,7 +402,7 @@ namespace welretec
                 MetroMessageBox.Show(this, "Ocurrió un error al regenerar la factura.\nVerifique que no ha sido cancelada, se ha generado con Point v2.0 y vuelva a intentarlo.\n" + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             activaBotones(true);
-            spinner.Visible = false;
+            spinner.SynchronizedInvoke(() => spinner.Visible = false);
         }
 
         private bool isTicket
@@ -409,7 +420,7 @@ namespace welretec
                 {
                     MetroMessageBox.Show(this, "Esta factura no fue generada con Point v2.0 y no reacciona con estas acciones.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     activaBotones(true);
-                    spinner.Visible = false;
+                    spinner.SynchronizedInvoke(() => spinner.Visible = false);
                     return;
                 }
                 XmlDocument xmlDoc = new XmlDocument();
@@ -423,7 +434,9 @@ namespace welretec
                     FolderBrowserDialog setFolder = new FolderBrowserDialog();
                     while (string.IsNullOrEmpty(fol))
                     {
-                        var retriedResult = setFolder.ShowDialog();
+                        var retriedResult = (DialogResult)this.Invoke((Func<DialogResult>)(() => setFolder.ShowDialog(this)));
+                        if (retriedResult != DialogResult.OK)
+                            throw new Exception("No se seleccionó una carpeta para guardar las facturas.");
                         if (!string.IsNullOrWhiteSpace(setFolder.SelectedPath))
                         {
                             Properties.Settings.Default["CarpetaFacturas"] = setFolder.SelectedPath;
@@ -473,7 +486,7 @@ namespace welretec
                 MetroMessageBox.Show(this, "Ocurrió un error al regenerar la factura.\nVerifique que no ha sido cancelada, se ha generado con Point v2.0 y vuelva a intentarlo.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             activaBotones(true);
-            spinner.Visible = false;
+            spinner.SynchronizedInvoke(() => spinner.Visible = false);
         }
 
         private bool facturaCorrecta()
