@@ -111,6 +111,7 @@ namespace welretec.Consultas
                 : new ProcessStartInfo("lp", (string.IsNullOrEmpty(impresora) ? "" : "-d \"" + impresora + "\" ") + "\"" + ruta + "\"") { UseShellExecute = false };
             using (var p = Process.Start(psi))
             {
+                if (p == null) return;
                 p.WaitForExit(60000);
                 if (p.HasExited && !psi.UseShellExecute && p.ExitCode != 0)
                     throw new Exception("No se pudo imprimir " + archivo);
