@@ -210,6 +210,7 @@ namespace welretec.Consultas
                                 {
                                     descuento_i = Convert.ToDouble(d["Descuento_i"].ToString());
                                     descuento_p = Convert.ToDouble(d["Descuento_p"].ToString());
+                                    tTotal -= descuento_i;
 
                                     if (descuento_i > 0)
                                     {
@@ -222,7 +223,7 @@ namespace welretec.Consultas
                             }
                         }
 
-                        tTotal += total_d - descuento_i;
+                        tTotal += total_d;
                     }
                 }
                 
