@@ -110,6 +110,7 @@ namespace welretec.Consultas
                                 {
                                     descuentoLinea = Convert.ToDouble(dtDesc.Rows[desc]["Descuento_i"].ToString());
                                     descuentoLineaPor = Convert.ToDouble(dtDesc.Rows[desc]["Descuento_p"].ToString());
+                                    suma = suma - descuentoLinea;
 
                                     if (descuentoLinea > 0)
                                     {
@@ -121,7 +122,7 @@ namespace welretec.Consultas
                                 }
                             }
                         }
-                        suma = suma + totalnota - descuentoLinea;
+                        suma = suma + totalnota;
                     }
                 }
                 y += 16; //Salto de línea
