@@ -90,7 +90,7 @@ namespace welretec.Consultas
                                 gfx.DrawString(">>" + complemento.Producto, comentariosF, brocha, sub, trap);
                                 y += (((">>" + complemento.Producto).Length) / 52 + 1) * 16;
                             });
-                            if (c.Comentarios.Count > 0)
+                            if (c.Comentarios != null && c.Comentarios.Count > 0)
                             {
                                 RectangleF rect2 = new RectangleF(20, y, 260, (("Nota: " + c.Comentarios.First().comentarios).Length / 38 + 1) * 16);
                                 gfx.DrawString("Nota: " + c.Comentarios.First().comentarios, comentariosF, brocha, rect2, trap);
@@ -143,7 +143,7 @@ namespace welretec.Consultas
                             gfx.DrawString(">>" + complemento.Producto, comentariosF, brocha, compl, trap);
                             y += (((">>" + complemento.Producto).Length) / 52 + 1) * 16;
                         });
-                        if (c.Comentarios.Count > 0)
+                        if (c.Comentarios != null && c.Comentarios.Count > 0)
                         {
                             
                             RectangleF rect2 = new RectangleF(20, y,260, (("Nota: " + c.Comentarios.First().comentarios).Length / 38 + 1) * 16);
@@ -194,7 +194,7 @@ namespace welretec.Consultas
                             gfx.DrawString(">>" + complemento.Producto, comentariosF, brocha, compl, trap);
                             y += (((">>" + complemento.Producto).Length) / 52 + 1) * 16;
                         });
-                        if (c.Comentarios.Count > 0)
+                        if (c.Comentarios != null && c.Comentarios.Count > 0)
                         {
                             RectangleF rect2 = new RectangleF(20, y, 270, (("Nota: " + c.Comentarios.First().comentarios).Length / 38 + 1) * 16);
                             gfx.DrawString("Nota: " + c.Comentarios.First().comentarios, comentariosF, brocha, rect2, trap);
