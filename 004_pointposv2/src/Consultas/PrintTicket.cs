@@ -186,6 +186,7 @@ namespace welretec.Consultas
                                     {
                                         temp = Convert.ToDouble(Descuento.Rows[j]["Descuento_i"].ToString());
                                         ptemp = Convert.ToDouble(Descuento.Rows[j]["Descuento_p"].ToString());
+                                        nota_temp -= temp;
                                         if (temp > 0.00)
                                         {
                                             var descuentoWidth = new RectangleF(descuentoPosicion, startY, 90, 15);
@@ -201,7 +202,7 @@ namespace welretec.Consultas
 
                             }
 
-                            nota_temp = nota_temp + total - temp;
+                            nota_temp = nota_temp + total;
                         }
                     }
 
