@@ -107,6 +107,7 @@ namespace welretec
             { // Si el campo tiene por lo menos 1 caracter, se debe permitir eliminar un dígito.
                 int longitudmenosuno = longitud - 1;
                 textBoxCantidadPago.Texto = anterior.Remove(longitudmenosuno);
+                textBoxCantidadPago_TextoUp(null, null);
                 if (textBoxCantidadPago.Texto.Length == 0)
                 { // Si al eliminar este dígito el campo queda en vacío, se tiene que deshabilitar el botón de autorizar.
                     btnSeleccionar.Enabled = false;
@@ -118,6 +119,7 @@ namespace welretec
         {
             textBoxCantidadPago.Texto = "0";
             btnSeleccionar.Enabled = false;
+            textBoxCantidadPago_TextoUp(null, null);
         }
 
         private void agregar_moneda(double cantidad)
