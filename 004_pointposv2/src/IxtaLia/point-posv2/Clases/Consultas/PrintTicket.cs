@@ -196,6 +196,7 @@ namespace welretec.Consultas
                                 {
                                     descuentoAmt = Convert.ToDouble(descuentos.Rows[j]["Descuento_i"].ToString());
                                     descuentoProcentaje = Convert.ToDouble(descuentos.Rows[j]["Descuento_p"].ToString());
+                                    total_notaSinDescuento -= descuentoAmt;
 
                                     if (descuentoAmt > 0)
                                     {
@@ -210,7 +211,7 @@ namespace welretec.Consultas
 
                             }
                         }
-                        total_notaSinDescuento += total_det - descuentoAmt;
+                        total_notaSinDescuento += total_det;
 
 
                     }
@@ -485,14 +486,15 @@ namespace welretec.Consultas
                                 if (descuentos.Rows[j]["descuento_i"].ToString() != "")
                                 {
 
-                                    descuentoAmt = Convert.ToDouble(descuentos.Rows[j]["Descuento_i"].ToString());
+                                    double descuentoFila = Convert.ToDouble(descuentos.Rows[j]["Descuento_i"].ToString());
                                     descuentoProcentaje = Convert.ToDouble(descuentos.Rows[j]["Descuento_p"].ToString());
+                                    descuentoAmt += descuentoFila;
 
-                                    if (descuentoAmt > 0)
+                                    if (descuentoFila > 0)
                                     {
                                         RectangleF rect_desc_total = new RectangleF(165, altura, 90, 15);
                                         g.DrawString(" - " + descuentoProcentaje.ToString("p"), new Font("Microsoft Sans Serif", 9, FontStyle.Regular), new SolidBrush(Color.Black), 35, altura);
-                                        g.DrawString(descuentoAmt.ToString("c") + "-", new Font("Microsoft Sans Serif", 9, FontStyle.Regular), new SolidBrush(Color.Black), rect_desc_total, drawFormatPrecio);
+                                        g.DrawString(descuentoFila.ToString("c") + "-", new Font("Microsoft Sans Serif", 9, FontStyle.Regular), new SolidBrush(Color.Black), rect_desc_total, drawFormatPrecio);
 
                                         altura += 20;
                                     }
