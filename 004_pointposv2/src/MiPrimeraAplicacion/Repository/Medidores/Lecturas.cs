@@ -2,6 +2,7 @@ using static welretec.Consultas.Resultados;
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 
 namespace welretec.Repository.Medidores
@@ -94,7 +95,7 @@ order by r.fecha_hora desc;", fecha_inicio, fecha_fin);
         {
             try
             {
-                string sql = String.Format("INSERT INTO LEC_Registros_resumen(FK_Registro, FK_Tipo_lectura, venta, error, uso_propio, trabajos_en_proceso, diferencia) " +
+                string sql = String.Format(CultureInfo.InvariantCulture, "INSERT INTO LEC_Registros_resumen(FK_Registro, FK_Tipo_lectura, venta, error, uso_propio, trabajos_en_proceso, diferencia) " +
                     "VALUES({0}, {1}, {2}, {3}, {4}, {5}, {6}); " +
                     "select last_insert_rowid();",
                     fk_registro, fk_tipo_lectura, venta, error, uso_propio, trabajos_en_proceso, diferencia);
@@ -108,7 +109,7 @@ order by r.fecha_hora desc;", fecha_inicio, fecha_fin);
         {
             try
             {
-                string sql = String.Format("INSERT INTO LEC_Registros_resumen_mes(FK_Registro, FK_Tipo_lectura, venta, error, uso_propio, trabajos_en_proceso, diferencia, synced) " +
+                string sql = String.Format(CultureInfo.InvariantCulture, "INSERT INTO LEC_Registros_resumen_mes(FK_Registro, FK_Tipo_lectura, venta, error, uso_propio, trabajos_en_proceso, diferencia, synced) " +
                     "VALUES({0}, {1}, {2}, {3}, {4}, {5}, {6}, 0); " +
                     "select last_insert_rowid();",
                     fk_registro, fk_tipo_lectura, venta, error, uso_propio, trabajos_en_proceso, diferencia);
