@@ -208,7 +208,7 @@ namespace welretec
         private long idJornada { get { return new Consultas.DB_Querys().getOpenJornada(); } }
         private void seleccionar_nota()
         {
-            if (dataGridBucarNotas.SelectedRows.Count > 0)
+            if (dataGridBucarNotas.SelectedRows.Count > 0 && dataGridBucarNotas.CurrentRow != null)
             {
                 lns = new List<NotasbyText>();
                 for (int i = 0; i < dataGridBucarNotas.SelectedRows.Count; i++)
@@ -295,7 +295,7 @@ namespace welretec
                             {
                                 frm_generando_factura generar = new frm_generando_factura(id_notas, direction);
                                 generar.ShowDialog();
-                                btnBuscarNota_Click(null, null);
+                                buscar_nota(txtBuscarNota.Texto.Trim().Length == 0 && !checkBoxFechas.Checked);
                             }
                         }
                         break;
@@ -328,6 +328,7 @@ namespace welretec
                                 /*CANCELAR NOTA*/
                                 frm_capturar_huella checar = new frm_capturar_huella(idJornada == 0 ? (long?)null : new Consultas.DB_Querys().getJornadaDetail(this.idJornada).FK_Empleado);
                                 Action<Consultas.Resultados.PagosNota> cancelarPago = null;
+                                bool pagoFallido = false;
                                 if (checar.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                                 {
                                     List<Consultas.Resultados.PagosNota> pagosCredito = new Consultas.DB_Querys()
@@ -336,14 +337,17 @@ namespace welretec
                                         if (MetroMessageBox.Show(this, "Es necesario cancelar todos los pagos con tarjeta\n¿Desea continuar?", "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
                                         {
                                             pagosCredito.ForEach(cancelarPago = (pago) => {
+                                                if (pagoFallido) return;
                                                 MetroMessageBox.Show(this, "Deslice la tarjeta [" + pago.Tarjeta + "]", "Preparando regreso", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
                                                 frm_generando_pago pay = new frm_generando_pago(pago.PK_Pago, pkNota, (decimal)pago.Importe, checar.Empleado_autoriza);
                                                 if (!(pay.ShowDialog() == DialogResult.OK))
                                                 {
                                                     MetroMessageBox.Show(this, "Ocurrió un error con alguno de los pagos.\nVuelva a intentar la cancelación de la nota y siga las instrucciones correctamente.","Cancelación fallida",MessageBoxButtons.OK,MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
+                                                    pagoFallido = true;
                                                     return;
                                                 }
                                             });
+                                            if (pagoFallido) return;
                                         }
                                         else
                                         {
@@ -524,7 +528,7 @@ namespace welretec
         
         private void dataGridBucarNotas_SelectionChanged(object sender, EventArgs e)
         {
-            if (dataGridBucarNotas.SelectedRows.Count > 0)
+            if (dataGridBucarNotas.SelectedRows.Count > 0 && dataGridBucarNotas.CurrentRow != null)
             {
 
                 if (dataGridBucarNotas.Columns.Contains("CANCELADO"))
