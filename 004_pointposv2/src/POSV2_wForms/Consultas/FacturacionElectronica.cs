@@ -137,7 +137,7 @@ namespace welretec.Consultas
                 message.Attachments.Add(attach);
 
                 //XML
-                byte[] xmlInBytes = System.Text.Encoding.Default.GetBytes(XML.OuterXml);
+                byte[] xmlInBytes = System.Text.Encoding.UTF8.GetBytes(XML.OuterXml);
                 stream = new MemoryStream(xmlInBytes);
                 writer = new StreamWriter(stream);
                 type = new ContentType("text/xml");
@@ -157,6 +157,7 @@ namespace welretec.Consultas
         private Info getInfo(string notas, long fkDireccion)
         {
             Receptor r = getReceptor(fkDireccion);
+            retieneIva = r.retiene_iva;
             Info info = new Info();
             info.Receptor = JsonConvert.SerializeObject(r);
             info.FormaDePago = "PAGO EN UNA SOLA EXHIBICION";
