@@ -176,6 +176,7 @@ namespace welretec
         private void Convertir_en_nota()
         {
             Seleccionar_Cotizacion();
+            this.DialogResult = DialogResult.None;
             var App_Data = new DB_Querys();
             var expirada = bool.Parse(tbl_cotizaciones.SelectedRows[0].Cells["Expirado"].Value.ToString());
             if (expirada)
@@ -218,6 +219,7 @@ namespace welretec
 
         private void tbl_cotizaciones_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             switch (tbl_cotizaciones.Columns[e.ColumnIndex].Name)
             {
                 case "btnImpresion":
