@@ -128,7 +128,7 @@ namespace welretec
 
 
                             uc_nota_restaurant_contenedor.addNota(pkinProceso, dialog, JsonConvert.SerializeObject(detalles_nota),
-                                cliente.PK_Cliente, cliente.Nombre + " " + cliente.Apellidos, consultas.getPKEmpleadobyNota(pkinProceso), consultas.getEmpleadobyNota(pkinProceso), 0, "S/A");
+                                cliente != null ? cliente.PK_Cliente : (long?)null, cliente != null ? cliente.Nombre + " " + cliente.Apellidos : "", consultas.getPKEmpleadobyNota(pkinProceso), consultas.getEmpleadobyNota(pkinProceso), 0, "S/A");
 
                             //pagos
                             uc_nota_restaurant_contenedor.nota.totales = JsonConvert.SerializeObject(consultas.getNotaTotales(uc_nota_restaurant_contenedor.nota.PK_Nota));
