@@ -34,8 +34,11 @@ namespace welretec
                     Properties.Settings.Default["CarpetaFacturas"] = FBD.SelectedPath;
                     Properties.Settings.Default.Save();
                 }
-                else                
+                else
+                {
                     this.Close();
+                    return;
+                }
                 
             }
 
@@ -105,11 +108,12 @@ namespace welretec
                 var rutaFacturas = Properties.Settings.Default["CarpetaFacturas"].ToString();
                 if (string.IsNullOrEmpty(rutaFacturas))
                 {
-                    MetroMessageBox.Show(this, "No se ha encontrado una carpeta donde guardar las facturas.\nSeleccione una para continuar.", "Carpeta de facturas", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
+                    this.Invoke((MethodInvoker)(() => MetroMessageBox.Show(this, "No se ha encontrado una carpeta donde guardar las facturas.\nSeleccione una para continuar.", "Carpeta de facturas", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1)));
                     var FBD = new FolderBrowserDialog();
                     while (string.IsNullOrEmpty(rutaFacturas))
                     {
-                        var dr = FBD.ShowDialog();
+                        var dr = (DialogResult)this.Invoke(new Func<DialogResult>(() => FBD.ShowDialog(this)));
+                        if (dr != DialogResult.OK) break;
                         if (!string.IsNullOrWhiteSpace(FBD.SelectedPath))
                         {
                             Properties.Settings.Default["CarpetaFacturas"] = FBD.SelectedPath;
@@ -136,7 +140,7 @@ namespace welretec
                     }
                     catch
                     {
-                        MetroMessageBox.Show(this, "Ocurrió un error imprimiendo la factura. Verifique su impresora de tickets", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
+                        this.Invoke((MethodInvoker)(() => MetroMessageBox.Show(this, "Ocurrió un error imprimiendo la factura. Verifique su impresora de tickets", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1)));
                     }
                 }
                 else
@@ -155,7 +159,7 @@ namespace welretec
                     }
                     catch
                     {
-                        MetroMessageBox.Show(this, "Se creó la factura en la carpeta indicada pero ocurrió un error imprimiendola. Inténtelo manualmente", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
+                        this.Invoke((MethodInvoker)(() => MetroMessageBox.Show(this, "Se creó la factura en la carpeta indicada pero ocurrió un error imprimiendola. Inténtelo manualmente", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1)));
                         InternalFunctions.abre_carpeta(rutaFacturas);
                     }
                     try
@@ -165,24 +169,24 @@ namespace welretec
                     }
                     catch
                     {
-                        MetroMessageBox.Show(this, "Se creó la factura en la carpeta indicada pero ocurrió un error enviándola. Inténtelo manualmente", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
+                        this.Invoke((MethodInvoker)(() => MetroMessageBox.Show(this, "Se creó la factura en la carpeta indicada pero ocurrió un error enviándola. Inténtelo manualmente", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1)));
                         InternalFunctions.abre_carpeta(rutaFacturas);
                     }
                 }
             
                 lbl_status.SynchronizedInvoke(() => lbl_status.Text = "Factura creada");
-                MetroMessageBox.Show(this, "La factura se ha enviado al cliente.", "Éxito", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
-                this.Close();
+                this.Invoke((MethodInvoker)(() => MetroMessageBox.Show(this, "La factura se ha enviado al cliente.", "Éxito", MessageBoxButtons.OK, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1)));
+                this.Invoke((MethodInvoker)(() => this.Close()));
             }
             catch (Exception ex)
             {
                 lbl_status.SynchronizedInvoke(() => lbl_status.Text = "Error en la factura");
                 spiner.SynchronizedInvoke(() => spiner.Visible = false);
-                MetroMessageBox.Show(this, "Ocurrió un error al procesar la factura: \n" + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
+                this.Invoke((MethodInvoker)(() => MetroMessageBox.Show(this, "Ocurrió un error al procesar la factura: \n" + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1)));
                 System.Threading.Thread.Sleep(2000);                
             }
             terminado = true;
-            this.Close();
+            this.Invoke((MethodInvoker)(() => this.Close()));
         }
 
         private void frm_generando_factura_FormClosing(object sender, FormClosingEventArgs e)
