@@ -200,6 +200,7 @@ namespace welretec.Consultas
                 {
                   descuento_i = System.Convert.ToDouble(dt_descuento_detalle.Rows[j]["Descuento_i"].ToString());
                   descuento_p = System.Convert.ToDouble(dt_descuento_detalle.Rows[j]["Descuento_p"].ToString());
+                  suma -= descuento_i;
                   if (descuento_i > 0)
                   {
                     RectangleF rectangleF_2 = new RectangleF(165, start_y, 90, 15);
@@ -211,7 +212,7 @@ namespace welretec.Consultas
               }
             }
 
-            suma = suma + L_subtotal - descuento_i;
+            suma = suma + L_subtotal;
           }
         }
         start_y += 16;////COLOCA UN ESPACIO
