@@ -23,7 +23,7 @@ namespace welretec.Views.Clientes.New
                         apellidos = this.txb_apellidos.Texto,
                         fechaNacimiento = this.mdt_fecha_nac.Value,
                         direccion = this.txb_direccion.Texto,
-                        fkPais = this.cmb_pais.SelectedIndex,
+                        fkPais = (long)this.cmb_pais.SelectedValue,
                         Pais = this.cmb_pais.Text,
                         fkEstado = (long)this.cmb_estado.SelectedValue,
                         estado = this.cmb_estado.Text,
@@ -89,7 +89,7 @@ namespace welretec.Views.Clientes.New
             cmb_pais.SelectedValueChanged += cmb_pais_SelectedValueChanged;
             cmb_pais.SelectedValue = Properties.Settings.Default.paisDefault;
 
-            db.comboboxFillByLocal(cmb_estado, "select PK_Estado, Estado from CTL_Estados where FK_Pais = " + cmb_pais.SelectedValue, "Estado", "PK_Estado", false, ClienteLang.s_estado);
+            db.comboboxFillByLocal(cmb_estado, "select PK_Estado, Estado from CTL_Estados where FK_Pais = " + cmb_pais.SelectedValue, "Estado", "PK_Estado", true, ClienteLang.s_estado);
             cmb_estado.SelectedValueChanged += cmb_estado_SelectedValueChanged;
             cmb_estado.SelectedValue = Repository.Settings.EstadoDefault;
 
