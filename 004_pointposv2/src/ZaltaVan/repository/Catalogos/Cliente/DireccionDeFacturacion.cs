@@ -73,7 +73,7 @@ namespace welretec.Repository.Catalogos.Cliente
                     and d.Estado=@Estado
                     and d.Pais=@Pais
                     and d.CP=@CP
-                    and d.email=@email";
+                    and IFNULL(d.email,'')=@email";
             using (var connection = new SQLiteConnection(Database.getStringCon()))
             using (var comando = new SQLiteCommand(query, connection))
             {
