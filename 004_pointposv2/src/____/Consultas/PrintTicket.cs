@@ -201,6 +201,7 @@ namespace welretec.Consultas
                                 {
                                     descI = Convert.ToDouble(descuentos.Rows[j]["Descuento_i"].ToString());
                                     descP = Convert.ToDouble(descuentos.Rows[j]["Descuento_p"].ToString());
+                                    totalNota -= descI;
 
                                     if (descI > 0)
                                     {
@@ -216,7 +217,7 @@ namespace welretec.Consultas
                             }
 
                         }
-                        totalNota += pro_subtotalImpuestos_D - descI;
+                        totalNota += pro_subtotalImpuestos_D;
                     }
                 }
 
