@@ -226,22 +226,31 @@ namespace welretec
         //◊◊◊◊◊◊ Agrega un numero a la lista de actividades realizadas
         private void AddThread(int id)
         {
-            hilos.Add(id);
-            if (pb_sincronizando.Image != welretec.Properties.Resources.loader1)
-                pb_sincronizando.Image = welretec.Properties.Resources.loader1;
-            this.SynchronizedInvoke(() => lbl_sincronizando.Text = sincronizandoToolTip);
+            lock (hilos) hilos.Add(id);
+            this.SynchronizedInvoke(() =>
+            {
+                if (pb_sincronizando.Image != welretec.Properties.Resources.loader1)
+                    pb_sincronizando.Image = welretec.Properties.Resources.loader1;
+                lbl_sincronizando.Text = sincronizandoToolTip;
+            });
         }
 
         //◊◊◊◊◊◊ Remueve un numero de la lista de actividades realizadas
         private void RemoveThread(int id)
         {
-            hilos.Remove(id);
-            if (hilos.Count > 0) return;
+            lock (hilos)
+            {
+                hilos.Remove(id);
+                if (hilos.Count > 0) return;
+            }
 
-            if (pb_sincronizando.Image != welretec.Properties.Resources.loader)
-                pb_sincronizando.Image = welretec.Properties.Resources.loader;
             this.sincronizandoToolTip = "Point " + welretec.Repository.Settings.Version;
-            this.SynchronizedInvoke(() => lbl_sincronizando.Text = sincronizandoToolTip);
+            this.SynchronizedInvoke(() =>
+            {
+                if (pb_sincronizando.Image != welretec.Properties.Resources.loader)
+                    pb_sincronizando.Image = welretec.Properties.Resources.loader;
+                lbl_sincronizando.Text = sincronizandoToolTip;
+            });
         }
 
         private string sincronizandoToolTip = new CambiarLenguaje().TraducirTexto("Form1_code_sincronizandoToolTip", "Esperando");
