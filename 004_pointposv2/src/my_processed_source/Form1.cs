@@ -559,8 +559,8 @@ namespace welretec
                     var _nota1 = uc_nota_estandar_contenedor.nota;
                     if (_nota1 != null && _nota1.Cliente != "")
                     {
-                        List<ClienteDataByText> datos_cliente = new DB_Querys().getClientesbyText(_nota1.Cliente);
-                        frm_new_anticipo.cliente = datos_cliente[0];
+                        List<ClienteDataByText> datos_cliente = new DB_Querys().getClientebyNota(_nota1.PK_Nota);
+                        frm_new_anticipo.cliente = datos_cliente.Count > 0 ? datos_cliente[0] : null;
                     }
                     else
                     {
