@@ -46,8 +46,8 @@ namespace welretec.Repository.Ventas
                         Query += "((IFNULL(e.Apellidos,'')||':'||IFNULL(e.Nombre,'')||':'||IFNULL(c.Apellidos,'') ||':'|| IFNULL(c.Nombre,'')||':'|| IFNULL(c.Telefono1,'') ||':'|| CAST(N.PK_Nota as nvarchar(10))) like '%" + Extensions.quitaAcentos(clave.Replace("'", "")) + "%') " + (cadena.Split(',').Length > 1 ? "OR " : "AND ");
                 }
             }
-            Query = string.IsNullOrEmpty(Query) || Query.LastIndexOf("AND") == -1 ? string.IsNullOrEmpty(Query) ? "1=1" : Query : Query.Remove(Query.LastIndexOf("AND"));
-            Query = string.IsNullOrEmpty(Query) || Query.LastIndexOf("OR") == -1 ? string.IsNullOrEmpty(Query) ? "1=1" : Query : Query.Remove(Query.LastIndexOf("OR"));
+            Query = string.IsNullOrEmpty(Query) ? "1=1" : Query.EndsWith("AND ") ? Query.Remove(Query.Length - 4) : Query;
+            Query = Query.EndsWith("OR ") ? Query.Remove(Query.Length - 3) : Query;
             string query = string.Format(Settings.USA ? @"SELECT distinct N.PK_NOTA,
          N.FK_JORNADA,
         IFNULL(c.Nombre ||' '||c.Apellidos,'DESCONOCIDO') as CLIENTE, 
