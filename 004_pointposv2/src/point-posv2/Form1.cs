@@ -152,7 +152,10 @@ namespace welretec
             else
             {
                 var m = lang.TraducirMensaje("Form1_msg_errorAsignarCliente");
-                MetroMessageBox.Show(this, m.Mensaje, m.Titulo, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                uc_nota_restaurant_contenedor.SynchronizedInvoke(() =>
+                  {
+                      MetroMessageBox.Show(this, m.Mensaje, m.Titulo, MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                  });
             }
         }
 
