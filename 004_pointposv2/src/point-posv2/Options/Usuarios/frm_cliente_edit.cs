@@ -143,7 +143,7 @@ namespace welretec
                         apellidos = txb_apellidos.Texto,
                         fechaNacimiento = mdt_fecha_nac.Format.ToString() == "Custom" ? (DateTime?)null : mdt_fecha_nac.Value,
                         direccion = txb_direccion.Texto,
-                        fkPais = cmb_pais.SelectedIndex,
+                        fkPais = (long)cmb_pais.SelectedValue,
                         fkEstado = (long)cmb_estado.SelectedValue,
                         fkCiudad = (long)cmb_ciudad.SelectedValue,
                         cp = txb_cp.Texto,
