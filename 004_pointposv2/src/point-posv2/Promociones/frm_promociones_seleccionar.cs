@@ -192,7 +192,7 @@ namespace welretec
 
         private void dataGridBucarPromociones_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (dataGridBucarPromociones.Columns.Count > 1)
+            if (dataGridBucarPromociones.Columns.Count > 1 && e.RowIndex >= 0)
             {
                 DataGridViewRow row = dataGridBucarPromociones.Rows[e.RowIndex];
                 var valueImagen = row.Cells["Imagen_boton"].Value;
@@ -213,8 +213,8 @@ namespace welretec
                 var instrucciones = row.Cells["Instrucciones"].Value.ToString();
                 var maxPTicket = row.Cells["MaxpTicket"].Value.ToString();
                 var aplicaOt = row.Cells["Aplica_otras"].Value.ToString() == "true"? "Si":"No";
-                double descuento = Convert.ToInt64(row.Cells["Descuento"].Value);
-                double nuevo_precio = Convert.ToInt64(row.Cells["Nuevo_Precio"].Value);
+                decimal descuento = Convert.ToDecimal(row.Cells["Descuento"].Value);
+                decimal nuevo_precio = Convert.ToDecimal(row.Cells["Nuevo_Precio"].Value);
 
 
                 richTextBoxDetallePromo.Font = new Font("Segoe UI", 12, FontStyle.Regular);
@@ -251,7 +251,11 @@ namespace welretec
             MemoryStream mStream = new MemoryStream();
             byte[] pData = blob;
             mStream.Write(pData, 0, Convert.ToInt32(pData.Length));
-            Bitmap newImage = new Bitmap(mStream, false);
+            Bitmap newImage;
+            using (Bitmap tmp = new Bitmap(mStream, false))
+            {
+                newImage = new Bitmap(tmp);
+            }
             mStream.Dispose();
             return newImage;
         }
