@@ -131,7 +131,7 @@ namespace welretec.Repository.Catalogos.Cliente
                 , EscapeSql(cliente.apellidos)
                 , cliente.fkSexo
                 , cliente.fechaNacimiento.HasValue ? "'" + cliente.fechaNacimiento.Value.ToString("yyyy-MM-dd HH:mm:ss") + "'" : "null"
-                , cliente.fkTipoMembresia
+                , cliente.fkTipoMembresia ?? 0
                 , 0
                 , 0
                 , 0
