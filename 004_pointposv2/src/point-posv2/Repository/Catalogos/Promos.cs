@@ -53,28 +53,29 @@ namespace welretec.Repository.Catalogos
                 if (!(bool)promo.Aplica_otras && Database.existsQuery("Select * from VTS_Notas_detalle_descuentos d where d.Descuento_p>0 and d.FK_Detalle=" + detalle.PK_Detalle + " and FK_Promocion<>" + promo.PK_Promo))
                     return false;
 
-                if (promo.FK_Tipo_Promo >= 4 || promo.FK_Tipo_Promo <= 6)
+                if (promo.FK_Tipo_Promo >= 4 && promo.FK_Tipo_Promo <= 6)
                     cfree = promo.Requeridos[0].qty;
                 switch (promo.Requeridos[0].type)
                 {
                     case 1:
-                        if (Database.existsQuery("Select d.PK_Detalle from VTS_Notas_detalle d inner join VTS_Notas_detalle_descuentos dd on dd.FK_Detalle=d.PK_Detalle where dd.Descuento_p>0 and d.Cancelado=0 and d.FK_Nota=" + pkNota + " and dd.FK_Promocion=" + promo.PK_Promo + " group by d.FK_Producto having Count(*)>=" + (promo.MaxPTicket * cfree) + "  or Sum(d.Cantidad)>=" + promo.MaxPTicket))
+                        if (promo.MaxPTicket != null && Database.existsQuery("Select d.PK_Detalle from VTS_Notas_detalle d inner join VTS_Notas_detalle_descuentos dd on dd.FK_Detalle=d.PK_Detalle where dd.Descuento_p>0 and d.Cancelado=0 and d.FK_Nota=" + pkNota + " and dd.FK_Promocion=" + promo.PK_Promo + " group by d.FK_Producto having Count(*)>=" + (promo.MaxPTicket * cfree) + "  or Sum(d.Cantidad)>=" + promo.MaxPTicket))
                             return false;
                         break;
                     case 2:
-                        if (Database.existsQuery("Select d.PK_Detalle from VTS_Notas_detalle d inner join CTL_Productos p on p.PK_Producto=d.FK_Producto inner join VTS_Notas_detalle_descuentos dd on dd.FK_Detalle=d.PK_Detalle where dd.Descuento_p>0 and d.Cancelado=0 and d.FK_Nota=" + pkNota + " and dd.FK_Promocion=" + promo.PK_Promo + " group by p.FK_Clasificacion having Count(*)>=" + (promo.MaxPTicket * cfree) + "  or Sum(d.Cantidad)>=" + (promo.MaxPTicket * cfree)))
+                        if (promo.MaxPTicket != null && Database.existsQuery("Select d.PK_Detalle from VTS_Notas_detalle d inner join CTL_Productos p on p.PK_Producto=d.FK_Producto inner join VTS_Notas_detalle_descuentos dd on dd.FK_Detalle=d.PK_Detalle where dd.Descuento_p>0 and d.Cancelado=0 and d.FK_Nota=" + pkNota + " and dd.FK_Promocion=" + promo.PK_Promo + " group by p.FK_Clasificacion having Count(*)>=" + (promo.MaxPTicket * cfree) + "  or Sum(d.Cantidad)>=" + (promo.MaxPTicket * cfree)))
                             return false;
                         cantidadPromo = Database.getQueryResult("Select total(d.Cantidad) from VTS_Notas_detalle d inner join CTL_Productos p on p.PK_Producto=d.FK_Producto inner join VTS_Notas_detalle_descuentos dd on dd.FK_Detalle=d.PK_Detalle where dd.Descuento_p>0 and d.Cancelado=0 and d.FK_Nota=" + pkNota + " and dd.FK_Promocion=" + promo.PK_Promo + " group by p.FK_Clasificacion", true);
                         break;
                     case 3:
-                        if (Database.existsQuery("Select d.PK_Detalle from VTS_Notas_detalle d inner join CTL_Productos p on p.PK_Producto=d.FK_Producto inner join VTS_Notas_detalle_descuentos dd on dd.FK_Detalle=d.PK_Detalle where dd.Descuento_p>0 and d.Cancelado=0 and d.FK_Nota=" + pkNota + " and dd.FK_Promocion=" + promo.PK_Promo + " group by p.FK_Familia having Count(*)>=" + (promo.MaxPTicket * cfree) + "  or Sum(d.Cantidad)>=" + (promo.MaxPTicket * cfree)))
+                        if (promo.MaxPTicket != null && Database.existsQuery("Select d.PK_Detalle from VTS_Notas_detalle d inner join CTL_Productos p on p.PK_Producto=d.FK_Producto inner join VTS_Notas_detalle_descuentos dd on dd.FK_Detalle=d.PK_Detalle where dd.Descuento_p>0 and d.Cancelado=0 and d.FK_Nota=" + pkNota + " and dd.FK_Promocion=" + promo.PK_Promo + " group by p.FK_Familia having Count(*)>=" + (promo.MaxPTicket * cfree) + "  or Sum(d.Cantidad)>=" + (promo.MaxPTicket * cfree)))
                             return false;
                         cantidadPromo = Database.getQueryResult("Select total(d.Cantidad) from VTS_Notas_detalle d inner join CTL_Productos p on p.PK_Producto=d.FK_Producto inner join VTS_Notas_detalle_descuentos dd on dd.FK_Detalle=d.PK_Detalle where dd.Descuento_p>0 and d.Cancelado=0 and d.FK_Nota=" + pkNota + " and dd.FK_Promocion=" + promo.PK_Promo + " group by p.FK_Familia", true);
                         break;
                 }
+                cantAplicada = cantidadPromo.Rows.Count > 0 ? float.Parse(cantidadPromo.Rows[0][0].ToString()) : 0;
                 if (detalle.Cantidad > promo.MaxPTicket && promo.MaxPTicket != null || (detalle.Cantidad >= cantAplicada && cantAplicada > 0))
                 {
-                    var cantpromo = (float)promo.MaxPTicket - cantAplicada;
+                    var cantpromo = promo.MaxPTicket != null ? (float)promo.MaxPTicket - cantAplicada : cant;
                     cant = cantpromo > cant ? cant : cantpromo;
                 }
                 #region CalcularDescuento -porcentaje
@@ -84,7 +85,7 @@ namespace welretec.Repository.Catalogos
                         //Sc Descuento de % igual para cada producto incluido
                         {
                             //descuento en % de porciento
-                            double dc = Math.Round(cant * 100 / detalle.Cantidad / (float)100, 4);
+                            double dc = Math.Round((float)(cant * promo.Descuento) / detalle.Cantidad / (float)100, 4);
                             if (!Valido(detalle, dc))
                                 return false;
                             string q ="Insert into VTS_Notas_detalle_descuentos(FK_Detalle,FK_Promocion,Descuento_p,Descuento_i,FK_Autoriza) values({0},{1},{2},{3},{4})";
@@ -175,7 +176,7 @@ namespace welretec.Repository.Catalogos
                     {
                         //calcular vueltas
                         var vueltas = (int)(Math.Truncate(cantReqAfectados/requeridos));
-                        vueltas = vueltas <= (int)promo.MaxPTicket ? vueltas : (int)promo.MaxPTicket;
+                        vueltas = promo.MaxPTicket == null || vueltas <= (int)promo.MaxPTicket ? vueltas : (int)promo.MaxPTicket;
                         requeridos *= vueltas;
                         afectados *= vueltas;
                         extras *= vueltas;
