@@ -219,8 +219,8 @@ namespace welretec.Repository.Ventas
                     if (tag != String.Empty) query += $"((IFNULL(c.Apellidos,'') ||':'|| IFNULL(c.Nombre,'') ||':'|| CAST(N.PK_Nota as nvarchar(10))) like '%" + Extensions.quitaAcentos(tag.Replace("'", "")) + "%') " + (token.Split(',').Length > 1 ? "OR " : "AND ");
                 }
             }
-            query = !(String.IsNullOrEmpty(query) || query.LastIndexOf("AND") == -1) ? query.Remove(query.LastIndexOf("AND")) : String.IsNullOrEmpty(query) ? "1=1" : query;
-            query = !(String.IsNullOrEmpty(query) || query.LastIndexOf("OR") == -1) ? query.Remove(query.LastIndexOf("OR")) : String.IsNullOrEmpty(query) ? "1=1" : query;
+            query = (!String.IsNullOrEmpty(query) && query.EndsWith("AND ")) ? query.Remove(query.LastIndexOf("AND")) : String.IsNullOrEmpty(query) ? "1=1" : query;
+            query = (!String.IsNullOrEmpty(query) && query.EndsWith("OR ")) ? query.Remove(query.LastIndexOf("OR")) : String.IsNullOrEmpty(query) ? "1=1" : query;
 
 
             if (use_dates)
@@ -458,7 +458,7 @@ namespace welretec.Repository.Ventas
         {
 
             string query = (Settings.USA ?
-            @"select Round(Round((total(d.Cantidad*d.Precio_venta)-total(IFNULL(dd.Descuento_i,0.0))*(1+d.Impuesto)),4),4) as Result
+            @"select Round(Round(total((d.Cantidad*d.Precio_venta-IFNULL(dd.Descuento_i,0.0))*(1+d.Impuesto)),4),4) as Result
                   from VTS_Notas_detalle d  
                   left join VTS_Notas_detalle_descuentos dd on d.PK_Detalle=dd.FK_Detalle 
                   where d.PK_Detalle in (" + IdList(fkDetalles) + ")"
@@ -520,7 +520,8 @@ namespace welretec.Repository.Ventas
                   from VTS_Notas_detalle dd 
                   inner join CTL_Productos p on p.PK_Producto=dd.FK_Producto 
                   left join VTS_Notas_detalle_Descuentos d on d.FK_Detalle=dd.PK_Detalle 
-                  where dd.FK_Detalle_Padre={pkDetalle} and dd.Cancelado=0";
+                  where dd.FK_Detalle_Padre={pkDetalle} and dd.Cancelado=0 
+                  group by dd.PK_Detalle";
             return Database.getQueryResult<NotaDetalle>(query);
         }
         
@@ -720,7 +721,7 @@ namespace welretec.Repository.Ventas
             try
             {
                 string query = $@"UPDATE VTS_Notas set Abierta=0,visible=0,Cancelado=1,Resync=1 where RPK_Nota={rPkNota.Value}";
-                string query1 = $@"UPDATE VTS_Notas_pagos set Cancelado=1,Synced=1 where FK_Nota={rPkNota.Value}";
+                string query1 = $@"UPDATE VTS_Notas_pagos set Cancelado=1,Synced=1 where FK_Nota in (select PK_Nota from VTS_Notas where RPK_Nota={rPkNota.Value})";
                 int flag = Database.executeQuery(query);
                 Database.executeQuery(query1);
                 return flag > 0 ? true : false;
