@@ -268,7 +268,7 @@ namespace welretec
             if (this.rfc_txb_fact.Valido &&
                 this.txb_razon_social.Texto.Length > 0 &&
                 this.txb_direccion_fact.Texto.Length > 0 &&
-                this.cmb_uso_cfdi.SelectedIndex != 0 &&
+                this.cmb_uso_cfdi.SelectedIndex > 0 &&
                 this.txb_cp_fact.Texto.Length > 0 &&
                 this.txb_ciudad.Texto.Length > 0 &&
                 this.txb_pais.Texto.Length > 0 &&

@@ -84,7 +84,7 @@ namespace welretec.Views.Clientes.New
         {
             if (rfc_txb_fact.RFC_1.Length > 0 && txb_razon_social.Texto.Length > 0)
             {
-                return rfc_txb_fact.Valido && txb_direccion_fact.Texto.Length > 0 && txb_cp_fact.Texto.Length > 0 && txb_ciudad.Texto.Length > 0 && txb_pais.Texto.Length > 0 && txb_estado.Texto.Length > 0 && cmb_uso_cfdi.SelectedIndex != 0;
+                return rfc_txb_fact.Valido && txb_direccion_fact.Texto.Length > 0 && txb_cp_fact.Texto.Length > 0 && txb_ciudad.Texto.Length > 0 && txb_pais.Texto.Length > 0 && txb_estado.Texto.Length > 0 && cmb_uso_cfdi.SelectedIndex > 0;
             }
             else
                 return true;
