@@ -45,9 +45,9 @@ namespace welretec
         private void Cargar()
         {
             string json = Servicio(c => c.INV_TransfCaja_getbyEstatus(InternalFunctions.getCloudDataBase(), Repository.Settings.IdSucursal, false, false, DateTime.Today.AddDays(-30), DateTime.Today.AddDays(1)));
-            tbl_transferencias.DataSource = JsonConvert.DeserializeObject<DataTable>(json);
             tbl_detalle.DataSource = null;
             detalleJson = null;
+            tbl_transferencias.DataSource = JsonConvert.DeserializeObject<DataTable>(json);
         }
 
         private void frm_transferencias_select_Load(object sender, EventArgs e)
@@ -67,8 +67,17 @@ namespace welretec
         private void tbl_transferencias_SelectionChanged(object sender, EventArgs e)
         {
             if (Seleccionada == 0) return;
-            detalleJson = Servicio(c => c.INV_TransfCaja_getDetallebyId(InternalFunctions.getCloudDataBase(), Seleccionada));
-            tbl_detalle.DataSource = JsonConvert.DeserializeObject<DataTable>(detalleJson);
+            try
+            {
+                detalleJson = Servicio(c => c.INV_TransfCaja_getDetallebyId(InternalFunctions.getCloudDataBase(), Seleccionada));
+                tbl_detalle.DataSource = JsonConvert.DeserializeObject<DataTable>(detalleJson);
+            }
+            catch (Exception ex)
+            {
+                detalleJson = null;
+                tbl_detalle.DataSource = null;
+                MetroMessageBox.Show(this, "No se pudo consultar el detalle de la transferencia.\n" + ex.Message, "Transferencias", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void btn_recibir_Click(object sender, EventArgs e)
@@ -76,13 +85,20 @@ namespace welretec
             if (Seleccionada == 0 || detalleJson == null) return;
             var huella = new frm_capturar_huella(null) { Owner = this };
             if (huella.ShowDialog() != DialogResult.OK) return;
-            if (Servicio(c => c.INV_TransfCaja_Recibir(InternalFunctions.getCloudDataBase(), Seleccionada, detalleJson, huella.Empleado_autoriza.PK_Empleado)))
+            try
             {
-                MetroMessageBox.Show(this, "Transferencia recibida con éxito.", "Éxito", MessageBoxButtons.OK, MessageBoxIcon.Question);
-                Cargar();
+                if (Servicio(c => c.INV_TransfCaja_Recibir(InternalFunctions.getCloudDataBase(), Seleccionada, detalleJson, huella.Empleado_autoriza.PK_Empleado)))
+                {
+                    MetroMessageBox.Show(this, "Transferencia recibida con éxito.", "Éxito", MessageBoxButtons.OK, MessageBoxIcon.Question);
+                    Cargar();
+                }
+                else
+                    MetroMessageBox.Show(this, "No se pudo recibir la transferencia.\nInténtelo de nuevo.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-            else
-                MetroMessageBox.Show(this, "No se pudo recibir la transferencia.\nInténtelo de nuevo.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            catch (Exception ex)
+            {
+                MetroMessageBox.Show(this, "No se pudo recibir la transferencia.\n" + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void btn_cerrar_Click(object sender, EventArgs e)
