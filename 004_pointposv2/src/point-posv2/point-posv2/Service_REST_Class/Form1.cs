@@ -419,6 +419,7 @@ namespace welretec
             }
 
             aplicaPromosAutomaticas();
+            nota = querys.getNotaTotales(uc_nota_restaurant_contenedor.nota.PK_Nota).FirstOrDefault();
 
             costoPagar = list_detalle.Count == 0 ? nota.Pendiente : querys.getTotalbyDetalles(String.Join(",", list_detalle));
             frm_pagos pagos = new frm_pagos()
