@@ -18,13 +18,14 @@ namespace welretec.Repository.Inventario
         }
         public static long New(List<Devoluciones_detalle> devoluciones, long pkCliente, long pkEmpleado, string observaciones = null, string referencia = null, long? fkDireccion = null)
         {
+            long pkDevolucion = 0;
             try
             {
                 long fkNota = Ventas.Notas.GetDetalleInfo(devoluciones.FirstOrDefault().FK_Detalle).FirstOrDefault().FK_Nota;
 
                 string fechaHora = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                 string query = string.Format("Insert into INV_Devoluciones(FK_Nota,FK_Jornada,FK_Cliente,FK_Direccion,FK_Empleado,Referencia,Observaciones,Fecha_hora) values ({0},{1},{2},{3},{4},{5},{6},{7});select last_insert_rowid();", fkNota, Ventas.Jornadas.Current, pkCliente, (fkDireccion.HasValue ? $"{fkDireccion.Value}" : "null"), pkEmpleado, (!String.IsNullOrEmpty(referencia) ? ("'" + referencia.Replace("'", "''") + "'") : "null"), (!String.IsNullOrEmpty(observaciones) ? ("'" + observaciones.Replace("'", "''") + "'") : "null"), "'" + fechaHora + "'");
-                long pkDevolucion = Database.executeScalar(query);
+                pkDevolucion = Database.executeScalar(query);
                 if (pkDevolucion == 0)
                     throw new Exception("No se pudo guardar esta devolución");
                 devoluciones.ForEach(dev =>
@@ -38,6 +39,14 @@ namespace welretec.Repository.Inventario
             }
             catch (Exception)
             {
+                if (pkDevolucion > 0)
+                {
+                    try
+                    {
+                        Database.executeQuery(string.Format("Delete from INV_Devoluciones_BKL where FK_Devolucion={0};Delete from INV_Devoluciones where PK_Devolucion={0}", pkDevolucion));
+                    }
+                    catch (Exception) { }
+                }
                 return 0;
             }
         }
@@ -104,7 +113,7 @@ namespace welretec.Repository.Inventario
         public static List<rpt_devoluciones> GetReporte(DateTime fecha_inicio, DateTime fecha_fin)
         {
             string query = string.Format(Settings.USA ? @"
-                select dia.fecha_hora as dia, j.n_jornada_dia as turno, (e.Nombre || ' ' || e.Apellidos) as empleado, d.PK_Devolucion as folio, total(dd.Cantidad) as cantidad_prod, total(dd.Cantidad*nd.Precio_venta)*(1+total(nd.Impuesto)) as importe
+                select dia.fecha_hora as dia, j.n_jornada_dia as turno, (e.Nombre || ' ' || e.Apellidos) as empleado, d.PK_Devolucion as folio, total(dd.Cantidad) as cantidad_prod, total(dd.Cantidad*nd.Precio_venta*(1+ifnull(nd.Impuesto,0))) as importe
                 from INV_Devoluciones d
                     inner join CTL_Empleados e on e.PK_Empleado = d.FK_Empleado
                     inner join VTS_Jornadas j on j.PK_Jornada = d.FK_Jornada
