@@ -108,6 +108,7 @@ namespace welretec
 
             var resultInfo = new DB_Querys().getInfoDetalleCotizacion(pkProducto, cantidadNueva);
             var p_obj = JsonConvert.DeserializeObject<welretecUserControls.NotaDetalle>(resultInfo);
+            p_obj.Descuento = uc_nota.listaProductos[renglonSelected].Descuento;
             uc_nota.listaProductos[renglonSelected] = p_obj;
             uc_nota.JsonProductos = JsonConvert.SerializeObject(uc_nota.listaProductos);
             calcularTotales();
