@@ -192,9 +192,7 @@ namespace welretec
                         {
                             frm_generando_pago gn = new frm_generando_pago(pr.PK_Pago, uc_nota_estandar_contenedor.nota.PK_Nota, (decimal)pr.Importe, empleado);
 
-                            if (gn.ShowDialog() == DialogResult.OK)
-                                error = false;
-                            else
+                            if (gn.ShowDialog() != DialogResult.OK)
                                 error = true;
                         }
                         else
