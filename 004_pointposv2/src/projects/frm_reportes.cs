@@ -573,7 +573,8 @@ namespace welretec
                 if (dia.Rows.Count > 0)
                 {
                     DateTime.TryParse(dia.Rows[0]["FECHA_HORA"].ToString(), out fecha_inicio);
-                    DateTime.TryParse(dia.Rows[0]["FECHA_HORA_CIERRE"].ToString(), out fecha_fin);
+                    if (!DateTime.TryParse(dia.Rows[0]["FECHA_HORA_CIERRE"].ToString(), out fecha_fin))
+                        fecha_fin = DateTime.Now;
                 }
             }
             else
@@ -582,7 +583,7 @@ namespace welretec
                 if (jornada != null)
                 {
                     DateTime.TryParse(jornada.fecha_hora_inicio.ToString(), out fecha_inicio);
-                    DateTime.TryParse(jornada.fecha_hora_cierre.ToString(), out fecha_fin);
+                    fecha_fin = jornada.fecha_hora_cierre ?? DateTime.Now;
                 }
             }
             List<LecturaEquipo> equipos = query.getLecturasPorEquipo(fecha_inicio, fecha_fin);
