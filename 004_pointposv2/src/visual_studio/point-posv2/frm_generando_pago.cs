@@ -35,10 +35,17 @@ namespace welretec
         {
             Application.DoEvents();
             SaleResponse respuesta = new TriPosTerminal(Properties.Settings.Default.direccionTerminal).Cancel(null, importe);
-            if (respuesta.IsApproved && new DB_Querys().cancelPago(pkPago, empleado.PK_Empleado, JsonConvert.SerializeObject(respuesta)))
+            if (respuesta.IsApproved)
             {
+                bool cancelado = new DB_Querys().cancelPago(pkPago, empleado.PK_Empleado, JsonConvert.SerializeObject(respuesta));
                 new PrintTicket { id_nota = pkNota }.print_voucher(false, respuesta);
-                DialogResult = DialogResult.OK;
+                if (cancelado)
+                {
+                    DialogResult = DialogResult.OK;
+                    return;
+                }
+                MetroMessageBox.Show(this, "La terminal aprobó la devolución del pago, pero no se pudo cancelar el pago en la base de datos. Conserve el voucher impreso (" + respuesta.StatusCode + ").", "Cancelación de pago", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                DialogResult = DialogResult.Abort;
                 return;
             }
             MetroMessageBox.Show(this, "La terminal no aprobó la devolución del pago (" + respuesta.StatusCode + ").", "Cancelación de pago", MessageBoxButtons.OK, MessageBoxIcon.Error);
