@@ -207,10 +207,13 @@ namespace welretec
         {
             if (dataGridSeleccionarPagos.SelectedRows.Count > 0 && dataGridSeleccionarPagos.Columns.Contains("Cancelado"))
             {
-                bool cancel = (bool)dataGridSeleccionarPagos.CurrentRow.Cells["Cancelado"].Value;
-                if (cancel)
+                foreach (DataGridViewRow row in dataGridSeleccionarPagos.SelectedRows.Cast<DataGridViewRow>().ToList())
                 {
-                    dataGridSeleccionarPagos.ClearSelection();
+                    bool cancel = (bool)row.Cells["Cancelado"].Value;
+                    if (cancel)
+                    {
+                        row.Selected = false;
+                    }
                 }
             }
         }
