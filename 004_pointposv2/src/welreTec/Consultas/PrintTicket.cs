@@ -424,6 +424,9 @@ namespace welretec.Consultas
             {
                 reprint = is_reprint;
                 this.observaciones = observaciones;
+                this.dir_entrega = direccion_entrega;
+                this.telefono_cliente = telefono;
+                this.celular_cliente = celular;
 
                 PrintDocument p = new PrintDocument();
                 p.PrintPage += paginaMono;
