@@ -122,7 +122,7 @@ namespace welretec
                                 MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk);
                     }
 
-                    if (dialogResult.Equals(DialogResult.Yes))
+                    if (dialogResult.Equals(DialogResult.Yes) || dialogResult.Equals(DialogResult.OK))
                     {
                         try
                         {
