@@ -75,10 +75,18 @@ namespace PointSyncFunctions.Business.LocalBusiness.EntityService
                                     trans.Rollback();
                                     return null;
                                 }
+                                try
+                                {
+                                    trans.Commit();
+                                }
+                                catch (Exception ex)
+                                {
+                                    trans2.Rollback();
+                                    return null;
+                                }
                                 trans2.Commit();
                             }
                         }
-                        trans.Commit();
                     }
                     catch (Exception ex)
                     {
