@@ -106,11 +106,10 @@ namespace PointSyncFunctions.LocalBusiness
                                     return null;
                                 }
 
+                                remoteTransaction.Commit();
                                 transaction.Commit();
                             }
                         }
-
-                        remoteTransaction.Commit();
                     }
                     catch (Exception)
                     {
@@ -190,7 +189,7 @@ namespace PointSyncFunctions.LocalBusiness
 
         public string GetLocalNoteInsertQuery(VTS_Notas n)
         {
-            return string.Format(@"INSERT INTO VTS_Notas (PK_Nota,FK_Jornada,Folio,Fecha_hora,Fecha_hora_cierre,visible,Pagada,Abierta,Cancelado,FK_Cancelo,Codigo_Facturacion,credito,FK_Cliente,Recompensa,Tipo_cotizacion,Tipo_en_proceso,Tipo_uso_propio,Facturado,agrupar_conceptos,grupo_concepto,No_recuperable,Comentarios,Last_Sync,Synced,Resync,RPK_Nota,FK_Direccion_Cliente,FK_Empleado,Mesa,FK_Direccion_Entrega) VALUES ('{0}','{1}','{2}','{3}',{4},'{5}','{6}','{7}','{8}',{9},'{10}','{11}',{12},{13},'{14}','{15}','{16}','{17}','{18}','{19}','{20}','{21}','{22}','{23}','{24}','{25}','{26}','{27}',{28});",
+            return string.Format(@"INSERT INTO VTS_Notas (PK_Nota,FK_Jornada,Folio,Fecha_hora,Fecha_hora_cierre,visible,Pagada,Abierta,Cancelado,FK_Cancelo,Codigo_Facturacion,credito,FK_Cliente,Recompensa,Tipo_cotizacion,Tipo_en_proceso,Tipo_uso_propio,Facturado,agrupar_conceptos,grupo_concepto,No_recuperable,Comentarios,Last_Sync,Synced,Resync,RPK_Nota,FK_Direccion_Cliente,FK_Empleado,Mesa,FK_Direccion_Entrega) VALUES ('{0}','{1}','{2}','{3}',{4},'{5}','{6}','{7}','{8}',{9},'{10}','{11}',{12},{13},'{14}','{15}','{16}','{17}','{18}','{19}','{20}','{21}','{22}','{23}','{24}','{25}',{26},'{27}','{28}',{29});",
                         n.LPK_Nota,
                         n.LFK_Jornada,
                         n.Folio,
@@ -296,8 +295,8 @@ namespace PointSyncFunctions.LocalBusiness
                         n.LFK_Nota,
                         n.LFK_Jornada,
                         n.FK_tipo_pago,
-                        n.Cantidad_pago.HasValue ? "'" + n.Cantidad_pago.Value + "'" : n.Importe.ToString(CultureInfo.InvariantCulture),
-                        n.Cantidad_cambio.HasValue ? "'" + n.Cantidad_cambio.Value + "'" : n.Importe.ToString(CultureInfo.InvariantCulture),
+                        n.Cantidad_pago.HasValue ? "'" + n.Cantidad_pago.Value.ToString(CultureInfo.InvariantCulture) + "'" : n.Importe.ToString(CultureInfo.InvariantCulture),
+                        n.Cantidad_cambio.HasValue ? "'" + n.Cantidad_cambio.Value.ToString(CultureInfo.InvariantCulture) + "'" : "0",
                         n.Importe.ToString(CultureInfo.InvariantCulture),
                         n.Impuesto.ToString(CultureInfo.InvariantCulture),
                         n.Cancelado ? 1 : 0,
@@ -319,8 +318,8 @@ namespace PointSyncFunctions.LocalBusiness
                         np.FK_Nota,
                         np.FK_Jornada,
                         np.FK_tipo_pago,
-                        np.Cantidad_pago,
-                        np.Cantidad_cambio,
+                        np.Cantidad_pago.ToString(CultureInfo.InvariantCulture),
+                        np.Cantidad_cambio.ToString(CultureInfo.InvariantCulture),
                         np.Importe.ToString(CultureInfo.InvariantCulture),
                         np.Impuesto.ToString(CultureInfo.InvariantCulture),
                         np.Cancelado,
