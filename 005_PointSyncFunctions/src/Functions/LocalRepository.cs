@@ -204,6 +204,7 @@ namespace PointSyncFunctions
                 {
                     try
                     {
+                        comm.Parameters.Clear();
                         for (var i = 0; i < columnList.Count; i++)
                         {
                             if (queryValues[j] == null) continue;
