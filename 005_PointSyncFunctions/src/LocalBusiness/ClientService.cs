@@ -174,7 +174,7 @@ namespace PointSyncFunctions.LocalBusiness
                 for (int i2 = 0; i2 < remoteClientRFCs.Count; i2++)
                 {
                     string cltrRes = _localRepo.AlreadyExists(remoteClientRFCs[i2].PK_RFC, "CLT_Clientes_RFC", "PK_RFC") ? GetLocalClientRFCUpdateQuery(GetLocalClientRFCObj(remoteClientRFCs[i2])) : GetLocalClientRFCInsertQuery(GetLocalClientRFCObj(remoteClientRFCs[i2]));
-                    sbInsertRFC.Append(GetLocalClientRFCInsertQuery(GetLocalClientRFCObj(remoteClientRFCs[i2])));
+                    sbInsertRFC.Append(cltrRes);
                     long clientRFCAddress = remoteClientRFCs[i2].PK_RFC;
 
                     List<CLT_Clientes_RFCs_direcciones> remoteClientRFCAddress = _remoteRepo.Search<CLT_Clientes_RFCs_direcciones>(c => c.FK_RFC == clientRFCAddress);
@@ -239,6 +239,9 @@ namespace PointSyncFunctions.LocalBusiness
                             {
                                 log.exception = e.ToString();
                                 transaction.Rollback();
+                                sbInsertRFC.Clear();
+                                sbInsertClientRFCAddresses.Clear();
+                                sbInsertClientDeliverAddresses.Clear();
                                 errIds.Add(remoteClients[i].PK_CLIENTE.ToString());
                                 continue;
                             }
@@ -381,12 +384,11 @@ namespace PointSyncFunctions.LocalBusiness
                                         return false;
                                     }
 
+                                    sqlTransaction.Commit();
                                     transaction.Commit();
                                 }
                             }
                         }
-
-                        sqlTransaction.Commit();
                     }
                     catch (Exception)
                     {
@@ -448,6 +450,7 @@ namespace PointSyncFunctions.LocalBusiness
                             }
                             else
                             {
+                                rfcId = localClientRFCs[i].PK_RFC;
                                 if (!remoteClientRFCs.Any(c => c.PK_RFC == localClientRFCs[i].PK_RFC))
                                 {
                                     cmd.CommandText = GetClientRFCUpdateQuery(localClientRFCs[i]);
@@ -588,12 +591,11 @@ namespace PointSyncFunctions.LocalBusiness
                                         return null;
                                     }
 
+                                    sqlTransaction.Commit();
                                     transaction.Commit();
                                 }
                             }
                         }
-
-                        sqlTransaction.Commit();
                     }
                     catch (Exception)
                     {
@@ -730,12 +732,11 @@ namespace PointSyncFunctions.LocalBusiness
                                         return null;
                                     }
 
+                                    sqlTransaction.Commit();
                                     transaction.Commit();
                                 }
                             }
                         }
-
-                        sqlTransaction.Commit();
                     }
                     catch (Exception)
                     {
@@ -788,6 +789,7 @@ namespace PointSyncFunctions.LocalBusiness
 
                         slm.Tablename = "CLT_Clientes";
 
+                        sqlTransaction.Commit();
                         return slm;
                     }
                     catch (Exception)
