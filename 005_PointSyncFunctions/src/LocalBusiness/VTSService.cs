@@ -391,9 +391,12 @@ namespace PointSyncFunctions.LocalBusiness
 
             #region Updating Local Log (SNC_LogNotes)
             #pragma warning disable 219
-            var retrievedRemoteLog = _remoteRepo.GetLastNoteLogModel();
-            var localRetrievedRemoteLog = new LogRetrieveModel { Idx = retrievedRemoteLog.Idx, Fecha_hora = retrievedRemoteLog.Fecha_hora, Tablename = Tbl.VTS_Notas };
-            _localRepo.Save(_localRepo.GetLocalLogInsertQuery(localRetrievedRemoteLog), true);
+            if (remoteNotes != null && !errorsList.Any())
+            {
+                var retrievedRemoteLog = _remoteRepo.GetLastNoteLogModel();
+                var localRetrievedRemoteLog = new LogRetrieveModel { Idx = retrievedRemoteLog.Idx, Fecha_hora = retrievedRemoteLog.Fecha_hora, Tablename = Tbl.VTS_Notas };
+                _localRepo.Save(_localRepo.GetLocalLogInsertQuery(localRetrievedRemoteLog), true);
+            }
             #pragma warning restore 219
             #endregion
 
