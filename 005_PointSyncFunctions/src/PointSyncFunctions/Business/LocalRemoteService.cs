@@ -59,10 +59,10 @@ namespace PointSyncFunctions.Business
                                     remoteTransaction.Rollback();
                                     return false;
                                 }
+                                remoteTransaction.Commit();
                                 localTransaction.Commit();
                             }
                         }
-                        remoteTransaction.Commit();
                     }
                 }
                 return true;

@@ -132,17 +132,17 @@ namespace PointSyncFunctions.Business.LocalBusiness.EntityService
                                             return null;
                                         }
 
+                                        transaction.Commit();
                                         localTransaction.Commit();
                                     }
                                 }
                             }
-
-                            transaction.Commit();
                         }
                     }
                     catch (Exception)
                     {
-                        transaction.Rollback();
+                        if (transaction.Connection != null)
+                            transaction.Rollback();
                         return null;
                     }
                 }
