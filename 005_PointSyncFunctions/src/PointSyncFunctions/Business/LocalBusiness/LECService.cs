@@ -367,7 +367,7 @@ namespace PointSyncFunctions.Business.LocalBusiness
         }
         public string GetLocalMeasurerInsertQuery(LEC_Medidores m)
         {
-            return string.Format("INSERT INTO LEC_Medidores (PK_Medidor,FK_Sucursal,FK_Tipo_Lectura,Nombre,Descripcion,Contador_act,Activo,Ult_Registro,Resync) VALUES ('{0}','{1}','{2}','{3}','{4}','{5}','{6}') SELECT SCOPE_IDENTITY();",
+            return string.Format("INSERT INTO LEC_Medidores (PK_Medidor,FK_Sucursal,FK_Tipo_Lectura,Nombre,Descripcion,Contador_act,Activo,Ult_Registro,Resync) VALUES ('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}') SELECT SCOPE_IDENTITY();",
                                 m.PK_Medidor,
                                 m.FK_Sucursal,
                                 m.FK_Tipo_Lectura,
