@@ -34,7 +34,7 @@ namespace PointSyncFunctions.Business.LocalBusiness.Services
         {
             try
             {
-                var sqlResults = _remoteRepo.GetData(String.Format("select * from INV_Existencias_Productos_Caja_getbySucursa({0}, '{1}');", _branchOfficeId, "," + String.Join(",", productIds) + ","));
+                var sqlResults = _remoteRepo.GetData(String.Format("select * from INV_Existencias_Productos_Caja_getbySucursa({0}, '{1}');", branchOfficeId, "," + String.Join(",", productIds) + ","));
                 return sqlResults.ToTypedList<ProductExistenceInBranchOffice>();
             }
             catch (Exception)
