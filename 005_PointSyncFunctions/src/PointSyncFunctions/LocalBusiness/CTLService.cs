@@ -96,7 +96,7 @@ namespace PointSyncFunctions.LocalBusiness
                             continue;
                         case "NAV_Pantallas":
                             if (_boxTypesEnum == 1)
-                                SyncNavigationScreens(RIdx);
+                                returnedsyncCatalogsLog.Concat(SyncNavigationScreens(RIdx));
                             continue;
                         default:
                             if (!RIdx.HasValue) //REPLACE THE ENTIRE TABLE
@@ -233,7 +233,14 @@ namespace PointSyncFunctions.LocalBusiness
                             PricesMList = new List<CTL_Precios_mayoreo>(),
                             IsPriceDeleted = true
                         });
-                    SyncPrices(pricesListId, pricesListModel);
+                    string[] pricesSyncResult = SyncPrices(pricesListId, pricesListModel);
+                    returnedsyncCatalogsLog.Concat(new logDTO()
+                    {
+                        affected = Convert.ToInt32(pricesSyncResult[0]),
+                        errors = Convert.ToInt32(pricesSyncResult[1]),
+                        errorIds = pricesSyncResult[2],
+                        exception = pricesSyncResult[3]
+                    });
                 }
                 if (products.Any())
                 {
