@@ -86,10 +86,10 @@ namespace PointSyncFunctions.Business.LocalBusiness.EntityService
                                     trans.Rollback();
                                     return null;
                                 }
+                                trans.Commit();
                                 trans2.Commit();
                             }
                         }
-                        trans.Commit();
                     }
                     catch (Exception ex)
                     {
@@ -107,7 +107,7 @@ namespace PointSyncFunctions.Business.LocalBusiness.EntityService
                                 "VALUES" +
                                 "('{0}','{1}','{2}',{3},'{4}','{5}','{6}','{7}','{8}','{9}'); SELECT SCOPE_IDENTITY();",
                     c.PK_Cotizacion, c.Fecha_hora.ToString("yyyy-MM-dd HH:mm:ss"), c.visible ? 1 : 0, c.FK_Cliente.HasValue ? "'" + c.FK_Cliente.Value.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'" : "null",
-                    c.FK_Empleado, c.agrupar_conceptos ? 1 : 0, c.grupo_concepto, c.expiracion.ToString("yyyy-MM-dd HH:mm:ss"), c.Comentarios != null ? c.Comentarios.ScapeSingleQuote() : null, _branchOfficeId);
+                    c.FK_Empleado, c.agrupar_conceptos ? 1 : 0, c.grupo_concepto != null ? c.grupo_concepto.ScapeSingleQuote() : null, c.expiracion.ToString("yyyy-MM-dd HH:mm:ss"), c.Comentarios != null ? c.Comentarios.ScapeSingleQuote() : null, _branchOfficeId);
         }
         public string GetQuotationDetailInsertQuery(Local_VTS_Cotizaciones_detalle c, long quotationId)
         {
