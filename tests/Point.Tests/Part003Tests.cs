@@ -111,6 +111,8 @@ namespace Point.Tests
                 foreach (string linea in new[] { "Abarrotes Luna", "1 H87 Agua $100.00 $100.00", "TRASLADO 002 IVA 0.160000: $16.00", "TOTAL: $116.00", "CIENTO DIECISEIS PESOS", "FORMA DE PAGO: [01] EFECTIVO", "FOLIO FISCAL: 5FB2822E" })
                     Assert.True(ticket.Contains(linea), mm + " mm: '" + linea + "' not printed in\n" + ticket);
             }
+            // a thousand million is "mil millones" in Spanish ("billon" is a million million)
+            Assert.StartsWith("UN MIL MILLONES PESOS", new CfdiComprobante { Total = "1000000000.00" }.TotalLetra);
         }
     }
 }

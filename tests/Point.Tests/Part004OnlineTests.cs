@@ -188,6 +188,7 @@ namespace Point.Tests
             var grid = Get<DataGridView>(sel, "dataGridBucarNotas");
             grid.ClearSelection();
             foreach (DataGridViewRow row in grid.Rows) row.Selected = notas.Contains(row.Cells["PK_NOTA"].Value.ToString());
+            var lista = grid.DataSource;
             List<string> avisos;
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) => { foreach (var f in Application.OpenForms.OfType<frm_cliente_edit_fact>().Where(f => f.Visible).ToList()) Call(f, "btn_aceptar_Click"); };
@@ -196,6 +197,7 @@ namespace Point.Tests
             finally { timer.Dispose(); }
             Assert.Contains(avisos, m => m.StartsWith("Ocurrió un error al procesar la factura: \nNo se pudo obtener la información actualizada de la nota " + notas[0]));
             Assert.Equal("0", Scalar("select count(*) from VTS_Notas where Facturado=1"));
+            Assert.NotSame(lista, grid.DataSource);                          // the list is read again after the job
 
             // once synced: the invoice from the cloud, the notes marked, the PDF from the cloud mailed to the customer
             var (fe, pk, xml) = Facturar(notas);

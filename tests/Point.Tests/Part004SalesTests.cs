@@ -148,6 +148,13 @@ namespace Point.Tests
             Assert.Contains("No terminal connected", TestUi.Answer(DialogResult.OK, () => Show(gen)).Single());
             Assert.Equal(DialogResult.Abort, gen.DialogResult);
             Assert.False(Pagos.GetbyNota(nota).Single().Cancelado);
+
+            // Cancel the note from the list: its card payment is not returned, so the note is not cancelled either.
+            var notas = Show(new frm_notas_seleccionar { typeAction = 2 });
+            var grid = Get<DataGridView>(notas, "dataGridBucarNotas");
+            Pick(grid, grid.Rows.Cast<DataGridViewRow>().Single(r => (long)r.Cells["PK_NOTA"].Value == nota).Index);
+            Authorising(1, "1234", () => TestUi.Answer(DialogResult.Yes, () => Call(notas, "btnSeleccionar_Click")));
+            Assert.Equal("NO", Notas.GetInfo(nota).Single().CANCELADO);
         }
 
         [Fact]

@@ -100,6 +100,12 @@ namespace Point.Tests
             var lrs = new LocalRemoteService(conn, new ConnectionParams());
             Assert.Equal("UPDATE VTS_DIAS_LABORALES SET RPK_DIA = 981, Synced = '1' WHERE PK_DIA = 4;", lrs.GetLocalStatement("UPDATE VTS_DIAS_LABORALES SET RPK_DIA = {0}, Synced = '1' WHERE PK_DIA = 4;", false, 981));
             Assert.Equal("UPDATE X SET Resync = '0' WHERE PK = 4;", lrs.GetLocalStatement("UPDATE X SET Resync = '0' WHERE PK = 4;", true, 0));
+
+            // a note downloaded from the remote goes into the shipped local table (the service's constructor needs the remote's config)
+            Exec(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ScriptsDB", "001_Esquema_base.sql")));
+            var notes = (NoteService)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(NoteService));
+            Exec(notes.GetLocalNoteInsertQuery(new PointSyncFunctions.Models.VTS_Notas { PK_Nota = 981, LPK_Nota = 4, Folio = 7, Fecha_hora = new DateTime(2024, 5, 6), FK_Empleado = 1 }));
+            Assert.Equal(981L, Convert.ToInt64(Exec("SELECT RPK_Nota FROM VTS_Notas WHERE PK_Nota = 4")));
         }
 
         // LocalService reads PointSync's own config: run it in a domain that has PointSync's App.config
