@@ -173,6 +173,12 @@ namespace Point.Tests
             Assert.Equal(DialogResult.OK, f.DialogResult);
             Assert.Equal(66m, Pendiente(nota));
             Assert.Equal(0f, Saldo(-2));                      // the balance is used up
+
+            // A new advance: 1, 5, 0 on the keypad, then one digit erased: 15 is the amount kept.
+            var nuevo = Show(new frm_anticipo_new());
+            foreach (var k in "150") ((Button)Get<welretecUserControls.Numeros>(nuevo, "numerosPago").Controls.Find("btn_" + k, true)[0]).PerformClick();
+            Call(nuevo, "btnBorrarDigito_Click");
+            Assert.Equal(15f, nuevo.cantidad_anticipo);
         }
 
         [Fact]
@@ -214,6 +220,25 @@ namespace Point.Tests
             Assert.Equal((DialogResult.OK, "2"), (sel.DialogResult, sel.lps));
             Promos.Aplicar(nota, sel.lps);                                     // as Form1 does (DB_Querys.AplicaPromos)
             Assert.Equal(23.2m + 11.6m, Notas.GetTotal(nota)[0].Descuento);
+
+            // A percentage promotion (type 1) takes its 10 % of the line, not the whole line.
+            Database.executeQuery(@"insert into SYS_Tipos_promos(PK_Tipo_promo,Nombre,Nombre_corto) values (1,'Porcentaje','PORC');
+                insert into CTL_Promos(PK_Promo,Nombre,Nombre_corto,FK_Tipo_Promo,Fecha_inicio,Fecha_fin,Json_Horarios,Instrucciones,Aplica_auto,Aplica_otras,MaxpTicket,Descuento,Json_Requeridos,Json_Afectados)
+                  select 3,'Galleta 10%','GAL10',1,Fecha_inicio,Fecha_fin,Json_Horarios,Instrucciones,0,0,10,10,Json_Requeridos,Json_Afectados from CTL_Promos where PK_Promo=2;");
+            long galletas = db.Nota((2, 2));                                    // 116
+            Promos.Aplicar(galletas, "3");
+            Assert.Equal(11.6m, Notas.GetTotal(galletas)[0].Descuento);
+
+            // The till, paying a whole restaurant note: the automatic promotion is applied first, and the amount asked is what is left.
+            f.Close();                                                         // the list above is done
+            welretec.Properties.Settings.Default.tipoNota = 3;
+            var till = new Form1 { promosAutomaticas = welretec.Services.Promos.LoadPromos(), HasPromosAutos = true };
+            Call(till, "btn_menuAddNota_onClick");
+            typeof(Form1).GetMethod("agregarProducto", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(till, new object[] { 1L });
+            decimal saldo = 0;
+            Answering<frm_agregaPromos>(a => Call(a, "btnAceptar_Click"), () => Answering<frm_pagos>(p => { saldo = p.saldo; p.DialogResult = DialogResult.Cancel; },
+                () => TestUi.Answer(DialogResult.OK, () => Call(till, "uc_nota_restaurant_contenedor_setPago"))));
+            Assert.Equal(116m - 11.6m, saldo);
         }
 
         [Fact]
