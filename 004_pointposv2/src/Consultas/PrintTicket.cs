@@ -1,316 +1,474 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
-using System.Text;
-using System.Data;
-using static welretec.Consultas.Resultados;
-using System.Drawing;
-using System.Drawing.Printing;
-using welretec.Properties;
-using PointSyncFunctions;
-using welretec.Clases;
-using Newtonsoft.Json;
-using MetroFramework.Forms;
+using System.IO.Ports;
+using System.Threading;
 using System.Windows.Forms;
+using System.Drawing.Printing;
+using System.Drawing.Imaging;
+using System.Drawing;
+using welretec.Repository;
+using static welretec.Consultas.Resultados;
+using QRCoder;
+using MetroFramework;
+using Newtonsoft.Json;
+using Point_TriPos;
 
 namespace welretec.Consultas
 {
     public partial class PrintTicket
     {
-        #region Print
+        #region PROPIEDADES
+        public long id_nota { get; set; }
+        public long id_anticipo { get; set; }
+        public long id_jornada { get; set; }
+        public long id_dia { get; set; }
+        public long id_retiro_efectivo { get; set; }
+        public long id_pago_efectivo { get; set; }
+        public long id_devolucion { get; set; }
+        public Pedido Pedido { get; set; }
+        public Mesa Mesa { get; set; }
+        string dir_entrega { get; set; }
+        string observaciones { get; set; }
+        string telefono_cliente { get; set; }
+        string celular_cliente { get; set; }
+        public List<Comanda> DetalleComanda { get; set; }
+        public bool reprint { get; set; }
+        public bool corte_current { get; set; }
+        public bool is_printer_configured { get; set; }
+        public bool is_38 { get; set; }
+        #endregion
 
-        private void nota_check(object sender, PrintPageEventArgs e)
+        #region THREAD
+        Thread Printing { get; set; }
+        #endregion
+
+        #region CONSTRUCTOR
+        StringFormat trap = new StringFormat(StringFormatFlags.NoClip), dToI = new StringFormat(StringFormatFlags.DirectionRightToLeft) { Alignment = StringAlignment.Near }, center = new StringFormat(StringFormatFlags.NoClip) { Alignment = StringAlignment.Center };
+        Font normal = new Font("Microsoft Sans Serif", 9, FontStyle.Regular), negritas = new Font("Microsoft Sans Serif", 9, FontStyle.Bold), centrado = new Font("Microsoft Sans Serif", 8, FontStyle.Regular), centrado2 = new Font("Microsoft Sans Serif", 7, FontStyle.Regular), underline = new Font("Microsoft Sans Serif", 9, FontStyle.Underline), font_titulo = new Font("Microsoft Sans Serif", 12, FontStyle.Bold), font_subtitulo = new Font("Microsoft Sans Serif", 10, FontStyle.Bold), font_bold_u = new Font("Microsoft Sans Serif", 9, FontStyle.Bold | FontStyle.Underline);
+        SolidBrush brocha = new SolidBrush(Color.Black);
+
+        public PrintTicket()
         {
-            if (id_nota != 0)
+
+        }
+        #endregion
+
+        #region METODOS PARA IMPRIMIR
+        public void print_ticket(bool is_reprint)
+        {
+            Printing = new Thread(() => _print_ticket(is_reprint)) { IsBackground = true };
+            Printing.Start();
+        }
+
+        public void print_ticket_domicilio(bool is_reprint)
+        {
+            Printing = new Thread(() => _print_ticket_domicilio(is_reprint)) { IsBackground = true };
+            Printing.Start();
+        }
+
+        public void print_ticket_usopropio(bool is_reprint)
+        {
+            Printing = new Thread(() => _print_ticket_usopropio(is_reprint)) { IsBackground = true };
+            Printing.Start();
+        }
+
+        public void print_anticipo(bool is_reprint)
+        {
+            Printing = new Thread(() => _print_anticipo(is_reprint)) { IsBackground = true };
+            Printing.Start();
+        }
+
+        public void print_comanda()
+        {
+            Printing = new Thread(() => _print_comanda()) { IsBackground = true };
+            Printing.Start();
+        }
+
+        public void print_comanda_manual()
+        {
+            Printing = new Thread(() => _print_comanda_manual()) { IsBackground = true };
+            Printing.Start();
+        }
+
+        public void print_corte(bool is_reprint, bool is_current)
+        {
+            Printing = new Thread(() => _print_corte(is_reprint, is_current)) { IsBackground = true };
+            Printing.Start();
+        }
+
+        public void print_findia(bool is_reprint)
+        {
+            Printing = new Thread(() => _print_findia(is_reprint)) { IsBackground = true };
+            Printing.Start();
+        }
+
+        public void print_retiro_efectivo(bool is_reprint)
+        {
+            Printing = new Thread(() => _print_retiro_efectivo(is_reprint)) { IsBackground = true };
+            Printing.Start();
+        }
+
+        public void print_pago_efectivo(bool is_reprint)
+        {
+            Printing = new Thread(() => _print_pago_efectivo(is_reprint)) { IsBackground = true };
+            Printing.Start();
+        }
+
+        public void print_productos_vendidos(bool is_reprint, bool by_jornada)
+        {
+            Printing = new Thread(() => _print_productos_vendidos(is_reprint, by_jornada)) { IsBackground = true };
+            Printing.Start();
+        }
+
+        public void print_devolucion(bool is_reprint)
+        {
+            Printing = new Thread(() => _print_devolucion(is_reprint)) { IsBackground = true };
+            Printing.Start();
+        }
+
+        public void print_nota_check(bool is_reprint, string direccion_entrega = null, string observaciones = null, string telefono = null, string celular = null)
+        {
+            Printing = new Thread(() => _print_nota_check(is_reprint, direccion_entrega, observaciones, telefono, celular)) { IsBackground = true };
+            Printing.Start();
+        }
+        #endregion
+
+        #region IMPRESION
+        public void _print_ticket(bool is_reprint)
+        {
+            is_printer_configured = true;
+            try
             {
-                Graphics graphics = e.Graphics;
-                float startX = 0;
-                float startY = 0;
-                RectangleF rectf;
-                int w = is_38 ? 190 : 250;
-
-                int impI = is_38 ? 135 : 195;
-                int impP = is_38 ? 60 : 160;
-
-
-                System.Data.DataTable dtTicketEncabezado = new DataTable();
-                DB_Querys query = new DB_Querys();
-                dtTicketEncabezado = query.getTicketConfiguracion();
-
-
-                if (dtTicketEncabezado.Rows.Count > 0)
+                reprint = is_reprint;
+                PrintDocument p = new PrintDocument();
+                p.PrintPage += paginaMono;
+                int size_ticket = Settings.ImpresoraTicketSize;
+                if (size_ticket == 57)
                 {
+                    p.PrintPage += new PrintPageEventHandler(ticket_2_Print_57m);
+                }
+                else
+                {
+                    p.PrintPage += new PrintPageEventHandler(ticket_2_Print);
 
-                    var gprint = printLogo(is_38, graphics);
-                    startY += gprint ? 60 : 0;
-                    var json = dtTicketEncabezado.Rows[0]["Encabezado"].ToString();
-                    var encabezados = JsonConvert.DeserializeObject<List<EncabezadoPieTicket>>(json).OrderBy(o => o.column).ToList();
-
-                    foreach (var encabeza in encabezados)
-                    {
-                        EncabezadoPieTicket item = encabeza;
-                        rectf = new RectangleF(startX, startY, w, 30);
-                        cssFont(graphics, rectf, item.text, "Microsoft Sans Serif", 10, item.style);
-                        startY += ((item.text.Length / 30) + 1) * 15;
-                    }
-                    startY += (("TOTAL".Length / 30) + 1) * 15;
                 }
 
-                if (reprint)
-                {
-                    rectf = new RectangleF(startX, startY, w, 30);
-                    graphics.DrawString($"--- {PrintTicketLang.lang_reimpresion} ---", new Font("Microsoft Sans Serif", 10, FontStyle.Regular), brocha, rectf, center);
-                    startY += 16;
-                }
-
-                DataTable temp_enc = new DataTable();
-
-                temp_enc = query.getEncabezadoNota(id_nota);
-
-                if (temp_enc.Rows.Count >= 0)
-                {
-                    rectf = new RectangleF(startX, startY, w, 30);
-                    graphics.DrawString($"{PrintTicketLang.lang_folio} " + temp_enc.Rows[0]["PK_Nota"], normal, brocha, rectf);
-                    startY += (("Folio: " + temp_enc.Rows[0]["PK_Nota"]).Length / 30 + 1) * 15;
-
-                    var fecha = DateTime.Now.ToString("dd/MMM/yyyy hh:mm tt");
-                    rectf = new RectangleF(startX, startY, w, 30);
-                    graphics.DrawString($"{PrintTicketLang.lang_fecha_impresion} " + fecha, normal, brocha, rectf);
-                    startY += 16;
-
-                    var fechaHora = temp_enc.Rows[0]["Fecha_hora"].ToString();
-                    DateTime now = Convert.ToDateTime(fechaHora);
-                    rectf = new RectangleF(startX, startY, w, 30);
-                    graphics.DrawString($"{PrintTicketLang.lang_fecha} " + string.Format("{0:dd/MMM/yyyy hh:mm tt}", now), normal, brocha, rectf);
-                    startY += ((("Fecha: " + string.Format("{0:dd/MMM/yyyy hh:mm tt}", now)).Length / 30) + 1) * 15;
-
-                    var usuario = temp_enc.Rows[0]["Empleado"].ToString();
-                    var waitress = temp_enc.Rows[0]["Atendio"].ToString();
-                    List<Mesa> mesas = new DB_Querys().getMesaByNota(id_nota);
-                    string table = mesas.Count > 0 ? mesas[0].Tag : string.Empty;
-
-                    if (usuario != "")
-                    {
-                        var user = usuario;
-                        rectf = new RectangleF(startX, startY, 55, 30);
-                        graphics.DrawString($"{PrintTicketLang.lang_cajero} ", normal, brocha, rectf);
-                        rectf = new RectangleF(55, startY, impI, 30);
-                        graphics.DrawString(user, normal, brocha, rectf);
-                        startY += ((user.Length / 30) + 1) * 15;
-                    }
-
-                    if (!string.IsNullOrEmpty(waitress))
-                    {
-
-                        if (waitress != usuario)
-                        {
-                            rectf = new RectangleF(startX, startY, 55, 30);
-                            graphics.DrawString($"{PrintTicketLang.lang_atendio} ", normal, brocha, rectf);
-                            rectf = new RectangleF(55, startY, impI, 30);
-                            graphics.DrawString(waitress, normal, brocha, rectf);
-                            startY += ((waitress.Length / 30) + 1) * 15;
-                        }
-                    }
-
-                    if (!string.IsNullOrEmpty(table))
-                    {
-                        rectf = new RectangleF(startX, startY, 55, 30);
-                        graphics.DrawString($"{PrintTicketLang.lang_mesa} ", normal, brocha, rectf);
-                        rectf = new RectangleF(55, startY, impI, 30);
-                        graphics.DrawString(table, normal, brocha, rectf);
-                        startY += ((table.Length / 30) + 1) * 15;
-                    }
-
-                    if (temp_enc.Rows[0]["FK_Cliente"].ToString() != "")
-                    {
-                        var customer = temp_enc.Rows[0]["Cliente"].ToString();
-                        rectf = new RectangleF(startX, startY, 55, 30);
-                        graphics.DrawString($"{PrintTicketLang.lang_cliente} ", normal, brocha, rectf);
-                        rectf = new RectangleF(55, startY, impI, 30);
-                        graphics.DrawString(customer, normal, brocha, rectf);
-                        startY += ((customer.Length / 30) + 1) * 15;
-
-                    }
-
-
-                    //encabezado productos
-                    startY += (("TOTAL".Length / 30) + 1) * 15;
-
-                    rectf = new RectangleF(startX, startY, w, 30);
-                    graphics.DrawString(PrintTicketLang.lang_titulo_cant, normal, brocha, rectf);
-
-                    rectf = new RectangleF(60, startY, w, 30);
-                    graphics.DrawString(PrintTicketLang.lang_titulo_prod, normal, brocha, rectf);
-
-                    rectf = new RectangleF(impI, startY, w, 30);
-                    graphics.DrawString(PrintTicketLang.lang_titulo_total, normal, brocha, rectf);
-
-                    startY += (("TOTAL".Length / 30) + 1) * 15;
-
-                    var nota_temp = 0.00;
-
-                    //detalle productos
-                    DataTable detalles = new DataTable();
-                    detalles = query.getDetalleNota(id_nota);
-                    if (detalles.Rows.Count > 0)
-                    {
-                        for (int i = 0; i < detalles.Rows.Count; i++)
-                        {
-                            var total = Convert.ToDouble(detalles.Rows[i]["Total"].ToString());
-                            int descuentoPosicion = is_38 ? 95 : 165;
-                            var descuentototWidth = new RectangleF(descuentoPosicion, startY, 90, 15);
-                            StringFormat s = new StringFormat(StringFormatFlags.DirectionRightToLeft);
-
-                            rectf = new RectangleF(startX, startY, w, 30);
-                            graphics.DrawString(detalles.Rows[i]["Cantidad"].ToString(), normal, brocha, rectf);
-                            graphics.DrawString(total.ToString("c"), normal, brocha, descuentototWidth, s);
-                            startY += 15;
-
-                            int posicion = is_38 ? 20 : 40;
-                            rectf = new RectangleF(posicion, startY, w, 30);
-                            graphics.DrawString(detalles.Rows[i]["Producto"].ToString(), normal, brocha, rectf);
-                            startY += 15;
-
-                            var id_detalle = Convert.ToInt64(detalles.Rows[i]["PK_Detalle"].ToString());
-
-                            DataTable Descuento = query.getDescuentoDetalle(id_detalle);
-
-                            var temp = 0.00;
-                            var ptemp = 0.00;
-
-                            if (Descuento.Rows.Count > 0)
-                            {
-                                for (int j = 0; j < Descuento.Rows.Count; j++)
-                                {
-                                    if (Descuento.Rows[j]["descuento_i"].ToString() != "")
-                                    {
-                                        temp = Convert.ToDouble(Descuento.Rows[j]["Descuento_i"].ToString());
-                                        ptemp = Convert.ToDouble(Descuento.Rows[j]["Descuento_p"].ToString());
-                                        nota_temp -= temp;
-                                        if (temp > 0.00)
-                                        {
-                                            var descuentoWidth = new RectangleF(descuentoPosicion, startY, 90, 15);
-                                            int posicionCantidad = is_38 ? 25 : 35;
-                                            graphics.DrawString(" - " + ptemp.ToString("p"), new Font("Microsoft Sans Serif", 9, FontStyle.Regular), new SolidBrush(Color.Black), posicionCantidad, startY);
-                                            graphics.DrawString(temp.ToString("c") + "-", new Font("Microsoft Sans Serif", 9, FontStyle.Regular), new SolidBrush(Color.Black), descuentoWidth, s);
-                                            startY += 20;
-                                        }
-
-                                    }
-
-                                }
-
-                            }
-
-                            nota_temp = nota_temp + total;
-                        }
-                    }
-
-
-                    startY += 16;
-
-                    startY += 16;
-
-                    var nota = new DB_Querys().getNotaTotales(id_nota)[0];
-
-                    string impsSubtotal = nota.Subtotal.ToString("N2");
-                    string impsTotal = nota.Total.ToString("N2");
-                    string impsImpuesto = nota.Impuestos.ToString("N2");
-
-                    int impsCbXPos = is_38 ? 70 : 140;
-                    var rectText = new RectangleF(impsCbXPos, startY, 115, 17);
-                    StringFormat sdr = new StringFormat(StringFormatFlags.DirectionRightToLeft);
-                    graphics.DrawString(PrintTicketLang.lang_subtotal, new Font("Microsoft Sans Serif", 12, FontStyle.Regular), new SolidBrush(Color.Black), 0, startY);
-                    graphics.DrawString(impsSubtotal, new Font("Microsoft Sans Serif", 12, FontStyle.Regular), new SolidBrush(Color.Black), rectText, sdr);
-
-                    startY += 17;
-
-
-                    var rectIVA = new RectangleF(impsCbXPos, startY, 115, 17);
-
-                    graphics.DrawString($"     {PrintTicketLang.lang_iva}:", new Font("Microsoft Sans Serif", 12, FontStyle.Regular), new SolidBrush(Color.Black), 0, startY);
-                    graphics.DrawString(impsImpuesto, new Font("Microsoft Sans Serif", 12, FontStyle.Regular), new SolidBrush(Color.Black), rectIVA, sdr);
-
-                    startY += 17;
-
-                    var rectTotal = new RectangleF(impsCbXPos, startY, 115, 17);
-
-                    graphics.DrawString($"   {PrintTicketLang.lang_total}:", new Font("Microsoft Sans Serif", 12, FontStyle.Bold), new SolidBrush(Color.Black), 0, startY);
-                    graphics.DrawString(impsTotal, new Font("Microsoft Sans Serif", 12, FontStyle.Bold), new SolidBrush(Color.Black), rectTotal, sdr);
-
-                    startY += 35;
-
-                    var usa = false;
-                    bool.TryParse(Settings.Default["USA"].ToString(), out usa);
-
-                    if (!usa)
-                    {
-                        var pdfRemaing = new NumeroALetra();
-                        string res = pdfRemaing.Convert(Convert.ToDecimal(nota_temp)).ToUpper();
-                        int longitud = res.Length;
-                        int lengnote = is_38 ? 24 : 31;
-                        if (longitud > lengnote)
-                        {
-                            string cadena1 = res.Substring(0, lengnote);
-                            graphics.DrawString(cadena1, new Font("Microsoft Sans Serif", 9, FontStyle.Regular), new SolidBrush(Color.Black), 0, startY);
-                            startY += 15;
-                            string cadena2 = res.Substring(lengnote);
-                            graphics.DrawString(cadena2, new Font("Microsoft Sans Serif", 9, FontStyle.Regular), new SolidBrush(Color.Black), 0, startY);
-
-                        }
-                        else
-                        {
-                            graphics.DrawString(res, new Font("Microsoft Sans Serif", 9, FontStyle.Regular), new SolidBrush(Color.Black), 0, startY);
-                            startY += 15;
-                        }
-                        startY += 35;
-                    }
-
-                    graphics.DrawString($"COD: [{temp_enc.Rows[0]["Codigo_Facturacion"]}]", new Font("Microsoft Sans Serif", 10, FontStyle.Regular), brocha, 0, startY);
-                }
-
-                startY += 16;
-
-                if (temp_enc.Rows[0]["FK_Cliente"].ToString() != "")
-                {
-                    startY += 16;
-                    rectf = new RectangleF(startX, startY, w, 30);
-                    graphics.DrawString("____________________________", normal, brocha, rectf, center);
-                    startY += 16;
-                    rectf = new RectangleF(startX, startY, w, 30);
-                    graphics.DrawString(PrintTicketLang.lang_firma_cliente, normal, brocha, rectf, center);
-                    startY += 16;
-                }
-
-                startY += 26;
-                if (dtTicketEncabezado.Rows.Count > 0)
-                {
-                    startY += ((("TOTAL".Length / 30) + 1) * 15);
-
-                    var json = dtTicketEncabezado.Rows[0]["Pie"].ToString();
-                    var encabezados = JsonConvert.DeserializeObject<List<EncabezadoPieTicket>>(json).OrderBy(o => o.column).ToList();
-
-                    foreach (var encabeza in encabezados)
-                    {
-                        EncabezadoPieTicket item = encabeza;
-                        rectf = new RectangleF(startX, startY, w, 30);
-                        cssFont(graphics, rectf, item.text, "Microsoft Sans Serif", 10, item.style);
-                        startY += ((item.text.Length / 30) + 1) * 15;
-                    }
-                    startY += 16;
-                }
-
-                int fromAltoPos = is_38 ? 90 : 125;
-                int loveSubwidth = is_38 ? 100 : 125;
-
-                rectf = new RectangleF(startX, startY, fromAltoPos, 30);
-                graphics.DrawString("Powered by ", normal, brocha, rectf, dToI);
-                rectf = new RectangleF(fromAltoPos, startY, loveSubwidth, 30);
-                graphics.DrawString("vendor.example", negritas, brocha, rectf);
+                p.PrinterSettings.PrinterName = Settings.ImpresoraTicket;
+                p.Print();
+            }
+            catch (Exception e)
+            {
+                is_printer_configured = false;
             }
         }
 
-        #endregion
+        public void _print_ticket_domicilio(bool is_reprint)
+        {
+            is_printer_configured = true;
+            try
+            {
+                reprint = is_reprint;
+                PrintDocument p = new PrintDocument();
+                p.PrintPage += paginaMono;
+                int size_ticket = Settings.ImpresoraTicketSize;
+                if (size_ticket == 57)
+                    p.PrintPage += new PrintPageEventHandler(ticket_2_Print_57m_Domicilio);
+                else
+                    p.PrintPage += new PrintPageEventHandler(ticket_2_Print_Domicilio);
 
+                p.PrinterSettings.PrinterName = Settings.ImpresoraTicket;
+                p.Print();
+            }
+            catch (Exception e)
+            {
+                is_printer_configured = false;
+            }
+        }
+
+        public void _print_ticket_usopropio(bool is_reprint)
+        {
+            is_printer_configured = true;
+            try
+            {
+                reprint = is_reprint;
+                PrintDocument p = new PrintDocument();
+                p.PrintPage += paginaMono;
+                int size_ticket = Settings.ImpresoraTicketSize;
+                if (size_ticket == 57)
+                {
+                    p.PrintPage += new PrintPageEventHandler(ticket_up_2_Print_57m);
+                }
+                else {
+                    p.PrintPage += new PrintPageEventHandler(ticket_up_2_Print);
+                }
+
+                p.PrinterSettings.PrinterName = Settings.ImpresoraTicket;
+                p.Print();
+            }
+            catch (Exception e)
+            {
+                is_printer_configured = false;
+            }
+        }
+
+        public void _print_anticipo(bool is_reprint)
+        {
+            is_printer_configured = true;
+            try
+            {
+                reprint = is_reprint;
+                PrintDocument p = new PrintDocument();
+                p.PrintPage += paginaMono;
+                p.PrintPage += new PrintPageEventHandler(anticipo_2_print);
+                p.PrinterSettings.PrinterName = Settings.ImpresoraTicket;
+                p.Print();
+            }
+            catch (Exception e)
+            {
+                is_printer_configured = false;
+            }
+        }
+
+        public void _print_comanda()
+        {
+            is_printer_configured = true;
+            try
+            {
+                PrintDocument p = new PrintDocument();
+                p.PrintPage += paginaMono;
+                p.PrinterSettings.PrinterName = Settings.ImpresoraComandera;
+                if (String.IsNullOrEmpty(p.PrinterSettings.PrinterName))
+                    return;
+                int size_ticket = Settings.ImpresoraComanderaSize;
+                if (size_ticket == 57)
+                    p.PrintPage += new PrintPageEventHandler(comandera_2_print_57m);
+                else
+                    p.PrintPage += new PrintPageEventHandler(comandera_2_print);
+                p.Print();
+            }
+            catch (Exception e)
+            {
+                is_printer_configured = false;
+            }
+        }
+
+        public void _print_comanda_manual()
+        {
+            is_printer_configured = true;
+            try
+            {
+                PrintDocument p = new PrintDocument();
+                p.PrintPage += paginaMono;
+                int size_ticket = Settings.ImpresoraComanderaSize;
+                if (size_ticket == 57)
+                    p.PrintPage += new PrintPageEventHandler(comandera_manual_2_print_57m);
+                else
+                    p.PrintPage += new PrintPageEventHandler(comandera_manual_2_print);
+                p.PrinterSettings.PrinterName = Settings.ImpresoraComandera;
+                p.Print();
+            }
+            catch (Exception e)
+            {
+                is_printer_configured = false;
+            }
+        }
+
+        public void _print_corte(bool is_reprint, bool is_current)
+        {
+            is_printer_configured = true;
+            try
+            {
+                reprint = is_reprint;
+                corte_current = is_current;
+                PrintDocument p = new PrintDocument();
+                p.PrintPage += paginaMono;
+                int size_ticket = Settings.ImpresoraTicketSize;
+                if (size_ticket == 57)
+                {
+                    p.PrintPage += new PrintPageEventHandler(corte_2_print_57m);
+                }
+                else
+                {
+                    p.PrintPage += new PrintPageEventHandler(corte_2_print);
+                }
+
+                p.PrinterSettings.PrinterName = Settings.ImpresoraTicket;
+                p.Print();
+            }
+            catch
+            {
+                is_printer_configured = false;
+            }
+        }
+
+        public void _print_findia(bool is_reprint)
+        {
+            is_printer_configured = true;
+            try
+            {
+                reprint = is_reprint;
+                PrintDocument p = new PrintDocument();
+                p.PrintPage += paginaMono;
+                int size_ticket = Settings.ImpresoraTicketSize;
+                if (size_ticket == 57)
+                {
+                    p.PrintPage += new PrintPageEventHandler(corte_dia_2_print_57m);
+                }
+                else
+                {
+                    p.PrintPage += new PrintPageEventHandler(corte_dia_2_print);
+
+                }
+
+
+                p.PrinterSettings.PrinterName = Settings.ImpresoraTicket;
+                p.Print();
+            }
+            catch (Exception e)
+            {
+                is_printer_configured = false;
+            }
+        }
+
+        public void _print_retiro_efectivo(bool is_reprint)
+        {
+            is_printer_configured = true;
+            try
+            {
+                reprint = is_reprint;
+                PrintDocument p = new PrintDocument();
+                p.PrintPage += paginaMono;
+                int size_ticket = Settings.ImpresoraTicketSize;
+                is_38 = size_ticket == 57;
+                p.PrintPage += new PrintPageEventHandler(retiro_efectivo_2_print);
+                p.PrinterSettings.PrinterName = Settings.ImpresoraTicket;
+                p.Print();
+            }
+            catch (Exception e)
+            {
+                is_printer_configured = false;
+            }
+        }
+
+        public void _print_pago_efectivo(bool is_reprint)
+        {
+            is_printer_configured = true;
+            try
+            {
+                reprint = is_reprint;
+                PrintDocument p = new PrintDocument();
+                p.PrintPage += paginaMono;
+
+                int size_ticket = Settings.ImpresoraTicketSize;
+                is_38 = size_ticket == 57;
+
+                p.PrintPage += new PrintPageEventHandler(pago_efectivo_2_print);
+                p.PrinterSettings.PrinterName = Settings.ImpresoraTicket;
+                p.Print();
+            }
+            catch (Exception e)
+            {
+                is_printer_configured = false;
+            }
+        }
+
+        public void _print_productos_vendidos(bool is_reprint, bool by_jornada)
+        {
+            is_printer_configured = true;
+            try
+            {
+                reprint = is_reprint;
+                PrintDocument p = new PrintDocument();
+                p.PrintPage += paginaMono;
+                int size_ticket = Settings.ImpresoraTicketSize;
+                is_38 = size_ticket == 57;
+                if (by_jornada)
+                {
+                    p.PrintPage += new PrintPageEventHandler(productos_vendidos_turno);
+                }
+                else
+                {
+                    p.PrintPage += new PrintPageEventHandler(productos_vendidos_dia);
+                }
+                p.PrinterSettings.PrinterName = Settings.ImpresoraTicket;
+                p.Print();
+            }
+            catch (Exception e)
+            {
+                is_printer_configured = false;
+            }
+        }
+
+        public void _print_devolucion(bool is_reprint)
+        {
+            try
+            {
+                reprint = is_reprint;
+                PrintDocument p = new PrintDocument();
+                p.PrintPage += paginaMono;
+                int size_ticket = Settings.ImpresoraTicketSize;
+                is_38 = size_ticket == 57;
+                p.PrintPage += new PrintPageEventHandler(devolucion_print);
+                p.PrinterSettings.PrinterName = Settings.ImpresoraTicket;
+                p.Print();
+            }
+            catch (Exception e)
+            {
+                is_printer_configured = false;
+            }
+        }
+
+        public void _print_nota_check(bool is_reprint, string direccion_entrega = null, string observaciones = null, string telefono = null, string celular = null)
+        {
+            try
+            {
+                reprint = is_reprint;
+                this.observaciones = observaciones;
+                this.dir_entrega = direccion_entrega;
+                this.telefono_cliente = telefono;
+                this.celular_cliente = celular;
+
+                PrintDocument p = new PrintDocument();
+                p.PrintPage += paginaMono;
+                int size_ticket = Settings.ImpresoraTicketSize;
+                is_38 = size_ticket == 57;
+                p.PrintPage += new PrintPageEventHandler(nota_check);
+                p.PrinterSettings.PrinterName = Settings.ImpresoraTicket;
+                p.Print();
+            }
+            catch (Exception e)
+            {
+                is_printer_configured = false;
+            }
+        }
+        #endregion
+        #region PRINT VOUCHER TRIPOS
+        SaleResponse infoVenta { get; set; }
+        bool isToClient { get; set; }
+        public void print_voucher(bool is_reprint, SaleResponse infoVenta, bool isToClient = true)
+        {
+            is_printer_configured = true;
+            try
+            {
+                reprint = is_reprint;
+                PrintDocument p = new PrintDocument();
+                p.PrintPage += paginaMono;
+                int size_ticket = (int)Properties.Settings.Default["impresoraTicketSize"];
+                this.infoVenta = infoVenta;
+                this.isToClient = isToClient;
+                if (size_ticket == 57)
+                    p.PrintPage += new PrintPageEventHandler(ticket_vaucher_Print_57m);
+                else
+                    p.PrintPage += new PrintPageEventHandler(ticket_vaucher_Print);
+
+                p.PrinterSettings.PrinterName = Properties.Settings.Default["impresoraTicket"].ToString();
+                p.Print();
+            }
+            catch (Exception e)
+            {
+                is_printer_configured = false;
+            }
+        } 
+        #endregion
     }
 }
