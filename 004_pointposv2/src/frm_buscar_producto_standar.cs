@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using welretec.Consultas;
 using static welretec.Consultas.Resultados;
 using welretec.Lang;
-using welretec.Src;
 
 namespace welretec
 {

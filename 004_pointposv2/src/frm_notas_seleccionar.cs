@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using MetroFramework.Forms;
 using Newtonsoft.Json;
 using static welretec.Consultas.Resultados;
-using welretec.Class;
 using MetroFramework;
 using welretec.Services;
 
