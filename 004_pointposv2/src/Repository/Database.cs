@@ -11,9 +11,9 @@ namespace welretec.Repository
     {
         public static string getStringCon()
         {
-            string myDocs = Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData);
-            string subDir = Path.Combine(myDocs, "SybeRo DATABASE");
-            return "Data Source=" + Path.Combine((string)subDir, (string)"DB_DALNORIX.db") + ";Version=3;FailIfMissing=True";
+            string appData = Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData);
+            string subDir = Path.Combine(appData, "SybeRo DATABASE");
+            return "Data Source=" + Path.Combine(subDir, "DB_DALNORIX.db") + ";Version=3;FailIfMissing=True";
         }
 
         /// <summary>
