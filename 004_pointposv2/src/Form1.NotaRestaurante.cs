@@ -375,7 +375,7 @@ namespace welretec
 
             var querys = new DB_Querys();
 
-            if (querys.SeleccionNoHasComanda(detalles))
+            if (querys.SeleccionTieneComanda(detalles))
             {
                 var m = lang.TraducirMensaje("Form1_msg_comandaEnviada");
                 if (MetroMessageBox.Show(this,

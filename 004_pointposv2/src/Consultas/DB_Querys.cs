@@ -1253,9 +1253,9 @@ namespace welretec.Consultas
             return Repository.Ventas.Comandera.UpdatebyNota(pkNota);
         }
 
-        public bool SeleccionNoHasComanda(List<long> listaDetalle)
+        public bool SeleccionTieneComanda(List<long> listaDetalle)
         {
-            return Repository.Ventas.Comandera.SeleccionNoHasComanda(listaDetalle);
+            return Repository.Ventas.Comandera.SeleccionTieneComanda(listaDetalle);
         }
         #endregion
 

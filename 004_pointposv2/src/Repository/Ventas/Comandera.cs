@@ -26,7 +26,7 @@ namespace welretec.Repository.Ventas
         }
 
         /// <summary>Verdadero si alguno de los renglones seleccionados ya se envió a cocina.</summary>
-        public static bool SeleccionNoHasComanda(List<long> listaDetalle)
+        public static bool SeleccionTieneComanda(List<long> listaDetalle)
         {
             if (listaDetalle == null || listaDetalle.Count == 0) return false;
             return Database.existsQuery("select * from VTS_Notas_detalle where Enviado = 1 and PK_Detalle in (" + string.Join(",", listaDetalle) + ")");
