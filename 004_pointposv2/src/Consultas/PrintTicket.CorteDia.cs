@@ -444,9 +444,9 @@ namespace welretec.Consultas
                 float x1 = 0;
                 float y1 = 0;
 
-                int width_ticket = is_38 ? 190 : 250;
-                int pos_cajero = is_38 ? 140 : 200;
-                int pos_retiro = is_38 ? 60: 160;
+                int width_ticket = is_57 ? 190 : 250;
+                int pos_cajero = is_57 ? 140 : 200;
+                int pos_retiro = is_57 ? 60: 160;
 
                 g.DrawString(PrintTicketLang.lang_retiro_efectivo, new Font("Microsoft Sans Serif", 12, FontStyle.Bold), brocha, x1, y1);
                 y1 += 50;
@@ -517,9 +517,9 @@ namespace welretec.Consultas
                 float x1 = 0;
                 float y1 = 0;
 
-                int width_ticket = is_38 ? 190 : 250;
-                int pos_cajero = is_38 ? 140 : 200;
-                int pos_retiro = is_38 ? 60 : 160;
+                int width_ticket = is_57 ? 190 : 250;
+                int pos_cajero = is_57 ? 140 : 200;
+                int pos_retiro = is_57 ? 60 : 160;
 
                 g.DrawString(PrintTicketLang.lang_pago_efectivo, new Font("Microsoft Sans Serif", 12, FontStyle.Bold), brocha, x1, y1);
                 y1 += 50;

@@ -27,10 +27,10 @@ namespace welretec.Consultas
                 float startX = 0;
                 float startY = 0;
                 RectangleF rectf;
-                int w = is_38 ? 190 : 250;
+                int w = is_57 ? 190 : 250;
 
-                int impI = is_38 ? 135 : 195;
-                int impP = is_38 ? 60 : 160;
+                int impI = is_57 ? 135 : 195;
+                int impP = is_57 ? 60 : 160;
 
 
                 System.Data.DataTable dtTicketEncabezado = new DataTable();
@@ -41,7 +41,7 @@ namespace welretec.Consultas
                 if (dtTicketEncabezado.Rows.Count > 0)
                 {
 
-                    var gprint = printLogo(is_38, graphics);
+                    var gprint = printLogo(is_57, graphics);
                     startY += gprint ? 60 : 0;
                     var json = dtTicketEncabezado.Rows[0]["Encabezado"].ToString();
                     var encabezados = JsonConvert.DeserializeObject<List<EncabezadoPieTicket>>(json).OrderBy(o => o.column).ToList();
@@ -157,7 +157,7 @@ namespace welretec.Consultas
                         for (int i = 0; i < detalles.Rows.Count; i++)
                         {
                             var total = Convert.ToDouble(detalles.Rows[i]["Total"].ToString());
-                            int descuentoPosicion = is_38 ? 95 : 165;
+                            int descuentoPosicion = is_57 ? 95 : 165;
                             var descuentototWidth = new RectangleF(descuentoPosicion, startY, 90, 15);
                             StringFormat s = new StringFormat(StringFormatFlags.DirectionRightToLeft);
 
@@ -166,7 +166,7 @@ namespace welretec.Consultas
                             graphics.DrawString(total.ToString("c"), normal, brocha, descuentototWidth, s);
                             startY += 15;
 
-                            int posicion = is_38 ? 20 : 40;
+                            int posicion = is_57 ? 20 : 40;
                             rectf = new RectangleF(posicion, startY, w, 30);
                             graphics.DrawString(detalles.Rows[i]["Producto"].ToString(), normal, brocha, rectf);
                             startY += 15;
@@ -190,7 +190,7 @@ namespace welretec.Consultas
                                         if (temp > 0.00)
                                         {
                                             var descuentoWidth = new RectangleF(descuentoPosicion, startY, 90, 15);
-                                            int posicionCantidad = is_38 ? 25 : 35;
+                                            int posicionCantidad = is_57 ? 25 : 35;
                                             graphics.DrawString(" - " + ptemp.ToString("p"), new Font("Microsoft Sans Serif", 9, FontStyle.Regular), new SolidBrush(Color.Black), posicionCantidad, startY);
                                             graphics.DrawString(temp.ToString("c") + "-", new Font("Microsoft Sans Serif", 9, FontStyle.Regular), new SolidBrush(Color.Black), descuentoWidth, s);
                                             startY += 20;
@@ -217,7 +217,7 @@ namespace welretec.Consultas
                     string impsTotal = nota.Total.ToString("N2");
                     string impsImpuesto = nota.Impuestos.ToString("N2");
 
-                    int impsCbXPos = is_38 ? 70 : 140;
+                    int impsCbXPos = is_57 ? 70 : 140;
                     var rectText = new RectangleF(impsCbXPos, startY, 115, 17);
                     StringFormat sdr = new StringFormat(StringFormatFlags.DirectionRightToLeft);
                     graphics.DrawString(PrintTicketLang.lang_subtotal, new Font("Microsoft Sans Serif", 12, FontStyle.Regular), new SolidBrush(Color.Black), 0, startY);
@@ -248,7 +248,7 @@ namespace welretec.Consultas
                         var pdfRemaing = new NumeroALetra();
                         string res = pdfRemaing.Convert(Convert.ToDecimal(nota_temp)).ToUpper();
                         int longitud = res.Length;
-                        int lengnote = is_38 ? 24 : 31;
+                        int lengnote = is_57 ? 24 : 31;
                         if (longitud > lengnote)
                         {
                             string cadena1 = res.Substring(0, lengnote);
@@ -300,8 +300,8 @@ namespace welretec.Consultas
                     startY += 16;
                 }
 
-                int fromAltoPos = is_38 ? 90 : 125;
-                int loveSubwidth = is_38 ? 100 : 125;
+                int fromAltoPos = is_57 ? 90 : 125;
+                int loveSubwidth = is_57 ? 100 : 125;
 
                 rectf = new RectangleF(startX, startY, fromAltoPos, 30);
                 graphics.DrawString("Powered by ", normal, brocha, rectf, dToI);

@@ -26,7 +26,7 @@ namespace welretec.Consultas
         {
             DB_Querys dB_Querys = new DB_Querys();
 
-            string lang_corte_prod_chico = is_38 ? PrintTicketLang.lang_corte_prod_chico : PrintTicketLang.lang_corte_prod_grande;
+            string lang_corte_prod_chico = is_57 ? PrintTicketLang.lang_corte_prod_chico : PrintTicketLang.lang_corte_prod_grande;
 
             if (corte_current == true)
             {
@@ -42,7 +42,7 @@ namespace welretec.Consultas
                 float x = 0;
                 float y = 0;
 
-                int medida = is_38 ? 190 : 250;
+                int medida = is_57 ? 190 : 250;
 
                 string Sucursal = Repository.Settings.NombreSucursal;
 
@@ -65,7 +65,7 @@ namespace welretec.Consultas
                     y += 16;
                     g.DrawString(PrintTicketLang.lang_folio + " " + jornada.PK_Jornada, normal, brocha, x, y);
                     y += 16;
-                    if (is_38)
+                    if (is_57)
                     {
                         g.DrawString(PrintTicketLang.lang_cajero, normal, brocha, x, y);
                         y += 16;
@@ -118,7 +118,7 @@ namespace welretec.Consultas
                     {
                         var totali = prod[i].total;
                         total_general += totali;
-                        if (is_38)
+                        if (is_57)
                         {
                             rect = new RectangleF(x, y, 95, 30);
                             g.DrawString(prod[i].cantidad.ToString(), normal, brocha, rect);
@@ -149,7 +149,7 @@ namespace welretec.Consultas
 
                 y += 40;
 
-                if (is_38)
+                if (is_57)
                 {
                     rect = new RectangleF(x, y, 85, 30);
                     g.DrawString(PrintTicketLang.lang_total, new Font("Microsoft Sans Serif", 10, FontStyle.Bold), brocha, rect);
@@ -173,8 +173,8 @@ namespace welretec.Consultas
         {
             DB_Querys dB_Querys = new DB_Querys();
 
-            string lang_ventas_productos_chico = is_38 ? PrintTicketLang.lang_ventas_productos_chico : PrintTicketLang.lang_ventas_productos_grande;
-            string lang_resumen_del_dia = is_38 ? PrintTicketLang.lang_resumen_dia_chico : " " + PrintTicketLang.lang_resumen_dia_grande;
+            string lang_ventas_productos_chico = is_57 ? PrintTicketLang.lang_ventas_productos_chico : PrintTicketLang.lang_ventas_productos_grande;
+            string lang_resumen_del_dia = is_57 ? PrintTicketLang.lang_resumen_dia_chico : " " + PrintTicketLang.lang_resumen_dia_grande;
 
 
             if (corte_current == true)
@@ -192,7 +192,7 @@ namespace welretec.Consultas
                 float x = 0;
                 float y = 0;
                 
-                int medida = is_38 ? 190 : 250;
+                int medida = is_57 ? 190 : 250;
 
                 string Sucursal = Repository.Settings.NombreSucursal;
 
@@ -218,7 +218,7 @@ namespace welretec.Consultas
 
                     g.DrawString(PrintTicketLang.lang_folio + " " + dia.Rows[0]["PK_DIA"], normal, brocha, x, y);
                     y += 16;
-                    if (is_38)
+                    if (is_57)
                     {
                         g.DrawString(PrintTicketLang.lang_fecha_inicio, normal, brocha, x, y);
                         y += 16;
@@ -261,7 +261,7 @@ namespace welretec.Consultas
                     {
                         var totali = prod[i].total;
                         total_general += totali;
-                        if (is_38)
+                        if (is_57)
                         {
                             rect = new RectangleF(x, y, 95, 30);
                             g.DrawString(prod[i].cantidad.ToString(), normal, brocha, rect);
@@ -292,7 +292,7 @@ namespace welretec.Consultas
 
                 y += 40;
 
-                if (is_38)
+                if (is_57)
                 {
                     rect = new RectangleF(x, y, 85, 30);
                     g.DrawString(PrintTicketLang.lang_total, new Font("Microsoft Sans Serif", 10, FontStyle.Bold), brocha, rect);
@@ -329,8 +329,8 @@ namespace welretec.Consultas
 
                 int med = new int();
 
-                int medida = is_38 ? 190 : 250;
-                int med_titulo_td = is_38 ? 140 : 200;
+                int medida = is_57 ? 190 : 250;
+                int med_titulo_td = is_57 ? 140 : 200;
 
                 
                 
@@ -387,8 +387,8 @@ namespace welretec.Consultas
 
                 if (lista.Count > 0)
                 {
-                    med = is_38 ? 50 : 60;
-                    var med_importe = is_38 ? 130 : 200;
+                    med = is_57 ? 50 : 60;
+                    var med_importe = is_57 ? 130 : 200;
 
                     rect = new RectangleF(x, y, medida, 30);
                     g.DrawString(PrintTicketLang.lang_titulo_cant, normal, brocha, rect);
@@ -405,7 +405,7 @@ namespace welretec.Consultas
                         rect = new RectangleF(med_importe, y, medida, 30);
                         g.DrawString(i.Importe.ToString("c"), normal, brocha, rect);
 
-                        y += is_38 ? 15 : 0;
+                        y += is_57 ? 15 : 0;
 
                         rect = new RectangleF(med - 10, y, medida, 30);
                         g.DrawString(i.Producto, normal, brocha, rect);
@@ -567,7 +567,7 @@ namespace welretec.Consultas
             gfx.DrawString(texto, medium, brocha, rect, formato);
         }
 
-        private bool printLogo(bool is_38, Graphics gfx)
+        private bool printLogo(bool is_57, Graphics gfx)
         {
             RectangleF img_rect = new RectangleF();
 
@@ -580,7 +580,7 @@ namespace welretec.Consultas
                 if (logo != null)
                 {
                     var img = logo.bytesToImage();
-                    int medida = is_38 ? 190 : 250;
+                    int medida = is_57 ? 190 : 250;
                     float img_width = (medida - (img.Width > medida ? medida : img.Width)) / 2;
                     img_rect = new RectangleF(img_width, 0, img.Width > medida ? medida : img.Width, 50);
                     gfx.DrawImage(img, img_rect);

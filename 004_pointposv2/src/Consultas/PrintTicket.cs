@@ -35,7 +35,7 @@ namespace welretec.Consultas
         public bool reprint { get; set; }
         public bool corte_current { get; set; }
         public bool is_printer_configured { get; set; }
-        public bool is_38 { get; set; }
+        public bool is_57 { get; set; }
         #endregion
 
         #region THREAD
@@ -339,7 +339,7 @@ namespace welretec.Consultas
                 PrintDocument p = new PrintDocument();
                 p.PrintPage += paginaMono;
                 int size_ticket = Settings.ImpresoraTicketSize;
-                is_38 = size_ticket == 57;
+                is_57 = size_ticket == 57;
                 p.PrintPage += new PrintPageEventHandler(retiro_efectivo_2_print);
                 p.PrinterSettings.PrinterName = Settings.ImpresoraTicket;
                 p.Print();
@@ -360,7 +360,7 @@ namespace welretec.Consultas
                 p.PrintPage += paginaMono;
 
                 int size_ticket = Settings.ImpresoraTicketSize;
-                is_38 = size_ticket == 57;
+                is_57 = size_ticket == 57;
 
                 p.PrintPage += new PrintPageEventHandler(pago_efectivo_2_print);
                 p.PrinterSettings.PrinterName = Settings.ImpresoraTicket;
@@ -381,7 +381,7 @@ namespace welretec.Consultas
                 PrintDocument p = new PrintDocument();
                 p.PrintPage += paginaMono;
                 int size_ticket = Settings.ImpresoraTicketSize;
-                is_38 = size_ticket == 57;
+                is_57 = size_ticket == 57;
                 if (by_jornada)
                 {
                     p.PrintPage += new PrintPageEventHandler(productos_vendidos_turno);
@@ -407,7 +407,7 @@ namespace welretec.Consultas
                 PrintDocument p = new PrintDocument();
                 p.PrintPage += paginaMono;
                 int size_ticket = Settings.ImpresoraTicketSize;
-                is_38 = size_ticket == 57;
+                is_57 = size_ticket == 57;
                 p.PrintPage += new PrintPageEventHandler(devolucion_print);
                 p.PrinterSettings.PrinterName = Settings.ImpresoraTicket;
                 p.Print();
@@ -431,7 +431,7 @@ namespace welretec.Consultas
                 PrintDocument p = new PrintDocument();
                 p.PrintPage += paginaMono;
                 int size_ticket = Settings.ImpresoraTicketSize;
-                is_38 = size_ticket == 57;
+                is_57 = size_ticket == 57;
                 p.PrintPage += new PrintPageEventHandler(nota_check);
                 p.PrinterSettings.PrinterName = Settings.ImpresoraTicket;
                 p.Print();
