@@ -539,7 +539,7 @@ namespace welretec
                     if (pagosNota.Count > 0)
                     {
                         if (MetroMessageBox.Show(this, "Es necesario cancelar todos los pagos con tarjeta\n¿Desea continuar?", "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1) == System.Windows.Forms.DialogResult.Yes)
-                            pagosNota.ForEach(x => { metododepago(x); });
+                            pagosNota.ForEach(x => { cancelarPagoTarjeta(x); });
                         else
                             return;
                     }

@@ -1,5 +1,5 @@
 // Escrito para la compilación: miembros de Form1 que sus partes usan y que el primer commit no trae
-// (timer1_Tick, arl, metododepago, LineReceivedEvent) y los puentes entre las notas de 002 y los tipos de 004.
+// (timer1_Tick, arl, cancelarPagoTarjeta, LineReceivedEvent) y los puentes entre las notas de 002 y los tipos de 004.
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
@@ -26,7 +26,7 @@ namespace welretec
         }
 
         // Cancela en la terminal un pago con tarjeta de la nota de restaurante abierta (antes de cancelar la nota).
-        private void metododepago(PagosNota pago)
+        private void cancelarPagoTarjeta(PagosNota pago)
         {
             var querys = new DB_Querys();
             var empleado = querys.getEmpleadobyId(querys.getJornadaDetail(idJornada).FK_Empleado.GetValueOrDefault()).FirstOrDefault();
