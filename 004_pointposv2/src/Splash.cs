@@ -45,17 +45,17 @@ namespace welretec
 
         private void Splash_Load(object sender, EventArgs e)
         {
-            string appPath = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
+            string appData = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
 
             // log de inicio
-            string logPath = Path.Combine(appPath, "SybeRo DATABASE");
-            if (!Directory.Exists(logPath))
-                Directory.CreateDirectory(logPath);
+            string dataDirectory = Path.Combine(appData, "SybeRo DATABASE");
+            if (!Directory.Exists(dataDirectory))
+                Directory.CreateDirectory(dataDirectory);
 
             string source = Path.Combine(Application.StartupPath, "DB_DALNORIX.db");
             
-            string dest = Path.Combine(logPath, "DB_DALNORIX.db");
-            string log_path = Path.Combine(logPath, "Log_start.PointLog");
+            string dest = Path.Combine(dataDirectory, "DB_DALNORIX.db");
+            string log_path = Path.Combine(dataDirectory, "Log_start.PointLog");
 
             if (!File.Exists(dest))
             {
