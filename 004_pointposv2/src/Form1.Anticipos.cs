@@ -132,8 +132,8 @@ namespace welretec
 
         private Thread sincronizaVentasDiaLaboral
         {
-            get { return arl; }
-            set { arl = value; }
+            get { return hiloVentasDiaLaboral; }
+            set { hiloVentasDiaLaboral = value; }
         }
 
         private void terminarDíaLaboralToolStripMenuItem1_Click(object sender, EventArgs e)

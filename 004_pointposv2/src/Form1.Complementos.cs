@@ -1,5 +1,5 @@
 // Escrito para la compilación: miembros de Form1 que sus partes usan y que el primer commit no trae
-// (timer1_Tick, arl, cancelarPagoTarjeta, LineReceivedEvent) y los puentes entre las notas de 002 y los tipos de 004.
+// (timer1_Tick, hiloVentasDiaLaboral, cancelarPagoTarjeta, LineReceivedEvent) y los puentes entre las notas de 002 y los tipos de 004.
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
@@ -18,7 +18,7 @@ namespace welretec
         private delegate void LineReceivedEvent(string line);
 
         // Hilo de sincronizaVentasDiaLaboral.
-        private Thread arl;
+        private Thread hiloVentasDiaLaboral;
 
         // timer1 (30 min) no se habilita en ninguna parte del código: su Tick no tiene trabajo.
         private void timer1_Tick(object sender, System.EventArgs e)

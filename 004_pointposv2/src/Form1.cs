@@ -103,7 +103,7 @@ namespace welretec
         //성성성성성성성성성성성성성성성성성성성성
         #region Variables
 
-        private bool ari;
+        private bool barCodeWorking;
         private Thread hiloSecundario;
         private frm_cliente_new frmClienteNew = new frm_cliente_new();
 
@@ -135,7 +135,7 @@ namespace welretec
 
         #endregion
 
-        public bool isBarCodeWorking { get => ari; set => ari = value; }
+        public bool isBarCodeWorking { get => barCodeWorking; set => barCodeWorking = value; }
 
         #endregion
 

@@ -20,11 +20,11 @@ namespace welretec
         public float cantidad_anticipo;
         public welretec.Consultas.Resultados.EmpleadosbyText empleado;
 
-        private welretec.Consultas.Resultados.ClienteDataByText lq;
+        private welretec.Consultas.Resultados.ClienteDataByText _cliente;
         public welretec.Consultas.Resultados.ClienteDataByText cliente
         {
-            get { return lq; }
-            set { lq = value; }
+            get { return _cliente; }
+            set { _cliente = value; }
         }
 
         public frm_anticipo_new()

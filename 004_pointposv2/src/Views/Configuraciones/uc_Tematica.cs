@@ -15,11 +15,11 @@ namespace welretec.Views.Configuraciones
 {
     public partial class uc_Tematica : UserControl
     {
-        bool arf = false;
+        bool reloadScreens = false;
         public bool ReloadScreens
         {
-            get { return arf; }
-            set { arf = value; }
+            get { return reloadScreens; }
+            set { reloadScreens = value; }
         }
 
         public uc_Tematica()
