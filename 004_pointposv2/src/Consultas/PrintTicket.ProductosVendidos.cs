@@ -493,9 +493,9 @@ namespace welretec.Consultas
         public void cssFont(Graphics gfx, RectangleF rect, string texto, string nombre_font, int size, string css)
         {
             var formato = new StringFormat(StringFormatFlags.NoClip);
-            var first = FontStyle.Regular;
-            var sent = FontStyle.Regular;
-            var tres = FontStyle.Regular;
+            var subrayado = FontStyle.Regular;
+            var negrita = FontStyle.Regular;
+            var cursiva = FontStyle.Regular;
             if (!string.IsNullOrEmpty(css))
             {
                 string[] z = css.Split(';');
@@ -527,7 +527,7 @@ namespace welretec.Consultas
                                     switch (valor)
                                     {
                                         case "underline":
-                                            first = FontStyle.Underline;
+                                            subrayado = FontStyle.Underline;
                                             break;
                                         default:
                                             break;
@@ -537,7 +537,7 @@ namespace welretec.Consultas
                                     switch (valor)
                                     {
                                         case "bold":
-                                            sent = FontStyle.Bold;
+                                            negrita = FontStyle.Bold;
                                             break;
                                         default:
                                             break;
@@ -548,7 +548,7 @@ namespace welretec.Consultas
                                     switch (valor)
                                     {
                                         case "italic":
-                                            tres = FontStyle.Italic;
+                                            cursiva = FontStyle.Italic;
                                             break;
                                         default:
                                             break;
@@ -563,7 +563,7 @@ namespace welretec.Consultas
                 }
             }
 
-            var medium = new Font(nombre_font, size, first | sent | tres);
+            var medium = new Font(nombre_font, size, subrayado | negrita | cursiva);
             gfx.DrawString(texto, medium, brocha, rect, formato);
         }
 

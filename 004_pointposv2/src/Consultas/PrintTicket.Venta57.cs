@@ -85,9 +85,9 @@ namespace welretec.Consultas
                 y += 16;
 
                 string fecha_nota = datos.Rows[0]["Fecha_hora"].ToString();
-                DateTime fryt = Convert.ToDateTime(fecha_nota);
+                DateTime fechaNota = Convert.ToDateTime(fecha_nota);
                 customerbox = new RectangleF(x, y, 190, 30);
-                grap.DrawString(PrintTicketLang.lang_fecha + " " + string.Format("{0:dd/MM/yyyy hh:mm tt}", fryt), normal, brocha, customerbox);
+                grap.DrawString(PrintTicketLang.lang_fecha + " " + string.Format("{0:dd/MM/yyyy hh:mm tt}", fechaNota), normal, brocha, customerbox);
                 y += ((("TOTAL".Length / 30)) + 1) * 15; //aument el tama;o en 15px por cada 30 caracteres
 
                 if (!usa)
