@@ -523,9 +523,9 @@ namespace welretec
             var pkNota = nota.PK_Nota;
 
             MensajeTraducido msj = lang.TraducirMensaje("Form1_msg_confirmarCancelarNota");
-            var mmm = lang.TraducirTexto("Form1_msg_confirmarCancelarNota_mensaje_2");
+            var mensaje = lang.TraducirTexto("Form1_msg_confirmarCancelarNota_mensaje_2");
 
-            if (MetroMessageBox.Show(this, msj.Mensaje + " " + pkNota + "\n" + mmm, msj.Titulo, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
+            if (MetroMessageBox.Show(this, msj.Mensaje + " " + pkNota + "\n" + mensaje, msj.Titulo, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
             {
                 frm_capturar_huella capturar_huella = new frm_capturar_huella(new DB_Querys().getJornadaDetail(idJornada).FK_Empleado)
                 {

@@ -292,8 +292,8 @@ namespace welretec
 
                     uc_nota_estandar_contenedor.Visible = true;
                     uc_nota_estandar_contenedor.nota.requiereFactura = false;
-                    var loq = uc_nota_estandar_contenedor.nota;
-                    uc_nota_estandar_contenedor.nota.totales = Newtonsoft.Json.JsonConvert.SerializeObject(db.getNotaTotales(loq.PK_Nota));
+                    var nuevaNota = uc_nota_estandar_contenedor.nota;
+                    uc_nota_estandar_contenedor.nota.totales = Newtonsoft.Json.JsonConvert.SerializeObject(db.getNotaTotales(nuevaNota.PK_Nota));
                     uc_nota_estandar_contenedor.verifica_pagos_saldos();
                     uc_nota_estandar_contenedor.nota.contienePagos = db.getPagosbyNota(uc_nota_estandar_contenedor.nota.PK_Nota).Count > 0;
                     uc_nota_estandar_contenedor.verificaHasPagos();
@@ -309,12 +309,12 @@ namespace welretec
                     JornadaDetail n = db.getJornadaDetail(this.idJornada);
                     long folio = uc_nota_restaurant_contenedor.Folio;
                     long id_nota = db.crearNota(this.idJornada, folio, null);
-                    string al = lang.TraducirTexto("Form1_code_nombreCliente", "DESCONOCIDO");
-                    uc_nota_restaurant_contenedor.addNota(id_nota, folio, (string)null, (long?)null, al, n.FK_Empleado.Value, n.Empleado, 0L, "S/A");
+                    string clienteDefault = lang.TraducirTexto("Form1_code_nombreCliente", "DESCONOCIDO");
+                    uc_nota_restaurant_contenedor.addNota(id_nota, folio, (string)null, (long?)null, clienteDefault, n.FK_Empleado.Value, n.Empleado, 0L, "S/A");
                     uc_nota_restaurant_contenedor.Visible = true;
-                    var loq2 = uc_nota_restaurant_contenedor.nota;
-                    loq2.totales = Newtonsoft.Json.JsonConvert.SerializeObject(db.getNotaTotales(loq2.PK_Nota));
-                    loq2.contienePagos = db.getPagosbyNota(loq2.PK_Nota).Count > 0;
+                    var nuevaNota = uc_nota_restaurant_contenedor.nota;
+                    nuevaNota.totales = Newtonsoft.Json.JsonConvert.SerializeObject(db.getNotaTotales(nuevaNota.PK_Nota));
+                    nuevaNota.contienePagos = db.getPagosbyNota(nuevaNota.PK_Nota).Count > 0;
                     uc_nota_restaurant_contenedor.verificaHasConceptos();
                     uc_nota_restaurant_contenedor.useComanda = Repository.Settings.UsoComandera;
                     uc_nota_restaurant_contenedor.useEntregaDomicilio = Repository.Settings.EntregaDomicilio;

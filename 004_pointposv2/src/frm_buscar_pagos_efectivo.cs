@@ -40,11 +40,11 @@ namespace welretec
 
         private void frm_buscar_pagos_efectivo_Load(object sender, EventArgs e)
         {
-            DateTime fact1 = DateTime.Now;
-            DateTime fact11 = new DateTime(fact1.Year, fact1.Month, 1);
+            DateTime hoy = DateTime.Now;
+            DateTime inicioMes = new DateTime(hoy.Year, hoy.Month, 1);
 
-            dateInicio.Value = fact11;
-            dateFin.Value = fact1;
+            dateInicio.Value = inicioMes;
+            dateFin.Value = hoy;
             buscarPagos();
         }
 
