@@ -57,38 +57,38 @@ namespace FacturacionElectronica_33
 
         public string signOriginalString(Comprobante comprobante)
         {
-            string str = Certificados.GeneraCadenaOriginal(Facturacion.GeneraComprobante(comprobante)).Replace("&amp;", "&").Replace("&gt;", ">").Replace("&lt;", "<");
+            string cadenaOriginal = Certificados.GeneraCadenaOriginal(Facturacion.GeneraComprobante(comprobante)).Replace("&amp;", "&").Replace("&gt;", ">").Replace("&lt;", "<");
             opensslkey opensslkey = new opensslkey();
-            string str2 = opensslkey.SignString(this.Key, this.Password, str.Trim());
-            if (string.IsNullOrEmpty(str2))
+            string sello = opensslkey.SignString(this.Key, this.Password, cadenaOriginal.Trim());
+            if (string.IsNullOrEmpty(sello))
             {
                 throw new Exception("No se pudo calcular el sello del CFDi");
             }
-            return str2;
+            return sello;
         }
 
         public string signOriginalStringPago(Comprobante comprobante)
         {
-            string str = Certificados.GeneraCadenaOriginalPago(Facturacion.GeneraComprobante(comprobante)).Replace("&amp;", "&").Replace("&gt;", ">").Replace("&lt;", "<");
+            string cadenaOriginal = Certificados.GeneraCadenaOriginalPago(Facturacion.GeneraComprobante(comprobante)).Replace("&amp;", "&").Replace("&gt;", ">").Replace("&lt;", "<");
             opensslkey opensslkey = new opensslkey();
-            string str2 = opensslkey.SignString(this.Key, this.Password, str.Trim());
-            if (string.IsNullOrEmpty(str2))
+            string sello = opensslkey.SignString(this.Key, this.Password, cadenaOriginal.Trim());
+            if (string.IsNullOrEmpty(sello))
             {
                 throw new Exception("No se pudo calcular el sello para la factura");
             }
-            return str2;
+            return sello;
         }
 
         public CertificadosResult getCertificadosInfo()
         {
             opensslkey opensslkey = new opensslkey();
-            string str = "";
+            string certificado = "";
             string noSerie = "";
-            opensslkey.CertificateData(this.CER, out str, out noSerie);
+            opensslkey.CertificateData(this.CER, out certificado, out noSerie);
             return new CertificadosResult()
             {
                 noCertificado = noSerie,
-                Certificado = str
+                Certificado = certificado
             };
         }
     }
