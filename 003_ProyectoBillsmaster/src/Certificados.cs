@@ -34,9 +34,9 @@ namespace FacturacionElectronica_33
             StringWriter writer = new StringWriter();
             XmlTextWriter xml = new XmlTextWriter(writer);
             xslt.Transform(doc, null, xml);
-            string str = writer.ToString();
+            string cadenaOriginal = writer.ToString();
             
-            return str.Replace("&amp;", "&");
+            return cadenaOriginal.Replace("&amp;", "&");
         }
 
         private static string GeneraCadenaOriginalPago(string xmlString)
@@ -50,9 +50,9 @@ namespace FacturacionElectronica_33
             StringWriter writer = new StringWriter();
             XmlTextWriter xml = new XmlTextWriter(writer);
             xslt.Transform(doc, null, xml);
-            string str = writer.ToString();
+            string cadenaOriginal = writer.ToString();
 
-            return str.Replace("&amp;", "&");
+            return cadenaOriginal.Replace("&amp;", "&");
         }
 
         public string signOriginalString(Comprobante comprobante)
