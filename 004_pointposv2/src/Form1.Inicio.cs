@@ -103,7 +103,7 @@ namespace welretec
                     if (String.IsNullOrEmpty(Settings.Logo))
                         metroPanelPrincipal.BackgroundImage = Resources.Logo__r_;
                     else
-                        metroPanelPrincipal.BackgroundImage = Image.FromStream(new System.IO.MemoryStream(Encoding.Default.GetBytes(Settings.Logo)));
+                        metroPanelPrincipal.BackgroundImage = Image.FromStream(new System.IO.MemoryStream(Convert.FromBase64String(Settings.Logo)));
 
                     sp.log.Append("[" + DateTime.Now.ToString("dd/MMMM/yyyy hh:mm:ss.f") + "] " + lang.TraducirTexto("Form1_code_mensajeSplash_comenzandoSync") + Environment.NewLine);
                     sync.Sincronizador = new Thread(Sincronizar);

@@ -138,15 +138,15 @@ namespace welretec
                             if (cliente != null)
                             {
 
-                                uc_nota_estandar_contenedor.nota.PK_Cliente = cliente.PK_Cliente;
-                                uc_nota_estandar_contenedor.nota.Cliente = cliente.Nombre + " " + cliente.Apellidos;
+                                uc_nota_restaurant_contenedor.nota.PK_Cliente = cliente.PK_Cliente;
+                                uc_nota_restaurant_contenedor.nota.Nombre_Cliente = cliente.Nombre + " " + cliente.Apellidos;
                             }
 
 
                       
 
                             consultas.setVisible(pkinProceso);
-                            uc_nota_estandar_contenedor.verificaCliente();
+                            uc_nota_restaurant_contenedor.verificaCliente();
 
 
                         }

@@ -385,7 +385,7 @@ namespace welretec
                 }
                 else
                 {
-                    if (idJornada != 0)
+                    if (idJornada != 0 && Properties.Settings.Default.PantallasPP.Split(',').Contains(((IPEndPoint)remote).Address.ToString()))
                     {
                         Thread t = new Thread(() => ResolverPp(enviado)) { IsBackground = true };
                         t.Start();

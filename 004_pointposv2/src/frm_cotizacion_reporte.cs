@@ -28,10 +28,14 @@ namespace welretec
             pb_hoja.Image = Hoja(pkCotizacion);
         }
 
-        /// <summary>La hoja de la cotización en una imagen del tamaño carta.</summary>
+        /// <summary>La cotización en una imagen de una o más hojas carta, una bajo otra.</summary>
         public static Bitmap Hoja(long pkCotizacion)
         {
-            var bmp = new Bitmap(Ancho, Alto);
+            int hojas;
+            using (var medida = new Bitmap(1, 1))
+            using (Graphics g = Graphics.FromImage(medida))
+                hojas = (int)(Dibujar(g, pkCotizacion) / Alto) + 1;
+            var bmp = new Bitmap(Ancho, Alto * hojas);
             using (Graphics g = Graphics.FromImage(bmp))
             {
                 g.Clear(Color.White);
@@ -40,28 +44,37 @@ namespace welretec
             return bmp;
         }
 
-        /// <summary>La cotización como PDF de una hoja.</summary>
+        /// <summary>La hoja número i (desde 0) de la imagen de la cotización.</summary>
+        private static Bitmap Pagina(Image hoja, int i) => ((Bitmap)hoja).Clone(new Rectangle(0, i * Alto, Ancho, Alto), hoja.PixelFormat);
+
+        /// <summary>La cotización como PDF, una página por hoja.</summary>
         public static byte[] Pdf(long pkCotizacion)
         {
-            var png = new MemoryStream();
-            using (Bitmap hoja = Hoja(pkCotizacion))
-                hoja.Save(png, System.Drawing.Imaging.ImageFormat.Png);
             var doc = new PdfDocument();
-            PdfPage page = doc.AddPage();
-            page.Width = XUnit.FromInch(8.5);
-            page.Height = XUnit.FromInch(11);
-            using (XGraphics gfx = XGraphics.FromPdfPage(page))
-                gfx.DrawImage(XImage.FromStream(() => new MemoryStream(png.ToArray())), 0, 0, page.Width, page.Height);
+            using (Bitmap hoja = Hoja(pkCotizacion))
+                for (int i = 0; i < hoja.Height / Alto; i++)
+                {
+                    var png = new MemoryStream();
+                    using (Bitmap pagina = Pagina(hoja, i))
+                        pagina.Save(png, System.Drawing.Imaging.ImageFormat.Png);
+                    PdfPage page = doc.AddPage();
+                    page.Width = XUnit.FromInch(8.5);
+                    page.Height = XUnit.FromInch(11);
+                    using (XGraphics gfx = XGraphics.FromPdfPage(page))
+                        gfx.DrawImage(XImage.FromStream(() => new MemoryStream(png.ToArray())), 0, 0, page.Width, page.Height);
+                }
             var salida = new MemoryStream();
             doc.Save(salida, false);
             return salida.ToArray();
         }
 
-        private static void Dibujar(Graphics g, long pkCotizacion)
+        /// <summary>Dibuja la cotización y da hasta dónde llega; un renglón que no cabe en la hoja pasa a la siguiente.</summary>
+        private static float Dibujar(Graphics g, long pkCotizacion)
         {
             var db = new DB_Querys();
             Resultados.Cotizaciones cot = db.getCotizacionesById(pkCotizacion).FirstOrDefault();
-            if (cot == null) return;
+            if (cot == null) return 0;
+            float Cabe(float y, float alto) => y % Alto + alto > Alto - 50 ? y - y % Alto + Alto + 50 : y;
             var detalle = db.getDetalleCotizacion(pkCotizacion);
             Resultados.NotaTotales tot = db.getTotalesCotizacion(pkCotizacion).FirstOrDefault();
 
@@ -87,6 +100,7 @@ namespace welretec
                 y += 28;
                 foreach (Resultados.NotaDetalle d in detalle)
                 {
+                    y = Cabe(y, 22);
                     decimal importe = (decimal)d.Cantidad * (decimal)d.Precio_venta * (1 - (decimal)d.Descuento);
                     g.DrawString(d.Cantidad.ToString("0.###"), normal, Brushes.Black, x[0], y);
                     g.DrawString(d.Nombre, normal, Brushes.Black, new RectangleF(x[1], y, 380, 20));
@@ -100,12 +114,18 @@ namespace welretec
                 if (tot != null)
                     foreach (var (nombre, valor) in new[] { ("Subtotal", tot.Subtotal), ("Descuento", tot.Descuento), ("Impuestos", tot.Impuestos), ("Total", tot.Total) })
                     {
+                        y = Cabe(y, 22);
                         g.DrawString(nombre + ":", nombre == "Total" ? negrita : normal, Brushes.Black, 560, y);
                         g.DrawString(valor.ToString("C2"), nombre == "Total" ? negrita : normal, Brushes.Black, x[4], y);
                         y += 22;
                     }
                 if (!string.IsNullOrEmpty(cot.Comentarios))
+                {
+                    y = Cabe(y, 140);
                     g.DrawString("Comentarios: " + cot.Comentarios, normal, Brushes.Black, new RectangleF(50, y + 20, 750, 120));
+                    y += 140;
+                }
+                return y;
             }
         }
 
@@ -113,10 +133,12 @@ namespace welretec
         {
             var doc = new PrintDocument();
             doc.PrinterSettings.PrinterName = Properties.Settings.Default.impresoraStandar;
+            int hoja = 0;
             doc.PrintPage += (s, ev) =>
             {
-                ev.Graphics.DrawImage(pb_hoja.Image, ev.MarginBounds.Left, ev.MarginBounds.Top, ev.MarginBounds.Width, ev.MarginBounds.Width * Alto / Ancho);
-                ev.HasMorePages = false;
+                using (Bitmap pagina = Pagina(pb_hoja.Image, hoja))
+                    ev.Graphics.DrawImage(pagina, ev.MarginBounds.Left, ev.MarginBounds.Top, ev.MarginBounds.Width, ev.MarginBounds.Width * Alto / Ancho);
+                ev.HasMorePages = ++hoja < pb_hoja.Image.Height / Alto;
             };
             try
             {

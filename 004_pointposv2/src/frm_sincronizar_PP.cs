@@ -1,8 +1,10 @@
 // Escrito para la compilación: frm_sincronizar_PP (Herramientas > Pantallas de pedidos: enlazar las pantallas de los
 // meseros) no está en el primer commit. Escucha en el puerto de Form1.PermaListen el saludo (Tipo 1) de cada pantalla,
-// le responde "true" como lo hace PermaListen y la muestra; activa el setting BuscarPP para que Form1 las atienda.
+// le responde "true" como lo hace PermaListen, la muestra y la anota en PantallasPP; activa el setting BuscarPP para que
+// Form1 atienda a las pantallas anotadas.
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -61,6 +63,11 @@ namespace welretec
                     byte[] respuesta = Encoding.UTF8.GetBytes("true");
                     escucha.Send(respuesta, respuesta.Length, remoto);
                     string pantalla = remoto.Address.ToString();
+                    if (!Settings.Default.PantallasPP.Split(',').Contains(pantalla))
+                    {
+                        Settings.Default.PantallasPP = string.IsNullOrEmpty(Settings.Default.PantallasPP) ? pantalla : Settings.Default.PantallasPP + "," + pantalla;
+                        Settings.Default.Save();
+                    }
                     BeginInvoke((Action)(() =>
                     {
                         if (!lst_pantallas.Items.Contains(pantalla)) lst_pantallas.Items.Add(pantalla);

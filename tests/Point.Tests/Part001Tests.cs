@@ -9,6 +9,7 @@ using Xunit;
 
 namespace Point.Tests
 {
+    [Collection("LocalApplicationData")]   // the images folder is under LocalApplicationData
     public class Part001Tests
     {
         const string Navy = @"{""BackColor"":""#FFFFFF"",""Height"":100,""Buttons"":[
@@ -34,6 +35,15 @@ namespace Point.Tests
             Click(buttons[0]);
             Click(buttons[1].Controls.OfType<Label>().Single());
             Assert.Equal(new[] { "goto:2", "list:7", "finish:True" }, raised);
+        }
+
+        [Fact]
+        public void ABackgroundNamedByItsFileIsLaidUnderTheButtons()
+        {
+            System.IO.Directory.CreateDirectory(Paths.Images);
+            using (var bmp = new System.Drawing.Bitmap(8, 6)) bmp.Save(Paths.GetPath("fondo.png"));
+            var navy = new uc_Navy { JNavy = @"{""BackImageName"":""fondo.png"",""SizeMode"":""Zoom""}" };
+            Assert.Equal((8, ImageLayout.Zoom), (navy.BackgroundImage?.Width, navy.BackgroundImageLayout));
         }
 
         [Theory]

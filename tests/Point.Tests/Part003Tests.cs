@@ -23,6 +23,7 @@ namespace Point.Tests
             Assert.Equal(c_RegimenFiscal.Item601, RegimenFiscal.getRegimen(601));
             Assert.Equal("(601) GENERAL DE LEY PERSONAS MORALES", RegimenFiscal.getCompleto(601));
             Assert.Equal(c_Pais.MEX, Pais.getPais("MEX"));
+            Assert.Throws<Exception>(() => ClaveUnidad.getClaveUnidad("10"));   // not in the catalog
 
             Assert.Equal("009 DESCONOCIDO", Impuesto.getCompleto("009"));
             Assert.Equal("No se encontró el impuesto especificado", Assert.Throws<Exception>(() => Impuesto.getImpuestos("009")).Message);

@@ -196,6 +196,10 @@ namespace Point.Tests
             var guardada = Cotizaciones.GetTotales(pk).Single();              // the form showed the saved quote's subtotal and IVA
             Assert.Equal(("$ " + guardada.Subtotal.ToString("N2"), "$ " + guardada.Impuestos.ToString("N2")), (F<Label>(nota, "lbl_subtotal").Text, F<Label>(nota, "lbl_iva").Text));
             Assert.StartsWith("%PDF", System.Text.Encoding.ASCII.GetString(frm_cotizacion_reporte.Pdf(pk), 0, 4));
+            // a quote longer than a letter sheet goes on to the next one
+            long larga = Cotizaciones.New(-1, 1, Enumerable.Repeat(new NotaDetalle { PK_Producto = 2, Cantidad = 1, Precio_venta = 58 }, 40).ToList(), 15, null);
+            string pdf = System.Text.Encoding.ASCII.GetString(frm_cotizacion_reporte.Pdf(larga));
+            Assert.Equal(2, System.Text.RegularExpressions.Regex.Matches(pdf, @"/Type\s*/Page\b").Count);
 
             var sel = Shown(new frm_seleccionar_cotizacion());
             var tabla = F<DataGridView>(sel, "tbl_cotizaciones");
@@ -239,6 +243,32 @@ namespace Point.Tests
             finally { Settings.Default.Reset(); welretec.Properties.color.Default.Reset(); }
         }
 
+        // Answers the open-file dialog (Mono's own) that act shows with this file. It is answered while its thumbnail
+        // thread is out of its lock: that thread waits on the window, and closing the dialog waits on that lock.
+        static void EligeArchivo(string archivo, Action act)
+        {
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var dialogo = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && x.GetType().FullName.Contains("DialogForm"));
+                if (dialogo == null) return;
+                var controles = new List<Control>();
+                void Todos(Control c) { foreach (Control h in c.Controls) { controles.Add(h); Todos(h); } }
+                Todos(dialogo);
+                object miniaturas = F<object>(F<object>(controles.Single(c => c.GetType().Name == "MWFFileView"), "thumbCreator"), "lockobject");
+                if (!System.Threading.Monitor.TryEnter(miniaturas)) return;
+                try
+                {
+                    timer.Stop();
+                    controles.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = archivo;
+                    ((Button)dialogo.AcceptButton).PerformClick();
+                }
+                finally { System.Threading.Monitor.Exit(miniaturas); }
+            };
+            timer.Start();
+            try { act(); } finally { timer.Dispose(); }
+        }
+
         [Fact]
         public void ConfigurationChangesAreSavedInTheSettings() => Restaurando(() =>
         {
@@ -265,6 +295,10 @@ namespace Point.Tests
             var tema = Tab("tab_CodigoBarras_controlClick");
             F<ComboBox>(tema, "cmb_tematica").SelectedIndex = 1;
             Call(tema, "cmb_tematica_SelectionChangeCommitted");
+            string logo = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "logo_" + Guid.NewGuid().ToString("N") + ".JPG");
+            using (var bmp = new System.Drawing.Bitmap(64, 48)) bmp.Save(logo, System.Drawing.Imaging.ImageFormat.Jpeg);
+            EligeArchivo(logo, () => Call(tema, "btn_edit_Click"));           // the logo, read back from the settings
+            Assert.Equal(new System.Drawing.Size(64, 48), F<PictureBox>(tema, "pb_logo_tema").Image.Size);
             f.Close();
 
             var s = Settings.Default;
@@ -293,6 +327,29 @@ namespace Point.Tests
                 Assert.True(Settings.Default.BuscarPP);
             }
             finally { f.Close(); }
+
+            // the till then answers the orders of the paired screens only
+            Assert.Equal("127.0.0.1", Settings.Default.PantallasPP);
+            if (Jornadas.Current == 0) Jornadas.Add(1, 500);
+            var caja = new Form1();
+            new System.Threading.Thread(() => typeof(Form1).GetMethod("PermaListen", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(caja, null)) { IsBackground = true }.Start();
+            string Pedido(string desde)
+            {
+                using (var pantalla = new System.Net.Sockets.UdpClient(new System.Net.IPEndPoint(System.Net.IPAddress.Parse(desde), 0)))
+                {
+                    pantalla.Client.ReceiveTimeout = 500;
+                    byte[] vacio = System.Text.Encoding.UTF8.GetBytes("{}");
+                    for (int i = 0; ; i++)
+                        try
+                        {
+                            pantalla.Send(vacio, vacio.Length, "127.0.0.1", frm_sincronizar_PP.Puerto);
+                            var desdeCaja = new System.Net.IPEndPoint(System.Net.IPAddress.Any, 0);
+                            return System.Text.Encoding.UTF8.GetString(pantalla.Receive(ref desdeCaja));
+                        }
+                        catch (System.Net.Sockets.SocketException) when (i < 20) { }
+                }
+            }
+            Assert.Equal(("false", "true"), (Pedido("127.0.0.2"), Pedido("127.0.0.1")));
         });
     }
 }

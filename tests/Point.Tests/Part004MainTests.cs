@@ -189,6 +189,26 @@ namespace Point.Tests
         private static string Total(Nota_restaurant_resumen n) => Campo<Label>(n, "lbl_total_cantidad").Text;
 
         [Fact]
+        public void AnInProcessNoteWithItsCustomerIsReopenedInTheRestaurantTill()
+        {
+            long nota = Notas.New(Jornadas.Current, 1, 1);
+            Notas.SetCliente(nota, -1);
+            Notas.AddProducto(nota, 1, 1);
+            Notas.SaveEnProceso(nota);
+            var f = Principal();
+            Ajustes.tipoNota = 3;
+            Dialogos(() => Call(f, "enProcesoToolStripMenuItem_Click", null, EventArgs.Empty), d =>
+            {
+                var grid = Campo<DataGridView>(d, "dataGridBucarNotas");
+                grid.ClearSelection();
+                grid.Rows.Cast<DataGridViewRow>().Single(x => (long)x.Cells["PK_NOTA"].Value == nota).Selected = true;
+                Call(d, "btnSeleccionar_Click", null, EventArgs.Empty);
+            });
+            var r = Campo<Nota_restaurant>(f, "uc_nota_restaurant_contenedor").nota;
+            Assert.Equal((nota, (long?)-1), (r.PK_Nota, r.PK_Cliente));
+        }
+
+        [Fact]
         public void AProductFromTheRestaurantPickerEnablesTheNotesFooter()
         {
             var r = Restaurante(Principal(), "Capuchino");

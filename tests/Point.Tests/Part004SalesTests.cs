@@ -229,6 +229,15 @@ namespace Point.Tests
             Promos.Aplicar(galletas, "3");
             Assert.Equal(11.6m, Notas.GetTotal(galletas)[0].Descuento);
 
+            // A combo over a classification counts every line of a product: two single Capuchinos and two Galletas take it.
+            Database.executeQuery(@"insert into SYS_Tipos_promos(PK_Tipo_promo,Nombre,Nombre_corto) values (8,'Combo','COMBO');
+                insert into CTL_Promos(PK_Promo,Nombre,Nombre_corto,FK_Tipo_Promo,Fecha_inicio,Fecha_fin,Json_Horarios,Instrucciones,Aplica_auto,Aplica_otras,MaxpTicket,Descuento,Json_Requeridos,Json_Afectados)
+                  select 4,'Combo 10%','COMBO10',8,Fecha_inicio,Fecha_fin,Json_Horarios,Instrucciones,1,0,10,10,'{""Promo"":[{""type"":2,""pk"":1,""qty"":2}]}',Json_Afectados from CTL_Promos where PK_Promo=2;");
+            long combo = db.Nota((1, 1), (1, 1), (2, 2));
+            try { Promos.AplicaAutomaticas(combo, new List<long> { 4 }); }
+            finally { Database.executeQuery("delete from CTL_Promos where PK_Promo=4"); }
+            Assert.Equal(11.6m, Notas.GetTotal(combo)[0].Descuento);
+
             // The till, paying a whole restaurant note: the automatic promotion is applied first, and the amount asked is what is left.
             f.Close();                                                         // the list above is done
             welretec.Properties.Settings.Default.tipoNota = 3;

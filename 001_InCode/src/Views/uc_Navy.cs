@@ -20,7 +20,7 @@ namespace Point_POS_Navy.Views
         {
             Navy = JsonConvert.DeserializeObject<Models.Navy>(json);
             this.BackColor = Navy._BackColor;
-            if (!string.IsNullOrEmpty(Navy.BackImage))
+            if (!string.IsNullOrEmpty(Navy.BackImage) || !string.IsNullOrEmpty(Navy.BackImageName))
             {
                 this.BackgroundImage = Navy._BackImage;
                 this.BackgroundImageLayout = Navy._SizeMode;

@@ -9,7 +9,7 @@ namespace FacturacionElectronica_33.Catalogos
         {
             c_ClaveUnidad result = c_ClaveUnidad.C81;
             bool flag = Enum.TryParse<c_ClaveUnidad>(claveUnidad ?? "", out result);
-            if (flag)
+            if (flag && Enum.IsDefined(typeof(c_ClaveUnidad), result))
             {
                 return result;
             }

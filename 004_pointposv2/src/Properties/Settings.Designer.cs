@@ -240,6 +240,17 @@ namespace welretec.Properties {
         }
         
         [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string PantallasPP {
+            get {
+                return ((string)(this["PantallasPP"]));
+            }
+            set {
+                this["PantallasPP"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         public bool EntregaDomicilio {
             get {

@@ -268,7 +268,7 @@ namespace welretec.Repository
 
         public static string XmlUpdatePath
         {
-            get { return "http://updates.example:7171/Updates_USA/AutoUpdater.xml"; }
+            get { return "https://updates.example:7171/Updates_USA/AutoUpdater.xml"; }
         }
 
         public static bool UseScreens

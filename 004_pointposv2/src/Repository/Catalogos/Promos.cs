@@ -407,7 +407,7 @@ namespace welretec.Repository.Catalogos
             bool error = false;
             productosValidosEnPromo.ForEach(p =>
             {
-                if (detalle.Where(x=>x.PK_Producto==p.PK_Producto).GroupBy(x=> new {x.PK_Producto,x.Cantidad }).Sum(x=>x.Key.Cantidad)< p.Cantidad)
+                if (detalle.Where(x=>x.PK_Producto==p.PK_Producto).Sum(x=>x.Cantidad)< p.Cantidad)
                 {
                     error = true;
                 }

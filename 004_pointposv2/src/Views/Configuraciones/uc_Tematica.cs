@@ -122,7 +122,7 @@ namespace welretec.Views.Configuraciones
                 var ms = new MemoryStream();
                 imagen.Save(ms, ImageFormat.Jpeg);
                 pb_logo_tema.Image = imagen;
-                Properties.Settings.Default.Logo = Encoding.Default.GetString(ms.ToArray());
+                Properties.Settings.Default.Logo = Convert.ToBase64String(ms.ToArray());
                 Properties.Settings.Default.Save();
 
                 Thread despuesTematica = new Thread(cambiosDespuesTematica);
@@ -237,7 +237,7 @@ namespace welretec.Views.Configuraciones
             if (string.IsNullOrEmpty(Repository.Settings.Logo))
                 pb_logo_tema.Image = Resources.Logo__r_;
             else
-                pb_logo_tema.Image = Image.FromStream(new MemoryStream(Encoding.Default.GetBytes(Repository.Settings.Logo)));
+                pb_logo_tema.Image = Image.FromStream(new MemoryStream(Convert.FromBase64String(Repository.Settings.Logo)));
         }
 
         private void cambiosDespuesTematica()
